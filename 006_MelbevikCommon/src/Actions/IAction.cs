@@ -1,0 +1,11 @@
+using System;
+
+namespace Melbevik.Common.Actions
+{
+    public interface IAction
+    {
+        object Sender { get; }
+        object Receiver { get; }
+        DateTime DateTime { get; }
+    }
+}

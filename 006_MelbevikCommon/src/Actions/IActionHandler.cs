@@ -1,0 +1,7 @@
+namespace Melbevik.Common.Actions
+{
+    public interface IActionHandler
+    {
+        void HandleAction(IAction action);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Melbevik.Common
+{
+    public enum EventType
+    {
+        Empty,
+        List,
+        Text
+    }
+}

@@ -1,0 +1,7 @@
+namespace Melbevik.Common.Interfaces
+{
+  public interface IExternalSystemIntegration : IEntityFromPlugin
+  {
+    void SetCollections(CollectionsHolder collectionsHolder);
+  }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using Flekosoft.Common.Collection;
+using Flekosoft.Common.Logging;
+using Flekosoft.Common.Serialization.Xml;
+using JetBrains.Annotations;
+using Melbevik.Common.Interfaces;
+
+namespace Melbevik.Core.Server.Serialization.Xml
+{
+    internal class AreaCollectionSerializerXml : CollectionSerializerXml<AreaCollection>
+    {
+        #region Constructors
+        public AreaCollectionSerializerXml([NotNull] AreaCollection serializableObject, string path) : 
+            base(serializableObject, "AreaCollection", path, "AreaCollection")
+        {
+        }
+        #endregion
+
+        #region Public Functions
+        public override void InternalSerialize()
+        {
+            foreach (IArea area in SerializableObject.AsReadOnly())
+            {
+                var node = XmlDocument.CreateElement("Area");
+                node.InnerText = area.Guid.ToString();
+                XmlRoot.AppendChild(node);
+            }
+        }
+
+        public override void InternalDeserialize()
+        {
+            var backupLevel = SerializableObject.LogLevel;
+            SerializableObject.LogLevel = LogRecordLevel.Critical;
+            SerializableObject.BeginUpdate();
+            foreach (System.Xml.XmlElement node in XmlRoot.ChildNodes)
+            {
+                if (node.Name == "Area")
+                {
+                    try
+                    {
+                        var guid = Guid.Parse(node.InnerText);
+                        SerializableObject.Add(guid, new Area(guid, SerializableObject));
+                    }
+                    catch (Exception e)
+                    {
+                        AppendExceptionLogMessage(e);
+                        Logger.Instance.AppendLog(new LogRecord(DateTime.Now, new List<string> { $"{this}: Can't parse guid {node.InnerText}" }, LogRecordLevel.Error));
+                    }
+                }
+            }
+            SerializableObject.EndUpdate();
+            SerializableObject.LogLevel = backupLevel;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,71 @@
+using Flekosoft.Common.Serialization.Xml;
+using JetBrains.Annotations;
+using Melbevik.Common.Interfaces;
+using Melbevik.Common.Plugins;
+using System;
+using Flekosoft.Common.Logging;
+
+namespace Melbevik.Core.Server.Serialization.Xml
+{
+    internal sealed class OperatorSerializerXml : SerializerXml<Operator>
+    {
+        #region Properites
+        private PluginManager PluginManager { get; }
+        #endregion
+
+        #region Constructors
+        public OperatorSerializerXml([NotNull] Operator serializableObject, string path, [NotNull] PluginManager pluginManager) : 
+            base(serializableObject, "Operator", path, serializableObject.Guid.ToString())
+        {
+            PluginManager = pluginManager;
+            Deserialize();
+            if (!CheckFileExist())
+            {
+                Serialize();
+            }
+        }
+        #endregion
+        
+        #region Public Functions
+        public override void InternalSerialize()
+        {
+            SerializeHelper.SerializeEntityProperties(SerializableObject, XmlDocument, XmlRoot);
+
+            var registrationNode = XmlDocument.CreateElement("RegistrationString");
+            registrationNode.InnerText = SerializableObject.RegistrationString;
+            XmlRoot.AppendChild(registrationNode);
+
+            registrationNode = XmlDocument.CreateElement("UnRegistrationString");
+            registrationNode.InnerText = SerializableObject.UnRegistrationString;
+            XmlRoot.AppendChild(registrationNode);
+            
+            SerializeHelper.SerializeDynamicEntityReferenceProperties(SerializableObject.Camera, XmlDocument, XmlRoot, "Camera");
+        }
+
+        public override void InternalDeserialize()
+        {
+            var backupLevel = SerializableObject.LogLevel;
+            SerializableObject.IsNotifyPropertyChangedEnabled = false;
+            SerializableObject.LogLevel = LogRecordLevel.Critical;
+
+            SerializeHelper.DeserializeEntityProperties(SerializableObject, XmlRoot);
+            foreach (System.Xml.XmlElement node in XmlRoot.ChildNodes)
+            {
+                if (node.Name == "RegistrationString")
+                {
+                    SerializableObject.RegistrationString = node.InnerText;
+                }
+
+                if (node.Name == "UnRegistrationString")
+                {
+                    SerializableObject.UnRegistrationString = node.InnerText;
+                }
+            }
+            SerializeHelper.DeserializeDynamicEntityReferenceProperties(SerializableObject, SerializableObject.Camera, XmlRoot, "Camera");
+            SerializableObject.IsNotifyPropertyChangedEnabled = true;
+
+            SerializableObject.LogLevel = backupLevel;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using Flekosoft.Common.Collection;
+using Flekosoft.Common.Logging;
+using Flekosoft.Common.Serialization.Xml;
+using JetBrains.Annotations;
+using Melbevik.Common.Interfaces;
+
+namespace Melbevik.Core.Server.Serialization.Xml
+{
+    internal class ScannerCollectionSerializerXml : CollectionSerializerXml<ScannerCollection>
+    {
+        #region Constructors
+        public ScannerCollectionSerializerXml([NotNull] ScannerCollection serializableObject, string path) : 
+            base(serializableObject, "ScannerCollection", path, "ScannerCollection")
+        {
+        }
+        #endregion
+
+        #region Public Functions
+        public override void InternalSerialize()
+        {
+            foreach (IScanner scanner in SerializableObject.AsReadOnly())
+            {
+                var node = XmlDocument.CreateElement("Scanner");
+                node.InnerText = scanner.Guid.ToString();
+                XmlRoot.AppendChild(node);
+            }
+        }
+
+        public override void InternalDeserialize()
+        {
+            var backupLevel = SerializableObject.LogLevel;
+            SerializableObject.LogLevel = LogRecordLevel.Critical;
+            SerializableObject.BeginUpdate();
+            foreach (System.Xml.XmlElement node in XmlRoot.ChildNodes)
+            {
+                if (node.Name == "Scanner")
+                {
+                    try
+                    {
+                        var guid = Guid.Parse(node.InnerText);
+                        SerializableObject.Add(guid, new Scanner(guid, SerializableObject));
+                    }
+                    catch (Exception e)
+                    {
+                        AppendExceptionLogMessage(e);
+                        Logger.Instance.AppendLog(new LogRecord(DateTime.Now, new List<string> { $"{this}: Can't parse guid {node.InnerText}" }, LogRecordLevel.Error));
+                    }
+                }
+            }
+            SerializableObject.EndUpdate();
+            SerializableObject.LogLevel = backupLevel;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace Melbevik.Integration.Brivenex.Json
+{
+    internal class CommandEventOk : CommandScanOk
+    {
+        public CommandEventOk(uint request) : base(request)
+        {
+        }
+    }
+}

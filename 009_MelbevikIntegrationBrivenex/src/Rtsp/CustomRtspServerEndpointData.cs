@@ -1,0 +1,9 @@
+namespace Melbevik.Integration.Brivenex.Rtsp
+{
+    internal class CustomRtspServerEndpointData
+    {
+        public CustomRtspServerEndpointData()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client.Json
+{
+    public class EventSimple : Event
+    {
+    }
+}

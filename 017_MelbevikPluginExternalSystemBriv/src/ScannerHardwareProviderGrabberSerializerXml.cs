@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using Flekosoft.Common.Logging;
+using Flekosoft.Common.Serialization.Xml;
+
+namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
+{
+    internal sealed class ScannerHardwareProviderGrabberSerializerXml : SerializerXml<ScannerHardwareProviderBrivenex>
+    {
+        public ScannerHardwareProviderGrabberSerializerXml(ScannerHardwareProviderBrivenex serialisableObject, string path)
+            : base(serialisableObject, "ScannerHardwareProviderBrivenex", path, serialisableObject.ParentScanner.Guid.ToString())
+        {
+            Deserialize();
+
+            if (!CheckFileExist())
+            {
+                Serialize();
+            }
+        }
+
+        public override void InternalSerialize()
+        {
+            XmlElement xmlIsEnabled = XmlDocument.CreateElement("IsEnabled");
+            xmlIsEnabled.InnerText = SerializableObject.IsEnabled.ToString();
+            XmlRoot.AppendChild(xmlIsEnabled);
+
+            XmlElement xmlDeviceId = XmlDocument.CreateElement("DeviceId");
+            xmlDeviceId.InnerText = SerializableObject.DeviceId;
+            XmlRoot.AppendChild(xmlDeviceId);
+        }
+
+        public override void InternalDeserialize()
+        {
+            var logRecLevel = SerializableObject.LogLevel;
+            SerializableObject.IsNotifyPropertyChangedEnabled = false;
+            SerializableObject.LogLevel = LogRecordLevel.Off;
+
+            foreach (XmlElement xmlElement in XmlRoot.ChildNodes)
+            {
+                if (xmlElement.Name == "IsEnabled")
+                {
+                    if (bool.TryParse(xmlElement.InnerText, out var value))
+                    {
+                        SerializableObject.IsEnabled = value;
+                    }
+                    else
+                    {
+                        Logger.Instance.AppendLog(new LogRecord(
+                            recordDate: DateTime.Now,
+                            messages: new List<string> { $@"Can't load value of {SerializableObject}.IsEnabled" },
+                            logRecorderLevel: LogRecordLevel.Warning));
+                    }
+                }
+
+                if (xmlElement.Name == "DeviceId")
+                {
+                    SerializableObject.DeviceId = xmlElement.InnerText;
+                }
+            }
+
+            SerializableObject.IsNotifyPropertyChangedEnabled = true;
+            SerializableObject.LogLevel = logRecLevel;
+        }
+    }
+}

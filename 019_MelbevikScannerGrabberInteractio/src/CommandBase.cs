@@ -1,0 +1,10 @@
+namespace Melbevik.ScannerGrabber.Interaction
+{
+    /// <summary>
+    /// Protocal command structure for all command
+    /// </summary>
+    public class CommandBase
+    {
+        public string Command { get; set; }
+    }
+}

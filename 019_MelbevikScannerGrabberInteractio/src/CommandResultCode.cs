@@ -1,0 +1,10 @@
+namespace Melbevik.ScannerGrabber.Interaction
+{
+    public enum CommandResultCode
+    {
+        Success,
+        Fail,
+        NotConnected,
+        Timeout
+    }
+}

@@ -1,0 +1,10 @@
+namespace Melbevik.ScannerGrabber.Interaction
+{
+    /// <summary>
+    /// Event command base structure
+    /// </summary>
+    public class EventBase: CommandBase
+    {
+        public string EventType { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Melbevik.ScannerGrabber.Interaction
+{
+    /// <summary>
+    /// Poll command
+    /// </summary>
+    public class PollCommand : CommandBase
+    {
+        public PollCommand() : base()
+        {
+            Command = CommandCode.Poll;
+        }
+    }
+}

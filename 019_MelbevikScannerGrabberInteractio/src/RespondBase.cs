@@ -1,0 +1,6 @@
+namespace Melbevik.ScannerGrabber.Interaction
+{
+    public class RespondBase : CommandBase
+    {
+    }
+}

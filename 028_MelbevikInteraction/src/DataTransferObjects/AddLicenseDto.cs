@@ -1,0 +1,5 @@
+namespace Melbevik.Interaction.DataTransferObjects {
+    public class AddLicenseDto {
+        public string License { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+using System.Collections.Generic;
+
+namespace Melbevik.Interaction.DataTransferObjects {
+    public class PluginsListDto {
+        public List<Guid> Plugins { get; set; }
+    }
+}

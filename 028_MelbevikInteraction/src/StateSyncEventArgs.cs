@@ -1,0 +1,11 @@
+using System;
+
+namespace Melbevik.Interaction {
+    public class StateSyncEventArgs : EventArgs {
+        public StateSyncEventArgs(string stateString) {
+            StateString = stateString;
+        }
+
+        public string StateString { get; }
+    }
+}

@@ -1,0 +1,138 @@
+namespace ALVEZO.Ellevia.Actions.Backup {
+	using System;
+	using ALVEZO.Ellevia.PLC;
+
+	public class EventBackupDone : ElleviaAction {
+		public EventBackupDone(System.Guid JobID, TPlcEventTypeID EventTypeID, long EventID, TPlcResourceID Destination, long FileSizeLimit, long BandWidthLimit, System.DateTimeOffset StartTime, System.DateTimeOffset StopTime):base("EventBackupDone") {
+			this.JobID=JobID;
+			this.EventTypeID=EventTypeID;
+			this.EventID=EventID;
+			this.Destination=Destination;
+			this.FileSizeLimit=FileSizeLimit;
+			this.BandWidthLimit=BandWidthLimit;
+			this.StartTime=StartTime;
+			this.StopTime=StopTime;
+		}
+		public EventBackupDone():base("EventBackupDone") {
+		}
+		public EventBackupDone(IGCoreAction Iface):base(Iface) {
+		}
+		public bool hasJobID { 
+			get { 
+				return Parameters["JobID"].Exists(); 
+			} 
+		}
+		public System.Guid JobID { 
+			get { 
+				return Parameters["JobID"].AsGuid(); 
+			} 
+			set { 
+				Parameters["JobID"].SetAsGuid(value); 
+			} 
+		}
+		public bool hasEventTypeID { 
+			get { 
+				return Parameters["EventTypeID"].Exists(); 
+			} 
+		}
+		public TPlcEventTypeID EventTypeID { 
+			get { 
+				return Parameters["EventTypeID"].AsEventType(); 
+			} 
+			set { 
+				Parameters["EventTypeID"].SetAsEventType(value); 
+			} 
+		}
+		public bool hasEventID { 
+			get { 
+				return Parameters["EventID"].Exists(); 
+			} 
+		}
+		public long EventID { 
+			get { 
+				return Parameters["EventID"].AsNumeric64Bit(); 
+			} 
+			set { 
+				Parameters["EventID"].SetAsNumeric64Bit(value); 
+			} 
+		}
+		public bool hasDestination { 
+			get { 
+				return Parameters["Destination"].Exists(); 
+			} 
+		}
+		public TPlcResourceID Destination { 
+			get { 
+				return Parameters["Destination"].AsRessource(); 
+			} 
+			set { 
+				Parameters["Destination"].SetAsRessource(value); 
+			} 
+		}
+		public bool hasFileSizeLimit { 
+			get { 
+				return Parameters["FileSizeLimit"].Exists(); 
+			} 
+		}
+		public long FileSizeLimit { 
+			get { 
+				return Parameters["FileSizeLimit"].AsNumeric64Bit(); 
+			} 
+			set { 
+				Parameters["FileSizeLimit"].SetAsNumeric64Bit(value); 
+			} 
+		}
+		public bool hasBandWidthLimit { 
+			get { 
+				return Parameters["BandWidthLimit"].Exists(); 
+			} 
+		}
+		public long BandWidthLimit { 
+			get { 
+				return Parameters["BandWidthLimit"].AsNumeric64Bit(); 
+			} 
+			set { 
+				Parameters["BandWidthLimit"].SetAsNumeric64Bit(value); 
+			} 
+		}
+		public bool hasStartTime { 
+			get { 
+				return Parameters["StartTime"].Exists(); 
+			} 
+		}
+		public DateTimeOffset StartTime { 
+			get { 
+				return Parameters["StartTime"].AsDateTime(); 
+			} 
+			set { 
+				Parameters["StartTime"].SetAsDateTime(value); 
+			} 
+		}
+		public bool hasStopTime { 
+			get { 
+				return Parameters["StopTime"].Exists(); 
+			} 
+		}
+		public DateTimeOffset StopTime { 
+			get { 
+				return Parameters["StopTime"].AsDateTime(); 
+			} 
+			set { 
+				Parameters["StopTime"].SetAsDateTime(value); 
+			} 
+		}
+		public bool hasOperationErrorCode { 
+			get { 
+				return Parameters["OperationErrorCode"].Exists(); 
+			} 
+		}
+		public int OperationErrorCode { 
+			get { 
+				return Parameters["OperationErrorCode"].AsNumeric32Bit(); 
+			} 
+			set { 
+				Parameters["OperationErrorCode"].SetAsNumeric32Bit(value); 
+			} 
+		}
+	}
+}

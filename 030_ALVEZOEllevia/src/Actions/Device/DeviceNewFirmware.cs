@@ -1,0 +1,74 @@
+using System;
+
+using ALVEZO.Ellevia.PLC;
+
+
+namespace ALVEZO.Ellevia.Actions.Device
+{
+	public class DeviceNewFirmware : ElleviaAction
+	{
+		public DeviceNewFirmware(string Type, string Name, string Serial, string Firmware)
+			: base("DeviceNewFirmware")
+		{
+			this.Type = Type;
+			this.Name = Name;
+			this.Serial = Serial;
+			this.Firmware = Firmware;
+		}
+		public DeviceNewFirmware()
+			: base("DeviceNewFirmware")
+		{
+		}
+		public DeviceNewFirmware(IGCoreAction Iface)
+			: base(Iface)
+		{
+		}
+
+		public bool hasType
+		{
+			get { return Parameters["Type"].Exists(); }
+		}
+
+		public string Type
+		{
+			get { return Parameters["Type"].AsString(); }
+			set { Parameters["Type"].SetAsString(value); }
+		}
+
+		public bool hasName
+		{
+			get { return Parameters["Name"].Exists(); }
+		}
+
+		public string Name
+		{
+			get { return Parameters["Name"].AsString(); }
+			set { Parameters["Name"].SetAsString(value); }
+		}
+
+		public bool hasSerial
+		{
+			get { return Parameters["Serial"].Exists(); }
+		}
+
+		public string Serial
+		{
+			get { return Parameters["Serial"].AsString(); }
+			set { Parameters["Serial"].SetAsString(value); }
+		}
+
+		public bool hasFirmware
+		{
+			get { return Parameters["Firmware"].Exists(); }
+		}
+
+		public string Firmware
+		{
+			get { return Parameters["Firmware"].AsString(); }
+			set { Parameters["Firmware"].SetAsString(value); }
+		}
+
+
+
+	}
+}

@@ -1,0 +1,160 @@
+namespace ALVEZO.Ellevia.Actions.Lenel
+{
+  using ALVEZO.Ellevia.PLC;
+
+  public class LenelAlarmPanel : ElleviaAction
+  {
+    public LenelAlarmPanel(string Method, string Name, string Hostname, int ID, int PanelID, int ControlType) : base("LenelAlarmPanel")
+    {
+      this.Method = Method;
+      this.Name = Name;
+      this.Hostname = Hostname;
+      this.ID = ID;
+      this.PanelID = PanelID;
+      this.ControlType = ControlType;
+      return;
+    }
+
+    public LenelAlarmPanel() : base("LenelAlarmPanel")
+    {
+      return;
+    }
+
+    public LenelAlarmPanel(IGCoreAction Iface) : base(Iface)
+    {
+      return;
+    }
+
+    public bool hasMethod
+    {
+      get
+      {
+        return Parameters["Method"].Exists();
+      }
+    }
+
+    public string Method
+    {
+      get
+      {
+        return Parameters["Method"].AsString();
+      }
+
+      set
+      {
+        Parameters["Method"].SetAsString(value);
+        return;
+      }
+    }
+
+    public bool hasName
+    {
+      get
+      {
+        return Parameters["Name"].Exists();
+      }
+    }
+
+    public string Name
+    {
+      get
+      {
+        return Parameters["Name"].AsString();
+      }
+
+      set
+      {
+        Parameters["Name"].SetAsString(value);
+        return;
+      }
+    }
+
+    public bool hasHostname
+    {
+      get
+      {
+        return Parameters["Hostname"].Exists();
+      }
+    }
+
+    public string Hostname
+    {
+      get
+      {
+        return Parameters["Hostname"].AsString();
+      }
+
+      set
+      {
+        Parameters["Hostname"].SetAsString(value);
+        return;
+      }
+    }
+
+    public bool hasID
+    {
+      get
+      {
+        return Parameters["ID"].Exists();
+      }
+    }
+
+    public int ID
+    {
+      get
+      {
+        return Parameters["ID"].AsNumeric32Bit();
+      }
+
+      set
+      {
+        Parameters["ID"].SetAsNumeric32Bit(value);
+        return;
+      }
+    }
+
+    public bool hasPanelID
+    {
+      get
+      {
+        return Parameters["PanelID"].Exists();
+      }
+    }
+
+    public int PanelID
+    {
+      get
+      {
+        return Parameters["PanelID"].AsNumeric32Bit();
+      }
+
+      set
+      {
+        Parameters["PanelID"].SetAsNumeric32Bit(value);
+        return;
+      }
+    }
+
+    public bool hasControlType
+    {
+      get
+      {
+        return Parameters["ControlType"].Exists();
+      }
+    }
+
+    public int ControlType
+    {
+      get
+      {
+        return Parameters["ControlType"].AsNumeric32Bit();
+      }
+
+      set
+      {
+        Parameters["ControlType"].SetAsNumeric32Bit(value);
+        return;
+      }
+    }
+  }
+}

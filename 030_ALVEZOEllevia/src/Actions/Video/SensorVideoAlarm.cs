@@ -1,0 +1,179 @@
+using ALVEZO.Ellevia.PLC;
+
+namespace ALVEZO.Ellevia.Actions.Video
+{
+    /// <summary>
+    /// Send video alarms to external systems to trigger the recording of video data and/or video alarms in G-Core.
+    /// </summary>
+    public class SensorVideoAlarm : ElleviaAction
+    {
+        public SensorVideoAlarm(TPlcMediaChannelID Channel, int SensorType)
+            : base("SensorVideoAlarm")
+        {
+            this.Channel = Channel;
+            this.SensorType = SensorType;
+        }
+	
+	public SensorVideoAlarm()
+	    : base("SensorVideoAlarm")
+	{
+	}	
+
+        public SensorVideoAlarm(IGCoreAction Iface)
+            : base(Iface)
+        {
+        }
+
+        public bool hasChannel
+        {
+            get
+            {
+                return Parameters["Channel"].Exists();
+            }
+        }
+        public TPlcMediaChannelID Channel
+        {
+            get
+            {
+                return Parameters["Channel"].AsMediaChannel();
+            }
+            set
+            {
+                Parameters["Channel"].SetAsMediaChannel(value);
+            }
+        }
+
+        public bool hasSensorType
+        {
+            get
+            {
+                return Parameters["SensorType"].Exists();
+            }
+        }
+        public int SensorType
+        {
+            get
+            {
+                return Parameters["SensorType"].AsEnum();
+            }
+            set
+            {
+                Parameters["SensorType"].SetAsEnum(value, 4104);
+            }
+        }
+
+        public bool hasADArea
+        {
+            get
+            {
+                return Parameters["ADArea"].Exists();
+            }
+        }
+        public int ADArea
+        {
+            get
+            {
+                return Parameters["ADArea"].AsEnum();
+            }
+            set
+            {
+                Parameters["ADArea"].SetAsEnum(value, 4101);
+            }
+        }
+
+        public bool hasADCell
+        {
+            get
+            {
+                return Parameters["ADCell"].Exists();
+            }
+        }
+        public int ADCell
+        {
+            get
+            {
+                return Parameters["ADCell"].AsNumeric32Bit();
+            }
+            set
+            {
+                Parameters["ADCell"].SetAsNumeric32Bit(value);
+            }
+        }
+
+        public bool hasVMDGroup
+        {
+            get
+            {
+                return Parameters["VMDGroup"].Exists();
+            }
+        }
+        public int VMDGroup
+        {
+            get
+            {
+                return Parameters["VMDGroup"].AsEnum();
+            }
+            set
+            {
+                Parameters["VMDGroup"].SetAsEnum(value, 4102);
+            }
+        }
+
+        public bool hasVMDZone
+        {
+            get
+            {
+                return Parameters["VMDZone"].Exists();
+            }
+        }
+        public int VMDZone
+        {
+            get
+            {
+                return Parameters["VMDZone"].AsNumeric32Bit();
+            }
+            set
+            {
+                Parameters["VMDZone"].SetAsNumeric32Bit(value);
+            }
+        }
+
+        public bool hasVMDCycle
+        {
+            get
+            {
+                return Parameters["VMDCycle"].Exists();
+            }
+        }
+        public int VMDCycle
+        {
+            get
+            {
+                return Parameters["VMDCycle"].AsEnum();
+            }
+            set
+            {
+                Parameters["VMDCycle"].SetAsEnum(value, 4121);
+            }
+        }
+
+        public bool hasAlarmArea
+        {
+            get
+            {
+                return Parameters["AlarmArea"].Exists();
+            }
+        }
+        public TPlcRect AlarmArea
+        {
+            get
+            {
+                return Parameters["AlarmArea"].AsRect();
+            }
+            set
+            {
+                Parameters["AlarmArea"].SetAsRect(value);
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using ALVEZO.DalriRio.Wrapper.Actions.PPActions;
+
+namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher {
+/// <summary>EventArgs-class for the event of action GscAct_PPZoneAlarm</summary>
+public class GscAct_PPZoneAlarmEventArgs : System.EventArgs {
+private string _azoneid;
+private string _ainterfaceid;
+private int _adeviceaddress;
+private System.Nullable<GscPPCableKind> _acable;
+private System.Nullable<int> _asubcell;
+private GscPPAlarmState _astate;
+/// <summary>Constructor of GscAct_PPZoneAlarmEventArgs</summary>
+public GscAct_PPZoneAlarmEventArgs(GscAct_PPZoneAlarm initAction) {
+aZoneID=initAction.aZoneID;
+aInterfaceID=initAction.aInterfaceID;
+aDeviceAddress=initAction.aDeviceAddress;
+aCable=initAction.aCable;
+aSubcell=initAction.aSubcell;
+aState=initAction.aState;
+}
+private GscAct_PPZoneAlarmEventArgs() {}
+/// <summary>This is the action's parameter aZoneID</summary>
+public string aZoneID {
+get { return _azoneid;
+}
+set {
+	this._azoneid = value;
+}
+}
+/// <summary>This is the action's parameter aInterfaceID</summary>
+public string aInterfaceID {
+get { return _ainterfaceid;
+}
+set {
+	this._ainterfaceid = value;
+}
+}
+/// <summary>This is the action's parameter aDeviceAddress</summary>
+public int aDeviceAddress {
+get { return _adeviceaddress;
+}
+set {
+	this._adeviceaddress = value;
+}
+}
+/// <summary>This is the action's parameter aCable</summary>
+public System.Nullable<GscPPCableKind> aCable {
+get { return _acable;
+}
+set {
+	this._acable = value;
+}
+}
+/// <summary>This is the action's parameter aSubcell</summary>
+public System.Nullable<int> aSubcell {
+get { return _asubcell;
+}
+set {
+	this._asubcell = value;
+}
+}
+/// <summary>This is the action's parameter aState</summary>
+public GscPPAlarmState aState {
+get { return _astate;
+}
+set {
+	this._astate = value;
+}
+}
+}
+}

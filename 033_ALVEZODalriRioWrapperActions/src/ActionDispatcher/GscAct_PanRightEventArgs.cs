@@ -1,0 +1,32 @@
+using System;
+using ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions;
+
+namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher {
+/// <summary>EventArgs-class for the event of action GscAct_PanRight</summary>
+public class GscAct_PanRightEventArgs : System.EventArgs {
+private GscMediaChannelID _acamera;
+private int _aspeed;
+/// <summary>Constructor of GscAct_PanRightEventArgs</summary>
+public GscAct_PanRightEventArgs(GscAct_PanRight initAction) {
+aCamera=initAction.aCamera;
+aSpeed=initAction.aSpeed;
+}
+private GscAct_PanRightEventArgs() {}
+/// <summary>This is the action's parameter aCamera</summary>
+public GscMediaChannelID aCamera {
+get { return _acamera;
+}
+set {
+	this._acamera = value;
+}
+}
+/// <summary>This is the action's parameter aSpeed</summary>
+public int aSpeed {
+get { return _aspeed;
+}
+set {
+	this._aspeed = value;
+}
+}
+}
+}

@@ -1,0 +1,32 @@
+using System;
+using ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions;
+
+namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher {
+/// <summary>EventArgs-class for the event of action GscAct_PrePosClear</summary>
+public class GscAct_PrePosClearEventArgs : System.EventArgs {
+private GscMediaChannelID _acamera;
+private int _aposition;
+/// <summary>Constructor of GscAct_PrePosClearEventArgs</summary>
+public GscAct_PrePosClearEventArgs(GscAct_PrePosClear initAction) {
+aCamera=initAction.aCamera;
+aPosition=initAction.aPosition;
+}
+private GscAct_PrePosClearEventArgs() {}
+/// <summary>This is the action's parameter aCamera</summary>
+public GscMediaChannelID aCamera {
+get { return _acamera;
+}
+set {
+	this._acamera = value;
+}
+}
+/// <summary>This is the action's parameter aPosition</summary>
+public int aPosition {
+get { return _aposition;
+}
+set {
+	this._aposition = value;
+}
+}
+}
+}

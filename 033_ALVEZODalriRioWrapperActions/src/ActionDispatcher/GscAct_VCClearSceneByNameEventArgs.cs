@@ -1,0 +1,43 @@
+using System;
+using ALVEZO.DalriRio.Wrapper.Base;
+using ALVEZO.DalriRio.Wrapper.Actions;
+using ALVEZO.DalriRio.Wrapper.Actions.ViewerActions;
+
+namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
+{
+	public class GscAct_VCClearSceneByNameEventArgs : EventArgs
+	{
+		#region constructor
+		public GscAct_VCClearSceneByNameEventArgs(GscAct_VCClearSceneByName  initAction)
+		{
+			this.aViewer        = initAction.aViewer;
+			this.aScene         = initAction.aScene;
+		}
+		
+		GscAct_VCClearSceneByNameEventArgs()
+		{
+		}
+		#endregion
+		
+		#region methods
+		#endregion
+		
+#region   features
+		public GscMediaChannelID  aViewer       
+		{
+			get { return this.viewer; }
+			set { this.viewer = value; }
+		}
+
+		private GscMediaChannelID  viewer;
+		
+		public string             aScene        
+		{
+			get { return this.scene; }
+			set { this.scene = value; }
+		}
+
+		private string             scene;
+#endregion
+	}
+}

@@ -1,0 +1,45 @@
+namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
+{
+    /// <summary>
+    /// Provides the information that a vertical stop should be 
+    /// triggered for a specific camera.
+    /// </summary>
+    public class GscAct_TiltStop : GscAction
+    {
+        private GscMediaChannelID _Camera;
+
+        /// <summary>
+        /// Initializes a new instance of the GscAct_TiltStop class.
+        /// </summary>
+        /// <param name="initCamera">
+        /// Camera ID
+        /// </param>
+        public GscAct_TiltStop(GscMediaChannelID initCamera)
+        {
+            bool normalExit = false;
+            try
+            {
+                ActionCode = GscActionCode.ac_TiltStop;
+                _Camera = initCamera;
+                normalExit = true;
+            }
+            finally
+            {
+                if (normalExit == false)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Provides access to the data of the GscAct_TiltStop.aCamera
+        /// property.
+        /// </summary>
+        public GscMediaChannelID aCamera
+        {
+            get { return _Camera; }
+            set { _Camera = value; }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using ALVEZO.DalriRio.Wrapper;
+
+namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
+{
+    /// <summary>
+    /// Provides the information that the watchdog of an IOI43 device was deactivated
+    /// </summary>
+    public class GscAct_IOI43WDDeactivate : GscAction
+    {
+        /// <summary>
+        /// Initializes a new instance of the GscAct_IOI43WDDeactivate class.
+        /// This constructor is automatically called by the system software.
+        /// </summary>
+        public GscAct_IOI43WDDeactivate()
+        {
+            bool normalExit = false;
+            try
+            {
+                ActionCode = GscActionCode.ac_IOI43WDDeactivate;
+
+                normalExit = true;
+            }
+            finally
+            {
+                if (normalExit == false)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The method that handles the native action and delivers the GscAct_IOI43WDDeactivate
+        /// object that represents that native action.
+        /// This method is automatically called by the system software.
+        /// Do not modify this method.
+        /// </summary>
+        /// <param name="nativeAction">
+        /// Pointer to a GSC_ACTION_STRUCT in unmanaged memory
+        /// </param>
+        /// <returns>
+        /// A GscAct_IOI43WDDeactivate object that represents the GSC_ACTION_STRUCT
+        /// </returns>
+        public static unsafe GscAct_IOI43WDDeactivate FromNativeAction(GscPLC.CGscAction* nativeAction)
+        {
+            if (Module1.GscAct_DecodeIOI43WDDeactivate(nativeAction))
+            {
+                GscAct_IOI43WDDeactivate action = new GscAct_IOI43WDDeactivate();
+                action.Properties = action.GetPropertiesFromNativeAction(nativeAction);
+                return action;
+            }
+            else
+            {
+                return null;
+            }
+        }
+    }
+
+}

@@ -1,0 +1,40 @@
+using Melbevik.Apps.Service.Hubs;
+using Melbevik.Core.Server;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+
+namespace Melbevik.Apps.Service
+{
+	public class Startup
+	{
+		public void ConfigureServices(IServiceCollection services)
+		{
+			services.AddSingleton(typeof(MelbevikServerCore));
+			services.AddSignalR(o =>
+			{
+				o.EnableDetailedErrors = true;
+			});
+			services.AddAuthentication("Basic")
+				.AddBasicAuthentication(credentials => System.Threading.Tasks.Task.FromResult(credentials.username == "Sysadmin" && credentials.password == "PASSWORD_PLACEHOLDER"));
+			services.AddHostedService<MelbevikCoreWorker>();
+		}
+
+		public void Configure(IApplicationBuilder app, IWebHostEnvironment env)
+		{
+			if (env.IsDevelopment())
+			{
+				app.UseDeveloperExceptionPage();
+			}
+
+			app.UseRouting();
+			app.UseAuthentication();
+			app.UseAuthorization();
+			app.UseEndpoints(endpoints =>
+			{
+				endpoints.MapHub<MelbevikServerHub>("/MelbevikServer");
+			});
+		}
+	}
+}
