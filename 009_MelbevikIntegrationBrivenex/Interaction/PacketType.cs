@@ -1,0 +1,8 @@
+namespace Melbevik.Integration.Brivenex.Interaction
+{
+    public enum PacketType : byte
+    {
+        Command,
+        Event
+    }
+}
