@@ -5,13 +5,17 @@
  * _stringBuffer is shared between callers on any thread and the worker, so every access goes
  * through _syncObject. AppendException and AppendDebug are static and skip the buffer, writing
  * straight to dated files under errors and debug. Dispose cancels the worker loop.
+ * The net10.0 build (no WinForms) has no ListBox output and no user32 imports, and writes beside
+ * the application's base directory.
  */
 using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Runtime.InteropServices;
+#if NETFRAMEWORK
 using System.Windows.Forms;
+#endif
 
 namespace LanviRio.Integration.Velrodex.Common
 {
@@ -26,11 +30,13 @@ namespace LanviRio.Integration.Velrodex.Common
         /// </summary>
         private delegate void AppendTextAsync(string message);
 
+#if NETFRAMEWORK
         [DllImport("user32.dll")]
         private static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, int wParam, int lParam);
 
         [DllImport("user32.dll")]
         private static extern bool LockWindowUpdate(IntPtr hWndLock);
+#endif
 
         /// <summary>
         /// AppendText drops the oldest items once the ListBox holds more than this many.
@@ -39,7 +45,9 @@ namespace LanviRio.Integration.Velrodex.Common
         /// <summary>
         /// Null until SetListBox is called; while null, batches only go to the file.
         /// </summary>
+#if NETFRAMEWORK
         private ListBox _logBox;
+#endif
         /// <summary>
         /// Captured on the constructing thread so the worker thread can be given the same culture.
         /// </summary>
@@ -77,7 +85,9 @@ namespace LanviRio.Integration.Velrodex.Common
 
             _cultureInfo = CultureInfo.CurrentCulture;
 
+#if NETFRAMEWORK
             _appendTextDelegate = new AppendTextAsync(AppendText);
+#endif
 
             _appendTextWorker.DoWork +=
                     new DoWorkEventHandler(_appendTextWorker_DoWork);
@@ -87,10 +97,12 @@ namespace LanviRio.Integration.Velrodex.Common
             _appendTextWorker.RunWorkerAsync(_appendTextWorker);
         }
 
+#if NETFRAMEWORK
         public void SetListBox(ListBox logBox)
         {
             _logBox = logBox;
         }
+#endif
 
         private void _appendTextWorker_DoWork(
             object sender, DoWorkEventArgs e)
@@ -127,12 +139,14 @@ namespace LanviRio.Integration.Velrodex.Common
 
                         if (message != string.Empty)
                         {
+#if NETFRAMEWORK
                             if (_logBox != null)
                             {
                                 // BeginInvoke returns without waiting for the UI thread to run
                                 // AppendText.
                                 _logBox.BeginInvoke(_appendTextDelegate, message);
                             }
+#endif
                             if (this.WriteToFile == true)
                             {
                                 // WriteLine adds a CRLF after the batch's own trailing CRLF, so
@@ -199,6 +213,7 @@ namespace LanviRio.Integration.Velrodex.Common
             DebugWriteToFile(str);
         }
 
+#if NETFRAMEWORK
         private void AppendText(string message)
         {
             // Splitting on CR and LF with RemoveEmptyEntries turns "a\r\nb\r\n" into ["a","b"]; an
@@ -214,6 +229,13 @@ namespace LanviRio.Integration.Velrodex.Common
             // Scrolls so the newest line is visible.
             if (_logBox.Items.Count > 0) _logBox.TopIndex = _logBox.Items.Count - 1;
         }
+#endif
+
+#if NETFRAMEWORK
+        private static string StartupPath { get { return Application.StartupPath; } }
+#else
+        private static string StartupPath { get { return AppDomain.CurrentDomain.BaseDirectory; } }
+#endif
 
         private static void LogWriteToFile(string value)
         {
@@ -221,7 +243,7 @@ namespace LanviRio.Integration.Velrodex.Common
             {
                 // One file per local calendar day, named day_month_two-digit-year, in a logs
                 // folder beside the executable.
-                string logFolderFile = Application.StartupPath + "\\logs\\" + DateTime.Now.Date.ToString("dd_MM_yy", CultureInfo.InvariantCulture) + ".txt";
+                string logFolderFile = StartupPath + "\\logs\\" + DateTime.Now.Date.ToString("dd_MM_yy", CultureInfo.InvariantCulture) + ".txt";
                 string logFolder = Path.GetDirectoryName(logFolderFile);
 
                 if (!Directory.Exists(logFolder))
@@ -252,7 +274,7 @@ namespace LanviRio.Integration.Velrodex.Common
             try
             {
                 // Same scheme as LogWriteToFile, but in an errors folder.
-                string logFolderFile = Application.StartupPath + "\\errors\\" + DateTime.Now.Date.ToString("dd_MM_yy", CultureInfo.InvariantCulture) + ".txt";
+                string logFolderFile = StartupPath + "\\errors\\" + DateTime.Now.Date.ToString("dd_MM_yy", CultureInfo.InvariantCulture) + ".txt";
                 string logFolder = Path.GetDirectoryName(logFolderFile);
 
                 if (!Directory.Exists(logFolder))
@@ -281,7 +303,7 @@ namespace LanviRio.Integration.Velrodex.Common
             try
             {
                 // Same scheme as LogWriteToFile, but in a debug folder.
-                string logFolderFile = Application.StartupPath + "\\debug\\" + DateTime.Now.Date.ToString("dd_MM_yy", CultureInfo.InvariantCulture) + ".txt";
+                string logFolderFile = StartupPath + "\\debug\\" + DateTime.Now.Date.ToString("dd_MM_yy", CultureInfo.InvariantCulture) + ".txt";
                 string logFolder = Path.GetDirectoryName(logFolderFile);
 
                 if (!Directory.Exists(logFolder))
