@@ -15,7 +15,7 @@ namespace Melbevik.Integration.Brivenex
     ///     The accounts collection.
     /// </summary>
     [PublicAPI]
-    public class AccountsCollection : PropertyChangedErrorNotifyDisposableBase, INotifyCollectionChanged, IEnumerable
+    public class AccountsCollection : PropertyChangedErrorNotifyDisposableBase, INotifyCollectionChanged, IEnumerable<AccountData>
     {
         // ======================================================================
 
@@ -69,13 +69,15 @@ namespace Melbevik.Integration.Brivenex
         /// <returns>
         ///     The <see cref="IEnumerator" />.
         /// </returns>
-        public IEnumerator GetEnumerator()
+        public IEnumerator<AccountData> GetEnumerator()
         {
             lock (this._lockObject)
             {
-                return this._internalCollection.GetEnumerator();
+                return this._internalCollection.AsReadOnly().GetEnumerator();
             }
         }
+
+        IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
 
         #endregion
 

@@ -261,9 +261,9 @@ namespace Melbevik.Integration.Brivenex
 						connectEndpoint = _connectProcessEndpoints[e.RemoteEndPoint];
 					}
 					connectEndpoint.Buffer.AddRange(e.Data);
+					connectEndpoint.DataCountToRead = (connectEndpoint.Buffer[0] + 1U) + 32U + 32U;
 					if (connectEndpoint.DataCountToRead > connectEndpoint.Buffer.Count)
 					{
-						connectEndpoint.DataCountToRead = (e.Data[0] + 1U) + 32U + 32U;
 						return;
 					}
 					var username = Encoding.UTF8.GetString(connectEndpoint.Buffer.ToArray(), 1, connectEndpoint.Buffer[0]);
@@ -312,9 +312,14 @@ namespace Melbevik.Integration.Brivenex
 					device.MediaProtocolEndpointData.Buffer.Clear();
 					device.MediaProtocolEndpointData.DataCountToRead = 4;
 
+					var rest = connectEndpoint.Buffer.GetRange((int)connectEndpoint.DataCountToRead, connectEndpoint.Buffer.Count - (int)connectEndpoint.DataCountToRead).ToArray();
 					connectEndpoint.Buffer.Clear();
 					connectEndpoint.DataCountToRead = uint.MaxValue;
 					connectEndpoint.DeviceId = deviceIdHash;
+					if (rest.Length > 0)
+					{
+						DataReceivedInternal(currentAccount, device, new NetworkDataEventArgs(rest, e.LocalEndPoint, e.RemoteEndPoint));
+					}
 				}
 				else
 				{
@@ -324,6 +329,7 @@ namespace Melbevik.Integration.Brivenex
 						return;
 					}
 					endpointData.MediaProtocolEndpointData.Buffer.AddRange(e.Data);
+					nextPacket:
 					if (!endpointData.MediaProtocolEndpointData.GotPacketLength && (endpointData.MediaProtocolEndpointData.DataCountToRead <= endpointData.MediaProtocolEndpointData.Buffer.Count))
 					{
 						endpointData.MediaProtocolEndpointData.GotPacketLength = true;
@@ -336,7 +342,7 @@ namespace Melbevik.Integration.Brivenex
 						endpointData.MediaProtocolEndpointData.DataReceived = true;
 						var packet = new MediaPacket(endpointData.MediaProtocolEndpointData.Buffer.GetRange(0, (int)endpointData.MediaProtocolEndpointData.DataCountToRead).ToArray(), endpointData.GmtOffsetMs);
 						Frame frame = null;
-						endpointData.MediaProtocolEndpointData.FrameGmt0Time = packet.Gmt0Time;
+						endpointData.MediaProtocolEndpointData.FrameGmt0TimeInternal = packet.Gmt0Time;
 						if (endpointData.MediaProtocolEndpointData.SaveRawFrames && !string.IsNullOrEmpty(_rawFramesDataPath))
 						{
 							if (!Directory.Exists(_rawFramesDataPath))
@@ -487,6 +493,7 @@ namespace Melbevik.Integration.Brivenex
 						endpointData.MediaProtocolEndpointData.Buffer.RemoveRange(0, (int)endpointData.MediaProtocolEndpointData.DataCountToRead);
 						endpointData.MediaProtocolEndpointData.GotPacketLength = false;
 						endpointData.MediaProtocolEndpointData.DataCountToRead = 4;
+						goto nextPacket;
 					}
 				}
 			}

@@ -14,7 +14,7 @@ namespace Melbevik.Integration.Brivenex
     ///     The connected devices collection.
     /// </summary>
     [PublicAPI]
-    public class ConnectedDevicesCollection : PropertyChangedErrorNotifyDisposableBase, INotifyCollectionChanged, IEnumerable
+    public class ConnectedDevicesCollection : PropertyChangedErrorNotifyDisposableBase, INotifyCollectionChanged, IEnumerable<EndpointData>
     {
         // ======================================================================
 
@@ -85,13 +85,15 @@ namespace Melbevik.Integration.Brivenex
         /// <returns>
         ///     The <see cref="IEnumerator" />.
         /// </returns>
-        public IEnumerator GetEnumerator()
+        public IEnumerator<EndpointData> GetEnumerator()
         {
             lock (this._lockObject)
             {
                 return this._internalCollection.AsReadOnly().GetEnumerator();
             }
         }
+
+        IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
 
         #endregion
 

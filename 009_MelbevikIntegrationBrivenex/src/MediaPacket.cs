@@ -155,7 +155,7 @@ namespace Melbevik.Integration.Brivenex
 
             switch (this.PacketType)
             {
-                case MediaPacketType.Video:
+                case MediaPacketType.H264:
                     if (this.IsH264СonfigFrame)
                     {
                         this.H264ConfigFrame.ParseBuffer(this._frameBodyBuffer.ToArray());
@@ -164,7 +164,7 @@ namespace Melbevik.Integration.Brivenex
                     break;
 
                 case MediaPacketType.Event:
-                case MediaPacketType.Photo:
+                case MediaPacketType.Scan:
                     if (this.IsH264СonfigFrame)
                     {
                         this.PhotoEventFrame.ParseBuffer(this._frameBodyBuffer.ToArray());

@@ -20,7 +20,7 @@ namespace Melbevik.Integration.Brivenex.Alvezo.Managed
 
         public BrivenexPluginClient()
         {
-            BrivenexVideoClient.ClientName = string.Format("SmartphoneConnect Alvezo Plugin v. {0}", Assembly.GetExecutingAssembly().GetName().Version);
+            BrivenexVideoClient.ClientName = string.Format("SmartphoneConnect Alvezo Plugin v. {0}", System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
             _startVideoStreamThread = new Thread(StartVideoStreamFunc);
             _startVideoStreamThread.Start(_cancellationTokenSource.Token);
         }
@@ -41,7 +41,7 @@ namespace Melbevik.Integration.Brivenex.Alvezo.Managed
                         {
                             if (IsStreamStarted)
                             {
-                                if (BrivenexVideoClient.GetStartedState(DeviceId, out isStarted) != ResultCode.RC_OK)
+                                if (BrivenexVideoClient.GetStartedState(DeviceId, out isStarted) != ResultCode.Ok)
                                     continue;
                                 if (!isStarted)
                                 {

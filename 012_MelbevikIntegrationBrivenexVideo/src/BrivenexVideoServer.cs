@@ -356,7 +356,7 @@ namespace Melbevik.Integration.Brivenex.VideoServer
                     }
                     else
                     {
-                        var array = PacketFabric.GetPacketPayload(endPointData.ReadBufferList.ToArray(), ref packetType);
+                        var array = PacketFabric.GetPacketPayload(endPointData.ReadBufferList.ToArray(), out packetType);
                         switch(packetType)
                         {
                             case PacketType.Command:

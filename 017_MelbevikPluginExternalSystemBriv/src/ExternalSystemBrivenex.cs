@@ -1143,11 +1143,11 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             bool isOperatorControlActive = false;
             foreach (var accountData in BrivenexIntegration.Instance.BrivenexIntegrationServer.Accounts)
             {
-                if (Equals(accountData.Value.EndpointData?.ControlProtocolEndpointData?.RemoteIpEndPoint?.Address, e.RemoteEndPoint.Address))
+                if (Equals(accountData.EndpointData?.ControlProtocolEndpointData?.RemoteIpEndPoint?.Address, e.RemoteEndPoint.Address))
                 {
                     foreach (var svset in OperatorSettingsCollection.AsReadOnly())
                     {
-                        if (svset.AccountData.Login == accountData.Value.Login && svset.AccountData.Password == accountData.Value.Password)
+                        if (svset.AccountData.Login == accountData.Login && svset.AccountData.Password == accountData.Password)
                         {
                             operatorGuid = svset.Operator;
                             isOperatorControlActive = svset.AccountData.IsEnabled;
@@ -1334,11 +1334,11 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
         {
             foreach (var accountData in BrivenexIntegration.Instance.BrivenexIntegrationServer.Accounts)
             {
-                if (Equals(accountData.Value.EndpointData?.ControlProtocolEndpointData?.RemoteIpEndPoint?.Address, e.RemoteEndPoint.Address))
+                if (Equals(accountData.EndpointData?.ControlProtocolEndpointData?.RemoteIpEndPoint?.Address, e.RemoteEndPoint.Address))
                 {
                     foreach (var opset in OperatorSettingsCollection.AsReadOnly())
                     {
-                        if (opset.AccountData.Login == accountData.Value.Login && opset.AccountData.Password == accountData.Value.Password)
+                        if (opset.AccountData.Login == accountData.Login && opset.AccountData.Password == accountData.Password)
                         {
                             if (IsEnabled)
                             {

@@ -7,7 +7,7 @@ using Melbevik.Interaction;
 
 namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 {
-    public class ExternalSystemBrivenexPlugin : Plugin
+    public class ExternalSystemBrivenexPlugin : global::Melbevik.Common.Plugins.Plugin
     {
         private readonly ExternalSystemBrivenex _externalSystem;
 

@@ -151,7 +151,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 
         public ConnectedDevicesCollection ConnectedDevices => BrivenexIntegration.Instance.BrivenexIntegrationServer.ConnectedDevices;
 
-        private void BrivenexIntegrationServer_ScannedDataEvent(object sender, ScannedDataEventArgs e)
+        private void BrivenexIntegrationServer_ScannedDataEvent(object sender, Melbevik.Integration.Brivenex.ScannedDataEventArgs e)
         {
             if (IsEnabled)
             {

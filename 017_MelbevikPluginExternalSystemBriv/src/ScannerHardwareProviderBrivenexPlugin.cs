@@ -6,7 +6,7 @@ using Melbevik.Interaction;
 
 namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 {
-    public class ScannerHardwareProviderBrivenexPlugin : Plugin
+    public class ScannerHardwareProviderBrivenexPlugin : global::Melbevik.Common.Plugins.Plugin
     {
         public ScannerHardwareProviderBrivenexPlugin()
             : base(new Guid("c8209687-8361-4bd6-b41b-891f0047b9d7"), typeof(ScannerHardwareProviderBrivenex), "SmartphoneConnect hardware provider", "Receives scanned data from SmartphoneConnect mobile app", false, System.Reflection.Assembly.GetAssembly(typeof(ScannerHardwareProviderBrivenexPlugin)).GetName().Version)
