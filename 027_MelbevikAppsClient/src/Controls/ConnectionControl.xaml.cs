@@ -148,7 +148,7 @@ namespace Melbevik.Apps.Client.Controls
 
         private void BtnConnect_Click(object sender, RoutedEventArgs e)
         {
-            _signalRClient.Start("http://" + ServerAddress + ":" + ServerPort + "/MelbevikServer", "Sysadmin", "<password>");
+            _signalRClient.Start("http://" + ServerAddress + ":" + ServerPort + "/MelbevikServer", "Sysadmin", "PASSWORD_PLACEHOLDER");
         }
 
         private void BtnDisconnect_Click(object sender, RoutedEventArgs e)

@@ -16,7 +16,7 @@ namespace Melbevik.Apps.Client.Controls.Integration
     using System.Linq;
     using System.Windows;
     using System.Windows.Controls;
-    using LanviRio.Eldenix.Common;
+    using Melbevik.Apps.Client.Controls;
     using Flekosoft.Common.Collection;
     using Flekosoft.Common.Logging;
     using Melbevik.Apps.Client.Helpers;
@@ -106,10 +106,10 @@ namespace Melbevik.Apps.Client.Controls.Integration
             {
                 if (!wpfplugin.Type.GetInterfaces().Contains(typeof(IExternalSystemIntegration)))
                     return;
-                // The instance is requested with a one-item argument list holding the plugin
+                // The instance is requested with the core's CollectionsHolder and the plugin
                 // manager's data transfer driver. The same list is built in
                 // CbIsEnabled_CheckedChanged.
-                object instance = iplugin.GetInstance(new List<object> { ((PluginManager)EldenixCore.PluginManager).DataTransferDriver }.AsReadOnly());
+                object instance = iplugin.GetInstance(new List<object> { EldenixCore.CollectionsHolder, ((Melbevik.Core.Client.PluginManager)EldenixCore.PluginManager).DataTransferDriver }.AsReadOnly());
                 Entity instanceEntity = instance as Entity;
                 if (instanceEntity == null) return;
 
@@ -173,7 +173,7 @@ namespace Melbevik.Apps.Client.Controls.Integration
             if (!iplugin.IsSingleInstance) return;
             if (!iplugin.Type.GetInterfaces().Contains(typeof(IExternalSystemIntegration)))
                 return;
-            object instance = iplugin.GetInstance(new List<object> { ((PluginManager)EldenixCore.PluginManager).DataTransferDriver }.AsReadOnly());
+            object instance = iplugin.GetInstance(new List<object> { EldenixCore.CollectionsHolder, ((Melbevik.Core.Client.PluginManager)EldenixCore.PluginManager).DataTransferDriver }.AsReadOnly());
             Entity instanceEntity = instance as Entity;
             if (instanceEntity == null) return;
 

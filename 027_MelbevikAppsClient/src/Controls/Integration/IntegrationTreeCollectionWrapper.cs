@@ -42,7 +42,7 @@ namespace Melbevik.Apps.Client.Controls.Integration
             // manager first raises that event. The cast throws InvalidCastException if the manager
             // is not a PluginManager.
             _pluginManager = pluginManager;
-            ((PluginManager)pluginManager).PluginsCollectionChangedEvent += IntegrationTreeCollectionWrapper_PluginsCollectionChangedEvent;
+            ((Core.Client.PluginManager)pluginManager).PluginsCollectionChangedEvent += IntegrationTreeCollectionWrapper_PluginsCollectionChangedEvent;
         }
 
         private void IntegrationTreeCollectionWrapper_PluginsCollectionChangedEvent(object sender, EventArgs e)

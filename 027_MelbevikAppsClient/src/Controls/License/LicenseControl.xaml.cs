@@ -20,7 +20,7 @@ namespace Melbevik.Apps.Client.Controls.License
     using System.Windows.Media;
     using Flekosoft.Common.Collection;
     using Flekosoft.Common.Logging;
-    using LanviRio.Eldenix.Common;
+    using Melbevik.Apps.Client.Controls;
     using Melbevik.Common;
     using Microsoft.Win32;
 

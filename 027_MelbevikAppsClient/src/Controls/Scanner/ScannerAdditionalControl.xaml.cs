@@ -78,11 +78,14 @@ namespace Melbevik.Apps.Client.Controls.Scanner
             }
             var providersOrdered = providers.OrderBy(f => f.Name);
 
+            // Refilling the combo must not detach the scanner's provider; UpdateControls reselects it.
+            CbHardwareProvider.SelectionChanged -= CbHardwareProvider_SelectionChanged;
             CbHardwareProvider.Items.Clear();
             foreach (var provider in providersOrdered)
             {
                 CbHardwareProvider.Items.Add(provider);
             }
+            CbHardwareProvider.SelectionChanged += CbHardwareProvider_SelectionChanged;
             UpdateControls();
         }
 
@@ -601,7 +604,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                     }
                     // The plugin receives the scanner and the plugin manager's DataTransferDriver,
                     // in that order, as a read-only list.
-                    var hardwareProvider = wpfControlPlugin.GetInstance(new List<object> { scanner, EldenixCore.PluginManager.DataTransferDriver }.AsReadOnly());
+                    var hardwareProvider = wpfControlPlugin.GetInstance(new List<object> { scanner, ((PluginManager)EldenixCore.PluginManager).DataTransferDriver }.AsReadOnly());
                     // When the plugin yields no instance, the scanner is left with no provider;
                     // the old one is already unsubscribed and possibly disposed.
                     if (hardwareProvider == null)
@@ -854,7 +857,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
             SelectDefaultAreaControl.Initialize(EldenixCore);
             SelectDefaultOperatorControl.Initialize(EldenixCore);
 
-            EldenixCore.PluginManager.PluginsCollectionChangedEvent += ScannerAdditionalControl_PluginsCollectionChangedEvent;
+            ((PluginManager)EldenixCore.PluginManager).PluginsCollectionChangedEvent += ScannerAdditionalControl_PluginsCollectionChangedEvent;
         }
 
         #endregion
