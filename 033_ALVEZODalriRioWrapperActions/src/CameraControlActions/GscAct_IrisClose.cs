@@ -21,7 +21,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_IrisClose;
+                ActionCode = GscActionCode.IrisClose;
                 _Camera = initCamera;
                 normalExit = true;
             }

@@ -34,7 +34,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_MoveToAbsolutePositionEx;
+                ActionCode = GscActionCode.MoveToAbsolutePositionEx;
                 _Camera = initCamera;
                 _Alpha = initAlpha;
                 _Beta = initBeta;

@@ -26,7 +26,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_MoveToBySpeed;
+                ActionCode = GscActionCode.MoveToBySpeed;
                 _Camera = initCamera;
                 _SpeedAlpha = initSpeedAlpha;
                 _SpeedBeta = initSpeedBeta;

@@ -35,7 +35,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_MoveToRelativePosition;
+                ActionCode = GscActionCode.MoveToRelativePosition;
                 _Camera = initCamera;
                 _Alpha = initAlpha;
                 _Beta = initBeta;

@@ -34,7 +34,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_MoveToRelativePositionEx;
+                ActionCode = GscActionCode.MoveToRelativePositionEx;
                 _Camera = initCamera;
                 _Alpha = initAlpha;
                 _Beta = initBeta;

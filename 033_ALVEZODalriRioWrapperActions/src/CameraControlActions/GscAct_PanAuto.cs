@@ -25,7 +25,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_PanAuto;
+                ActionCode = GscActionCode.PanAuto;
                 _Camera = initCamera;
                 _Modus = initModus;
                 normalExit = true;

@@ -23,7 +23,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_PanLeft;
+                ActionCode = GscActionCode.PanLeft;
                 _Camera = initCamera;
                 _Speed = initSpeed;
                 normalExit = true;

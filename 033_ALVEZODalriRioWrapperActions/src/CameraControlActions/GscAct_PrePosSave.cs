@@ -23,7 +23,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_PrePosSave;
+                ActionCode = GscActionCode.PrePosSave;
                 _Camera = initCamera;
                 _Position = initPosition;
                 normalExit = true;

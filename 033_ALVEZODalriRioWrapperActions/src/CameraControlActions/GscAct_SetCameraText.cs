@@ -22,7 +22,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_SetCameraText;
+                ActionCode = GscActionCode.SetCameraText;
                 _Camera = initCamera;
                 _Text = initText;
                 normalExit = true;

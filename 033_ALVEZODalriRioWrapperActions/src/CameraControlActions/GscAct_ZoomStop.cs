@@ -19,7 +19,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_ZoomStop;
+                ActionCode = GscActionCode.ZoomStop;
                 _Camera = initCamera;
                 normalExit = true;
             }

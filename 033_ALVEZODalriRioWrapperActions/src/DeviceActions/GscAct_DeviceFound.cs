@@ -31,7 +31,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DeviceActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_DeviceFound;
+                ActionCode = GscActionCode.DeviceFound;
                 _Type = initType;
                 _Name = initName;
                 _Serial = initSerial;

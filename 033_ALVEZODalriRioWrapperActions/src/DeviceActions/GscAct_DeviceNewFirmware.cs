@@ -35,7 +35,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DeviceActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_DeviceNewFirmware;
+                ActionCode = GscActionCode.DeviceNewFirmware;
                 _Type = initType;
                 _Name = initName;
                 _Serial = initSerial;

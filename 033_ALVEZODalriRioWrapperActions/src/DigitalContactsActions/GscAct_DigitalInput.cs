@@ -23,7 +23,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_DigitalInput;
+                ActionCode = GscActionCode.DigitalInput;
                 _Contact = initContact;
                 _State = initState;
                 normalExit = true;

@@ -16,7 +16,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_IOI43ResetMainboard;
+                ActionCode = GscActionCode.IOI43ResetMainboard;
 
                 normalExit = true;
             }

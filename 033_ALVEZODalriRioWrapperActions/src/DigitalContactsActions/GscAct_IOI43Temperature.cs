@@ -23,7 +23,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_IOI43Temperature;
+                ActionCode = GscActionCode.IOI43Temperature;
                 _ID = initID;
                 _Temperature = initTemperature;
                 normalExit = true;

@@ -16,7 +16,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_IOI43WDDeactivate;
+                ActionCode = GscActionCode.IOI43WDDeactivate;
 
                 normalExit = true;
             }

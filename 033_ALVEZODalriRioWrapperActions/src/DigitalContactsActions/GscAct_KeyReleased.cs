@@ -19,7 +19,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_KeyReleased;
+                ActionCode = GscActionCode.KeyReleased;
                 _Key = initKey;
                 normalExit = true;
             }

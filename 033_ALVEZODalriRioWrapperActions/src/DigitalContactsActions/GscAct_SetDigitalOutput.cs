@@ -23,7 +23,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_SetDigitalOutput;
+                ActionCode = GscActionCode.SetDigitalOutput;
                 _Contact = initContact;
                 _State = initState;
                 normalExit = true;

@@ -23,7 +23,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_SetLED;
+                ActionCode = GscActionCode.SetLED;
                 _LED = initLED;
                 _State = initState;
                 normalExit = true;

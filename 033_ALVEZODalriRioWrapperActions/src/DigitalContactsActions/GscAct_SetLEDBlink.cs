@@ -27,7 +27,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_SetLEDBlink;
+                ActionCode = GscActionCode.SetLEDBlink;
                 _LED = initLED;
                 _LedTimeOnMs = initLedTimeOnMs;
                 _LedTimeOffMs = initLedTimeOffMs;

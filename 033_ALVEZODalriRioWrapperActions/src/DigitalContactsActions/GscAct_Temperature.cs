@@ -29,7 +29,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_Temperature;
+                ActionCode = GscActionCode.Temperature;
                 _SourceType = initSourceType;
                 _ID = initID;
                 _Temperature = initTemperature;

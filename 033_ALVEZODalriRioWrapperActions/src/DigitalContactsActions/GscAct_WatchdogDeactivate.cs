@@ -16,7 +16,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions
             bool normalExit = false;
             try
             {
-                ActionCode = GscActionCode.ac_WatchdogDeactivate;
+                ActionCode = GscActionCode.WatchdogDeactivate;
 
                 normalExit = true;
             }

@@ -50,7 +50,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_NPRRawData;
+				this.ActionCode = GscActionCode.NPRRawData;
 				_aPlateNo = initPlateNo;
 				_aCountry = initCountry;
 				_aChannel = initChannel;
@@ -323,7 +323,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_NPRRecognition;
+				this.ActionCode = GscActionCode.NPRRecognition;
 				_aPlateNo = initPlateNo;
 				_aCountry = initCountry;
 				_aChannel = initChannel;

@@ -28,7 +28,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_ObtrackChannelCounter;
+				this.ActionCode = GscActionCode.ObtrackChannelCounter;
 				_aChannel = initChannel;
 				_aCounterType = initCounterType;
 				_aCounterValue = initCounterValue;
@@ -143,7 +143,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_ObtrackChannelCounterThreshold;
+				this.ActionCode = GscActionCode.ObtrackChannelCounterThreshold;
 				_aChannel = initChannel;
 				_aCounterType = initCounterType;
 				_aCounterValue = initCounterValue;
@@ -243,7 +243,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_ObtrackChannelSetCounter;
+				this.ActionCode = GscActionCode.ObtrackChannelSetCounter;
 				_aChannel = initChannel;
 				_aCounterType = initCounterType;
 				_aCounterValue = initCounterValue;
@@ -330,7 +330,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_ObtrackFrameRawData;
+				this.ActionCode = GscActionCode.ObtrackFrameRawData;
 				_aTimeStamp = initTimeStamp;
 				_aChannel = initChannel;
 				_aBrightness = initBrightness;
@@ -422,7 +422,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_ObtrackGroupCounter;
+				this.ActionCode = GscActionCode.ObtrackGroupCounter;
 				_aGroupId = initGroupId;
 				_aCounterType = initCounterType;
 				_aCounterValue = initCounterValue;

@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_ObtrackGroupCounterThreshold(int initGroupId, GscPlcObtrackCounterType initCounterType, Int64 initCounterValue, GscPlcObtrackExceedingDirection initExceedingDirection, System.DateTimeOffset initTimeStamp, System.String initGroupName)
     {
-      ActionCode = GscActionCode.ac_ObtrackGroupCounterThreshold;
+      ActionCode = GscActionCode.ObtrackGroupCounterThreshold;
       aGroupId = initGroupId;
       aCounterType = initCounterType;
       aCounterValue = initCounterValue;

@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_ObtrackGroupSetCounter(int initGroupId, GscPlcObtrackCounterType initCounterType, Int64 initCounterValue, System.DateTimeOffset initTimeStamp, System.String initGroupName)
     {
-      ActionCode = GscActionCode.ac_ObtrackGroupSetCounter;
+      ActionCode = GscActionCode.ObtrackGroupSetCounter;
       aGroupId = initGroupId;
       aCounterType = initCounterType;
       aCounterValue = initCounterValue;

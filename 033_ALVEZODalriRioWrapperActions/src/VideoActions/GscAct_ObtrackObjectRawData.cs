@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_ObtrackObjectRawData(System.DateTimeOffset initTimeStamp, GscMediaChannelID initChannel, int initArea, int initObjectID, GscPlcObtrackObjectStatus initObjectStatus, GscPlcObtrackObjectClass initObjectClass, System.Nullable<int> initConfidence, GscRect initPosition, System.Nullable<double> initSpeed, System.Nullable<int> initDuration, System.Nullable<int> initDirection, System.Nullable<double> initSize, System.Nullable<double> initObjectWidth, System.Nullable<double> initObjectHeight, System.Nullable<GscPlcObtrackProcessSize> initProcessSize, System.String initGscNetName)
     {
-      ActionCode = GscActionCode.ac_ObtrackObjectRawData;
+      ActionCode = GscActionCode.ObtrackObjectRawData;
       aTimeStamp = initTimeStamp;
       aChannel = initChannel;
       aArea = initArea;

@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_ObtrackTunnelAlarm(GscMediaChannelID initChannel, System.DateTimeOffset initTimeStamp, GscPlcTunnelAlarmReason initAlarmReason, int initObjectID, int initAlarmAreaID, GscRect initObjectArea)
     {
-      ActionCode = GscActionCode.ac_ObtrackTunnelAlarm;
+      ActionCode = GscActionCode.ObtrackTunnelAlarm;
       aChannel = initChannel;
       aTimeStamp = initTimeStamp;
       aAlarmReason = initAlarmReason;

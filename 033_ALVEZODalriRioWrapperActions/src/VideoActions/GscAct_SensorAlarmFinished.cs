@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_SensorAlarmFinished(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType)
     {
-      ActionCode = GscActionCode.ac_SensorAlarmFinished;
+      ActionCode = GscActionCode.SensorAlarmFinished;
       aChannel = initChannel;
       aSensorType = initSensorType;
       

@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_SensorInhibitAlarmFinished(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType)
     {
-      ActionCode = GscActionCode.ac_SensorInhibitAlarmFinished;
+      ActionCode = GscActionCode.SensorInhibitAlarmFinished;
       aChannel = initChannel;
       aSensorType = initSensorType;
       

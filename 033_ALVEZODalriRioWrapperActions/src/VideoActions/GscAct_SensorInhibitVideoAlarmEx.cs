@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_SensorInhibitVideoAlarmEx(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType, System.Nullable<GscADArea> initADArea, System.Nullable<int> initADCell, System.Nullable<GscVMDGroup> initVMDGroup, System.Nullable<int> initVMDZone, System.Nullable<GscVMDCycle> initVMDCycle, GscRect initAlarmArea, System.Nullable<GscPlcObtrackObjectClass> initObjectClass)
     {
-      ActionCode = GscActionCode.ac_SensorInhibitVideoAlarm;
+      ActionCode = GscActionCode.SensorInhibitVideoAlarmEx;
       aChannel = initChannel;
       aSensorType = initSensorType;
       aADArea = initADArea;

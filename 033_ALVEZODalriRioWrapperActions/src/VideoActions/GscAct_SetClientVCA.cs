@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_SetClientVCA(GscMediaChannelID initChannel, GscGTectClientVCAType initClientVCAType, [MarshalAs(UnmanagedType.U1)] bool initEnabled)
     {
-      ActionCode = GscActionCode.ac_SetClientVCA;
+      ActionCode = GscActionCode.SetClientVCA;
       aChannel = initChannel;
       aClientVCAType = initClientVCAType;
       aEnabled = initEnabled;

@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_SetSystemTime(System.DateTimeOffset initTimeStamp)
     {
-      ActionCode = GscActionCode.ac_SetSystemTime;
+      ActionCode = GscActionCode.SetSystemTime;
       aTimeStamp = initTimeStamp;
       
     }

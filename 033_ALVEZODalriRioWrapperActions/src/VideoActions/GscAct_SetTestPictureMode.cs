@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_SetTestPictureMode(GscMediaChannelID initChannel, [MarshalAs(UnmanagedType.U1)] bool initMode)
     {
-      ActionCode = GscActionCode.ac_SetTestPictureMode;
+      ActionCode = GscActionCode.SetTestPictureMode;
       aChannel = initChannel;
       aMode = initMode;
       

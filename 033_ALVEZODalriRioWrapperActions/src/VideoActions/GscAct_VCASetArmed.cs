@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VCASetArmed(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType, [MarshalAs(UnmanagedType.U1)] bool initArmed)
     {
-      ActionCode = GscActionCode.ac_VCASetArmed;
+      ActionCode = GscActionCode.VCASetArmed;
       aChannel = initChannel;
       aSensorType = initSensorType;
       aArmed = initArmed;

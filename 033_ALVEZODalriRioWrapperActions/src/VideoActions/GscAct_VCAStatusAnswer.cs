@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VCAStatusAnswer(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType, [MarshalAs(UnmanagedType.U1)] bool initArmed)
     {
-      ActionCode = GscActionCode.ac_VCAStatusAnswer;
+      ActionCode = GscActionCode.VCAStatusAnswer;
       aChannel = initChannel;
       aSensorType = initSensorType;
       aArmed = initArmed;

@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VCAStatusRequest(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType)
     {
-      ActionCode = GscActionCode.ac_VCAStatusRequest;
+      ActionCode = GscActionCode.VCAStatusRequest;
       aChannel = initChannel;
       aSensorType = initSensorType;
       

@@ -22,7 +22,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_ChannelLiveCheck;
+				this.ActionCode = GscActionCode.ChannelLiveCheck;
 				_aChannel = initChannel;
 				_aSensorType = initSensorType;
 				_aTimeStamp = initTimeStamp;
@@ -102,7 +102,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_ChannelWarning;
+				this.ActionCode = GscActionCode.ChannelWarning;
 				_aChannel = initChannel;
 				_aSensorType = initSensorType;
 				_aSource = initSource;
@@ -224,7 +224,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_CPAMeasurement;
+				this.ActionCode = GscActionCode.CPAMeasurement;
 				_aChannel = initChannel;
 				_aCorrelation = initCorrelation;
 			}
@@ -276,7 +276,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_GTectAnalyticsLiveCheck;
+				this.ActionCode = GscActionCode.GTectAnalyticsLiveCheck;
 			}
 			catch
 			{
@@ -328,7 +328,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_GTectDualSensorAlarm;
+				this.ActionCode = GscActionCode.GTectDualSensorAlarm;
 				_aChannel = initChannel;
 				_aSterileZoneNumber = initSterileZoneNumber;
 				_aVirtualFenceNumber = initVirtualFenceNumber;
@@ -446,7 +446,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_GTectDualSensorAlarmFinished;
+				this.ActionCode = GscActionCode.GTectDualSensorAlarmFinished;
 				_aChannel = initChannel;
 			}
 			catch
@@ -488,7 +488,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_GTectSceneAlarm;
+				this.ActionCode = GscActionCode.GTectSceneAlarm;
 				_aChannel = initChannel;
 				_aAlarmReason = initAlarmReason;
 			}
@@ -543,7 +543,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_GTectSceneAlarmFinished;
+				this.ActionCode = GscActionCode.GTectSceneAlarmFinished;
 				_aChannel = initChannel;
 				_aAlarmReason = initAlarmReason;
 			}
@@ -606,7 +606,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_GTectVMXAlarm;
+				this.ActionCode = GscActionCode.GTectVMXAlarm;
 				_aChannel = initChannel;
 				_aSterileZoneNumber = initSterileZoneNumber;
 				_aVirtualFenceNumber = initVirtualFenceNumber;
@@ -711,7 +711,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_GTectVMXAlarmFinished;
+				this.ActionCode = GscActionCode.GTectVMXAlarmFinished;
 				_aChannel = initChannel;
 			}
 			catch
@@ -754,7 +754,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_IASSettingsChanged;
+				this.ActionCode = GscActionCode.IASSettingsChanged;
 				_aChannel = initChannel;
 				_aSensorType = initSensorType;
 			}
@@ -815,7 +815,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_IPCameraRawCommand;
+				this.ActionCode = GscActionCode.IPCameraRawCommand;
 				_aURL = initURL;
 				_aUser = initUser;
 				_aPassword = initPassword;
@@ -903,7 +903,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_IPCamFailoverNotification;
+				this.ActionCode = GscActionCode.IPCamFailoverNotification;
 				_aPrimaryServer = initPrimaryServer;
 				_aSecondaryServer = initSecondaryServer;
 				_aPrimaryChannel = initPrimaryChannel;
@@ -1003,7 +1003,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_IPCamFailoverRestore;
+				this.ActionCode = GscActionCode.IPCamFailoverRestore;
 				_aPrimaryServer = initPrimaryServer;
 				_aSecondaryServer = initSecondaryServer;
 				_aPrimaryChannel = initPrimaryChannel;
@@ -1096,7 +1096,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_MakeCPAReferenceImage;
+				this.ActionCode = GscActionCode.MakeCPAReferenceImage;
 				_aChannel = initChannel;
 			}
 			catch
@@ -1141,7 +1141,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
 		{
 			try
 			{
-				this.ActionCode = GscActionCode.ac_MediaChannelSetupInfo;
+				this.ActionCode = GscActionCode.MediaChannelSetupInfo;
 				_aChannel = initChannel;
 				_aTimeStamp = initTimeStamp;
 				_aParameter = initParameter;

@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VideoContrastDetected(GscMediaChannelID initChannel)
     {
-      ActionCode = GscActionCode.ac_VideoContrastDetected;
+      ActionCode = GscActionCode.VideoContrastDetected;
       aChannel = initChannel;
       
     }

@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VideoContrastFailed(GscMediaChannelID initChannel)
     {
-      ActionCode = GscActionCode.ac_VideoContrastFailed;
+      ActionCode = GscActionCode.VideoContrastFailed;
       aChannel = initChannel;
       
     }

@@ -8,7 +8,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VideoResult(System.Nullable<Int64> initInt64FieldA, System.Nullable<Int64> initInt64FieldB, System.Nullable<Int64> initInt64FieldC, System.Nullable<Int64> initInt64FieldD, System.Nullable<int> initInt32FieldA, System.Nullable<int> initInt32FieldB, System.Nullable<int> initInt32FieldC, System.Nullable<int> initInt32FieldD, System.Nullable<System.DateTimeOffset > initDateFieldA, System.Nullable<System.DateTimeOffset > initDateFieldB, System.Nullable<double> initDoubleFieldA, System.Nullable<double> initDoubleFieldB, System.String initStringFieldA, System.String initStringFieldB, System.String initStringFieldC, System.String initStringFieldD, System.String initStringFieldE, System.String initStringFieldF, GscMediaChannelID initChannel, GscVideoResultDataSet initResultDataSet)
     {
-      ActionCode = GscActionCode.ac_VideoResult;
+      ActionCode = GscActionCode.VideoResult;
       aInt64FieldA = initInt64FieldA;
       aInt64FieldB = initInt64FieldB;
       aInt64FieldC = initInt64FieldC;

@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VideoSetImageBrightness(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType, int initBrightness)
     {
-      ActionCode = GscActionCode.ac_VideoSetImageBrightness;
+      ActionCode = GscActionCode.VideoSetImageBrightness;
       aChannel = initChannel;
       aSensorType = initSensorType;
       aBrightness = initBrightness;

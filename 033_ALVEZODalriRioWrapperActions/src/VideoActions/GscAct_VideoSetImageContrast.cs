@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VideoSetImageContrast(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType, int initContrast)
     {
-      ActionCode = GscActionCode.ac_VideoSetImageContrast;
+      ActionCode = GscActionCode.VideoSetImageContrast;
       aChannel = initChannel;
       aSensorType = initSensorType;
       aContrast = initContrast;

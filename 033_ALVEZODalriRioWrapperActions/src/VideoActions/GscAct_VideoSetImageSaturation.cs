@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.VideoActions
   {
     public GscAct_VideoSetImageSaturation(GscMediaChannelID initChannel, GscVideoSensorKind initSensorType, int initSaturation)
     {
-      ActionCode = GscActionCode.ac_VideoSetImageSaturation;
+      ActionCode = GscActionCode.VideoSetImageSaturation;
       aChannel = initChannel;
       aSensorType = initSensorType;
       aSaturation = initSaturation;
