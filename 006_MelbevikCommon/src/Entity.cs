@@ -171,7 +171,7 @@ namespace Melbevik.Common
 
         public event PropertyChangedEventHandler PropertyChangedInternal;
 
-        protected void OnPropertyChangedInternal(string propertyName)
+        protected void OnPropertyChangedInternal([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
             PropertyChangedInternal?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
