@@ -628,9 +628,9 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 			return false;
 		}
 		
-		public ElleviaGCoreServer(IntPtr appHandle, string address, string userName, string password) : base(GType.Velrodex, address, userName, password)
+		public ElleviaGCoreServer(IntPtr appHandle, string address, string userName, string password) : base(GType.Ellevia, address, userName, password)
 		{
-			ElleviaInitializeMediaPlayer.Initialize(appHandle);
+			Gsc.GscInitializeMediaPlayer.Initialize(appHandle);
 			_elleviaServer = null;
 			_elleviaPlc = null;
 			StartConectionThread();
@@ -664,8 +664,8 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 					}
 					else
 					{
-						OnConnectionFailEvent(connectServerResult);
-						ConnectionResult = connectServerResult;
+						OnConnectionFailEvent((GConnectResult)connectServerResult);
+						ConnectionResult = (GConnectResult)connectServerResult;
 						_elleviaServer.Dispose();
 						_elleviaServer = null;
 						return false;
@@ -674,8 +674,8 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 			}
 			catch (Exception)
 			{
-				OnConnectionFailEvent(GConnectResult.PlcFailed);
-				ConnectionResult = GConnectResult.PlcFailed;
+				OnConnectionFailEvent(GConnectResult.GenericError);
+				ConnectionResult = GConnectResult.GenericError;
 				return false;
 			}
 		}
@@ -723,7 +723,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 				var mc = (ElleviaMediaChannelData) chann;
 				if (mc.IsActive)
 				{
-					Channels.Add((new GMediaChannel(GType.Velrodex, (GServer) this,
+					Channels.Add((new GMediaChannel(GType.Ellevia, (GServer) this,
 									mc.ChannelID, mc.GlobalNumber, mc.Name,
 									mc.Desc, new ElleviaLiveStream())));
 				}
@@ -875,7 +875,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 				
 				_elleviaServer?.Dispose();
 				
-				ElleviaInitializeMediaPlayer.DeInitialize();
+				Gsc.GscInitializeMediaPlayer.DeInitialize();
 			}
 			
 			base.Dispose(disposing);

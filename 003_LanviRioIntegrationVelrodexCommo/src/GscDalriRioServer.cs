@@ -21,7 +21,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
         private GscActionDispatcher _gscActionDispatcher;
 
         public GscDalriRioServer(IntPtr appHandle, string address, string userName, string password)
-            : base(GType.Server, address, userName, password)
+            : base(GType.Gsc, address, userName, password)
         {
             GscInitializeMediaPlayer.Initialize(appHandle);
 
@@ -60,8 +60,8 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                     }
                     else
                     {
-                        OnConnectionFailEvent(gscResult);
-                        ConnectionResult = gscResult;
+                        OnConnectionFailEvent((GConnectResult)gscResult);
+                        ConnectionResult = (GConnectResult)gscResult;
                         _gscServer.Dispose();
                         _gscServer = null;
                         return false;
@@ -70,8 +70,8 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             }
             catch (Exception)
             {
-                OnConnectionFailEvent(GConnectResult.Fail);
-                ConnectionResult = GConnectResult.Fail;
+                OnConnectionFailEvent(GConnectResult.GenericError);
+                ConnectionResult = GConnectResult.GenericError;
 
                 return false;
             }

@@ -255,7 +255,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                     if (l == 2) //если биректором завершена работа функции decompresser2 
                     {
 #if DEBUG
-                        Logger.AppendLine("Gsc Exit from monitor Buffer 2");
+                        Logger.AppendDebug("Gsc Exit from monitor Buffer 2");
 #endif
                         Monitor.Exit(_buffer2Locker);
                         startTime = _decompressBuf2StartTime;
@@ -265,7 +265,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                     else //если биректор закончил работу с первым буфером                        
                     {
 #if DEBUG
-                        Logger.AppendLine("Gsc Exit from monitor Buffer 1");
+                        Logger.AppendDebug("Gsc Exit from monitor Buffer 1");
 #endif
                         Monitor.Exit(_buffer1Locker);
                         startTime = _decompressBuf1StartTime;
@@ -301,7 +301,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                     else
                         _lastFrameDateTime = e.PicData.GLibPicTime.DateTime;
 #if DEBUG
-                    Logger.AppendLine(stringBuilder.ToString());
+                    Logger.AppendDebug(stringBuilder.ToString());
 #endif
                 }
                 catch (Exception exception)

@@ -21,7 +21,7 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client
 
         private readonly ExternalSystemAlvezoUserControl _userControl = new ExternalSystemAlvezoUserControl();
 
-        public ExternalSystemAlvezoPlugin() : base(new Guid("7aca17cc-5b33-4fbd-b84b-3b20bb6c982d"), typeof(ExternalSystemAlvezo), "Alvezo integration", "Integration with Alvezo CCTV", true, Assembly.GetAssembly(typeof(ExternalSystemAlvezoPlugin)).GetName().Version)
+        public ExternalSystemAlvezoPlugin() : base(new Guid("7aca17cc-5b33-4fbd-b84b-3b20bb6c982d"), typeof(ExternalSystemAlvezo), "Alvezo integration", "Integration with Alvezo CCTV", true, System.Reflection.Assembly.GetAssembly(typeof(ExternalSystemAlvezoPlugin)).GetName().Version)
         {
             // Created once with a fixed Guid, so every InternalGetInstance call returns this same
             // object.

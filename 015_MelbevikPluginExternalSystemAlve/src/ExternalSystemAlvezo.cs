@@ -51,10 +51,10 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Server
 
             GSrvCollection = new GServerCollection(hInstance, 32, workingFolder);
 
-            GSrvCollection.LoadCollection();
-
             GSrvCollection.CollectionChanged += GSrvCollection_CollectionChanged;
             GSrvCollection.ItemPropertyChanged += GSrvCollection_ItemPropertyChanged;
+
+            GSrvCollection.LoadCollection();
 
             Serializers.Add(new ExternalSystemAlvezoSerializerXml(this, workingFolder));
 

@@ -1,5 +1,4 @@
 using Flekosoft.Common;
-using Melbevik.Common.Interfaces.Collection;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
