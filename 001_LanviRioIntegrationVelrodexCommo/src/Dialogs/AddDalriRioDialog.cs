@@ -51,7 +51,7 @@ namespace LanviRio.Integration.Velrodex.Common.Dialogs
             else
                 ServerTypeCb.SelectedItem = GType.Ellevia;
 
-            Name = Strings.CommonString.DialogNameAddDalriRio;
+            Name = Localization.Strings.CommonString.DialogNameAddDalriRio;
         }
         public string Host
         {
