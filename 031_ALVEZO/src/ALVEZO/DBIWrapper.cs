@@ -912,7 +912,7 @@ public class PLCCallbackEventArgs : EventArgs
     }
 }
 
-public class ElleviaDataSet : IDisposable 
+public partial class ElleviaDataSet : IDisposable 
 
 {
     unsafe global::Ellevia.TElleviaDataSet* m_NativeElleviaDataSetHandle = null;
@@ -935,7 +935,7 @@ public class ElleviaDataSet : IDisposable
     {
         if (m_NativeElleviaDataSetHandle != null) 
         {
-            global::Ellevia.ElleviaDataSet_Destroy(m_NativeElleviaDataSetHandle);
+            ModuleWrapper.ElleviaDataSet_Destroy(m_NativeElleviaDataSetHandle);
             m_NativeElleviaDataSetHandle = null;
         }
     }

@@ -566,7 +566,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     /**************************************/
     /*********** ElleviaPlcNotification ***********/
     /**************************************/
-    public class ElleviaPlcNotification : IDisposable
+    public partial class ElleviaPlcNotification : IDisposable
     {
         #region Private Attributes
         /// <summary>
@@ -940,7 +940,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     /**********************************************/
     /*********** ElleviaDataPacketState ***************/
     /**********************************************/
-    public class ElleviaDataPacketState : IDisposable
+    public partial class ElleviaDataPacketState : IDisposable
     {
         #region Private Attributes
         private ElleviaSQLFetchState _FetchState;
@@ -1031,7 +1031,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     /*****************************************/
     /********** ElleviaDBIBlobFieldPtr ***********/
     /*****************************************/
-    public class ElleviaDBIBlobFieldPtr : IDisposable
+    public partial class ElleviaDBIBlobFieldPtr : IDisposable
     {
         #region Private Attributes
         private Int64 _Size;
