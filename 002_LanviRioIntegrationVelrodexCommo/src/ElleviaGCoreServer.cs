@@ -101,7 +101,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
             
 			var fext = new ElleviaFetchExtension();
 			fext.MaxRecordCount = 1;
-            gdpack.Fetch(gdset, ElleviaSQLFetchMode.elleviaFetch_Last, ref fext);
+            gdpack.Fetch(gdset, ElleviaSQLFetchMode.sfmFetchLast, ref fext);
             var status = new ElleviaDataPacketState();
             gdpack.Accept(out status);
 
@@ -142,7 +142,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 
 				var fext = new ElleviaFetchExtension();
 				fext.MaxRecordCount = maxDataRecords;                			
-				gdpack.Fetch(gdset, ElleviaSQLFetchMode.elleviaFetch_First, ref fext);              
+				gdpack.Fetch(gdset, ElleviaSQLFetchMode.sfmFetchFirst, ref fext);              
 				var status = new ElleviaDataPacketState();
 				gdpack.Accept(out status);
 
@@ -484,7 +484,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                 registry.ReadNodes(req);
 
                 var list = new ArrayList();
-                if (registry.GetEvents(ref list) == ElleviaRegistryMacroResult.elleviaRegMacro_OK)
+                if (registry.GetEvents(ref list) == ElleviaRegistryMacroResult.mrtOk)
                 {
                     foreach (Guid ev in list)
                     {
@@ -492,10 +492,10 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                         string ev_disp1 = null;
                         string ev_disp2 = null;
                         string ev_disp3 = null;
-                        if (registry.GetEventSettings(ev, ref ev_settings, ref ev_disp1, ref ev_disp2, ref ev_disp3) == ElleviaRegistryMacroResult.elleviaRegMacro_OK)
+                        if (registry.GetEventSettings(ev, ref ev_settings, ref ev_disp1, ref ev_disp2, ref ev_disp3) == ElleviaRegistryMacroResult.mrtOk)
                         {
                             var actions = new List<Guid>();
-                            if (registry.GetEventStartByActions(ev, ref actions) == ElleviaRegistryMacroResult.elleviaRegMacro_OK && actions.Count > 0)
+                            if (registry.GetEventStartByActions(ev, ref actions) == ElleviaRegistryMacroResult.mrtOk && actions.Count > 0)
                             {
                                 //Read the first action no matter what
                                 ElleviaRegNode action_node = registry.FindNode(actions[0]);
@@ -504,7 +504,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                                     var val_info = new ElleviaRegVariant();
                                     action_node.GetValueInfoByName("Value", ref val_info);
 
-                                    if (val_info.ValueType == ElleviaNodeType.nodeType_WideString &&
+                                    if (val_info.ValueType == ElleviaNodeType.ntWideString &&
                                         val_info.Value.WideStringValue == action.ToString())
                                     {
                                         //OK, this is the event we are looking for
@@ -597,7 +597,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 			
 			var fext = new ElleviaFetchExtension();
 			fext.MaxRecordCount = 1;			
-			gdpack.Fetch(gdset, ElleviaSQLFetchMode.elleviaFetch_Last, ref fext);			
+			gdpack.Fetch(gdset, ElleviaSQLFetchMode.sfmFetchLast, ref fext);			
 			var status = new ElleviaDataPacketState();
 			gdpack.Accept(out status);
 
@@ -650,7 +650,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 				{
 					_elleviaServer.SetConnectParams(elleviaServerConnectParams);
 					ElleviaServerConnectResult connectServerResult = _elleviaServer.Connect();
-					if (connectServerResult == ElleviaServerConnectResult.elleviaCR_OK)
+					if (connectServerResult == ElleviaServerConnectResult.connectOk)
 					{
 						if (_elleviaPlc == null)
 						{
@@ -843,18 +843,18 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 			
 			switch (notificationType)
             {
-                case ElleviaPlcNotificationType.plcNotification_Void: break;
-	            case ElleviaPlcNotificationType.plcNotification_ActionResult: break;
-	            case ElleviaPlcNotificationType.plcNotification_ActionReceived: break;
-				case ElleviaPlcNotificationType.plcNotification_QueryMedia: break;
-	            case ElleviaPlcNotificationType.plcNotification_NotConnected:
+                case ElleviaPlcNotificationType.plcnNothing: break;
+	            case ElleviaPlcNotificationType.plcnNewEventData: break;
+	            case ElleviaPlcNotificationType.plcnNewActionData: break;
+				case ElleviaPlcNotificationType.plcnNewBlockingFilterData: break;
+	            case ElleviaPlcNotificationType.plcnPushCallbackLost:
 		            DisconnectFromServer(true);
 		            break;
 	            default:
 		            throw new ArgumentOutOfRangeException();
             }
 
-			if (e.PlcNotification.GetNotificationType() == ElleviaPlcNotificationType.plcNotification_ActionReceived)
+			if (e.PlcNotification.GetNotificationType() == ElleviaPlcNotificationType.plcnNewActionData)
 			{
 				var act = ElleviaAction.Create(e.PlcNotification.GetAction());
 				if (act != null && _elleviaActionDispatcher != null)

@@ -69,9 +69,9 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
             Thread.CurrentThread.Name = "Gsc " + MediaChannel.Server.Address + " channel " + MediaChannel.Name + "(" + MediaChannel.GlobalNumber + ") decompression thread";
 
             // LIVE STREAM DESCRIPTOR
-            ElleviaMediaEmulationLevel emulationLevel = ElleviaMediaEmulationLevel.Original;
+            ElleviaMediaEmulationLevel emulationLevel = ElleviaMediaEmulationLevel.elNone;
             // emulation level of the streamed media
-            ElleviaMediaMask neededMediaTypes = ElleviaMediaMask.Video;
+            ElleviaMediaMask neededMediaTypes = ElleviaMediaMask.mmVideo;
             // mediamask to ask
             long requestId = 0;
             // request id
@@ -87,7 +87,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                 IntPtr eventHandle = IntPtr.Zero;
 
                 ALVEZO.Ellevia.Wrapper.DBI.ElleviaLiveStream ls = _elleviaServer.Server.CreateLiveStream();
-                ls.Open(ref lsd, ElleviaLiveStreamConnectionType.SP2, ref eventHandle, ref mode, para);
+                ls.Open(ref lsd, ElleviaLiveStreamConnectionType.ctTCPUnicast, ref eventHandle, ref mode, para);
                 ls.Start();
 
                 while (true)
@@ -129,11 +129,11 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 
         private void DecompressImage(ElleviaMediaDesc desc, bool foundIFrame = false)
         {
-            if (desc.MediaHdr.MediaClass == ElleviaMediaClass.Video)
+            if (desc.MediaHdr.MediaClass == ElleviaMediaClass.mcVideo)
             {
                 
                 // when only I-frames are wanted, frames of any other type are skipped
-                if(foundIFrame && desc.SubHdr.VideoHdr.DifferentialType!=ElleviaDifferentialType.IFrame)
+                if(foundIFrame && desc.SubHdr.VideoHdr.DifferentialType!=ElleviaDifferentialType.dt_I)
                     return;
 
 

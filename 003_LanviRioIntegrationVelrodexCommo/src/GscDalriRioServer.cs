@@ -47,7 +47,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 {
                     _gscServer.SetConnectParams(serverConnectParams);
                     gscResult = _gscServer.Connect();
-                    if (gscResult == GscServerConnectResult.Ok)
+                    if (gscResult == GscServerConnectResult.connectOk)
                     {
                         if (_gscPlc == null)
                         {
@@ -207,22 +207,21 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
         {
             using (var sensorRect = new GscRect())
             {
-                var sensorKind = GscVideoSensorKind.Ad;
+                var sensorKind = GscVideoSensorKind.vskAD;
 
                 var xCalculationFault = ((float) Int16.MaxValue)/maxX;
                 var yCalculationFault = ((float) Int16.MaxValue)/maxY;
 
                 switch (sensorKind)
                 {
-                    case GscVideoSensorKind.Ad:
+                    case GscVideoSensorKind.vskAD:
                         sensorRect.Left = (int) (left*xCalculationFault);
                         sensorRect.Top = (int) (top*yCalculationFault);
                         sensorRect.Right = (int) (right*xCalculationFault);
                         sensorRect.Bottom = (int) (bottom*yCalculationFault);
                         break;
-                    case GscVideoSensorKind.Vmd:
-                    case GscVideoSensorKind.ObtrackManual:
-                    case GscVideoSensorKind.Region:
+                    case GscVideoSensorKind.vskVMD:
+                    case GscVideoSensorKind.vskOBTRACK:
                         sensorRect.Left = (int) (left*xCalculationFault);
                         sensorRect.Top = (int) (top*xCalculationFault);
                         sensorRect.Right = (int) ((right-left) * xCalculationFault);
@@ -232,9 +231,9 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
 
                 var gscChannel = new GscMediaChannelID(channel.ChannelId);
 
-                GscAction sensorVideoAlarmTrigger = new GscAct_SensorVideoAlarmEx(gscChannel, sensorKind, GscADArea.AdNone, adCell,
-                    GscVMDGroup.VmdNone, objId+1, GscVMDCycle.VmdFix, sensorRect,
-                    GscPlcObtrackObjectClass.ObtrackClassNone);
+                GscAction sensorVideoAlarmTrigger = new GscAct_SensorVideoAlarmEx(gscChannel, sensorKind, GscADArea.adgUnknown, adCell,
+                    GscVMDGroup.vmgUnknown, objId+1, GscVMDCycle.vmc40ms, sensorRect,
+                    GscPlcObtrackObjectClass.oocUndefined);
 
                 var response = SendAction(sensorVideoAlarmTrigger);
 
@@ -272,7 +271,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             dataSet.SetSQLStatement(sqlRequest);
             dataSet.Open();
             var fetchExtension = new GscFetchExtension { MaxRecordCount = 1 };
-            dataPacket.Fetch(dataSet, GscSQLFetchMode.ReverseFirstPartial, ref fetchExtension);
+            dataPacket.Fetch(dataSet, GscSQLFetchMode.sfmFetchLast, ref fetchExtension);
             GscDataPacketState fetchState;
             dataPacket.Accept(out fetchState);
             if (fetchState.RecordCount > 0)
@@ -310,25 +309,25 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 registry.ReadNodes(request);
 
                 var eventsList = new ArrayList();
-                if (registry.GetEvents(out eventsList) == GscRegistryMacroResult.Success)
+                if (registry.GetEvents(out eventsList) == GscRegistryMacroResult.mrtOk)
                 {
                     foreach (Guid eventguid in eventsList)
                     {
                         GscEventSettings eventSettings;
                         string timeSpecName, statemachine, state;
                         if (registry.GetEventSettings(eventguid, out eventSettings, out timeSpecName, out statemachine,
-                            out state) == GscRegistryMacroResult.Success)
+                            out state) == GscRegistryMacroResult.mrtOk)
                         {
                             var actionBaseList = new List<Guid>();
                             if (registry.GetEventStartByActions(eventguid, out actionBaseList) ==
-                                GscRegistryMacroResult.Success && actionBaseList.Count > 0)
+                                GscRegistryMacroResult.mrtOk && actionBaseList.Count > 0)
                             {
                                 GscRegNode eventStartNode = registry.FindNode(actionBaseList[0]);
                                 if (eventStartNode != null)
                                 {
                                     GscRegVariant actValue = new GscRegVariant();
                                     eventStartNode.GetValueInfoByName("Value", ref actValue);
-                                    if (actValue.ValueType == GscNodeType.Text && actValue.Value.WideStringValue == action.ToString())
+                                    if (actValue.ValueType == GscNodeType.ntWideString && actValue.Value.WideStringValue == action.ToString())
                                     {
                                         GscRegNode taskNode = registry.FindNode(eventSettings.DefaultTask);
                                         GscRegNode subNode = taskNode?.SubNodeByIndex(0);
@@ -393,7 +392,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             dataSet.SetSQLStatement(sqlRequest);
             dataSet.Open();
             var fetchExtension = new GscFetchExtension {MaxRecordCount = 1};
-            dataPacket.Fetch(dataSet, GscSQLFetchMode.ReverseFirstPartial, ref fetchExtension);
+            dataPacket.Fetch(dataSet, GscSQLFetchMode.sfmFetchLast, ref fetchExtension);
             GscDataPacketState fetchState;
             dataPacket.Accept(out fetchState);
 
@@ -465,23 +464,23 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
         {
             switch (e.PlcNotification.GetNotificationType())
             {
-                case GscPlcNotificationType.PlcIsDisconnected:
-                case GscPlcNotificationType.PlcIsFailure:
-                case GscPlcNotificationType.PlcIsForcedExit:
+                case GscPlcNotificationType.plcnNothing:
+                case GscPlcNotificationType.plcnNewEventData:
+                case GscPlcNotificationType.plcnNewBlockingFilterData:
                     break;
 
-                case GscPlcNotificationType.PlcIsClosed:
+                case GscPlcNotificationType.plcnPushCallbackLost:
                     DisconnectFromServer(true);
                     break;
 
-                case GscPlcNotificationType.ActionReceived:
+                case GscPlcNotificationType.plcnNewActionData:
                     break;
 
                 default:
                     throw new ArgumentOutOfRangeException();
             }
 
-            if (e.PlcNotification.GetNotificationType() == GscPlcNotificationType.ActionReceived)
+            if (e.PlcNotification.GetNotificationType() == GscPlcNotificationType.plcnNewActionData)
             {
                 var receivedAction = e.PlcNotification.GetAction();
                 if (receivedAction != null && _gscActionDispatcher != null)
@@ -506,7 +505,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 dataSet.SetSQLStatement(sqlRequest);
                 dataSet.Open();
                 var fetchExtension = new GscFetchExtension {MaxRecordCount = maxDataRecords};
-                dataPacket.Fetch(dataSet, GscSQLFetchMode.FirstPartial, ref fetchExtension);
+                dataPacket.Fetch(dataSet, GscSQLFetchMode.sfmFetchFirst, ref fetchExtension);
                 GscDataPacketState fetchState;
                 dataPacket.Accept(out fetchState);
                 if (fetchState.RecordCount > 0)

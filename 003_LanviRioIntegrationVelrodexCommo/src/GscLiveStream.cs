@@ -113,7 +113,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 DBIV34.GscLiveStream gscLiveStream = _gscServer.Server.CreateLiveStream();
                 IntPtr pHandle;
                 gscLiveStream.Open(ref liveStreamDescriptor,
-                    DBIV34.GscLiveStreamConnectionType.GSC_CONNECT_ALWAYS,
+                    DBIV34.GscLiveStreamConnectionType.ctTCPUnicast,
                     out pHandle,
                     out gscMediaTaskMode, desc);
                 gscLiveStream.Start();
@@ -140,11 +140,11 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                                     catch (Exception ex)
                                     {
                                         
-                                        gscLiveStream.DoneData(liveStreamData, true, DBIV34.GscLiveStreamStatisticsMode.GSC_BROWSER_STAT_NONE,
+                                        gscLiveStream.DoneData(liveStreamData, true, DBIV34.GscLiveStreamStatisticsMode.lsmAuto,
                                                   default(long));
                                         OnErrorEvent(ex);
                                     }
-                                    gscLiveStream.DoneData(liveStreamData, true, DBIV34.GscLiveStreamStatisticsMode.GSC_BROWSER_STAT_NONE,
+                                    gscLiveStream.DoneData(liveStreamData, true, DBIV34.GscLiveStreamStatisticsMode.lsmAuto,
                                                   default(long));
                                 }
                             }
@@ -167,9 +167,9 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
         /// <param name="foundIFrame">Ищем первый кадр типа I</param>
         private void DecompressImage(DBIV34.GscMediaDesc desc, bool foundIFrame = false)
         {
-            if (desc.MediaHdr.MediaClass == DBIV34.GscMediaClass.GSC_VIDEO)
+            if (desc.MediaHdr.MediaClass == DBIV34.GscMediaClass.mcVideo)
             {
-                if (foundIFrame && desc.SubHdr.VideoHdr.DifferentialType != DBIV34.GscDifferentialType.GSC_DIFFSTEP_1)
+                if (foundIFrame && desc.SubHdr.VideoHdr.DifferentialType != DBIV34.GscDifferentialType.dt_I)
                     return;
 
                 _gscDecompressor.DecompressImage(_gscDecompBuffer, desc, ALVEZO.DalriRio.Wrapper.MediaPlayer.GscDecompBufferFormat.GDEBufFmt_RGB24);
