@@ -112,7 +112,7 @@ namespace Melbevik.Core.Server
 
                 foreach (var item in localCollection)
                 {
-                    if (!destinationList.Contains(item))
+                    if (!destinationList.Any(t => Equals(t.ToObject<T>(), item)))
                     {
                         extraItems.Add((T)item);
                     }

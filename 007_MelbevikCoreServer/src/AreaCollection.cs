@@ -79,7 +79,7 @@ namespace Melbevik.Core.Server
         }
         public override void InternalSilentAddNew(Guid guid)
         {
-            base.InternalAdd(guid, new Area(guid, this) { Name = $"Area {Count + 1}" });
+            InternalAdd(guid, new Area(guid, this) { Name = $"Area {Count + 1}" });
         }
     }
 }

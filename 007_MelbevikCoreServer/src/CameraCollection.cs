@@ -78,7 +78,7 @@ namespace Melbevik.Core.Server
         }
         public override void InternalSilentAddNew(Guid guid)
         {
-            base.InternalAdd(guid, new Camera(guid, this) { Name = $"Camera {Count + 1}" });
+            InternalAdd(guid, new Camera(guid, this) { Name = $"Camera {Count + 1}" });
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Melbevik.Core.Server
 
 
             //Sottoscrizione azioni
-            ActionDispatcher.Instance.Subscribe(this, new List<Action> {Action.ActionScannedData}.AsReadOnly());
+            ActionDispatcher.Instance.Subscribe(this, new List<Action> {Action.ActionScannedData, Action.ActionBrivenexScannerData}.AsReadOnly());
 
         }
 

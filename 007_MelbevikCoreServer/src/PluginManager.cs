@@ -1,11 +1,15 @@
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Flekosoft.Common;
+using Melbevik.Common;
 using Melbevik.Common.Interfaces;
 using Melbevik.Common.Plugins;
 using Melbevik.Interaction;
+using Melbevik.Interaction.DataTransferObjects;
+using Newtonsoft.Json;
 
 namespace Melbevik.Core.Server
 {
@@ -25,6 +29,15 @@ namespace Melbevik.Core.Server
         {
             DataTransferDriver = dataTransferDriver;
 
+        }
+
+        internal void SendCurrentState()
+        {
+            DataTransferDriver?.SendPlugins(JsonConvert.SerializeObject(new PluginsListDto { Plugins = GetPlugins().Select(p => p.Guid).ToList() }));
+            foreach (var integration in EntityManager.Instance.AsReadOnly().OfType<IExternalSystemIntegration>().OfType<IEntityFromPlugin>())
+            {
+                integration.SendState();
+            }
         }
 
         public ReadOnlyCollection<IPlugin> GetPlugins()

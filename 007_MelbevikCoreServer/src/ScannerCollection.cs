@@ -82,7 +82,7 @@ namespace Melbevik.Core.Server
 
         public override void InternalSilentAddNew(Guid guid)
         {
-            base.InternalAdd(guid, new Scanner(guid, this) {Name = $"Scanner {Count + 1}"});
+            InternalAdd(guid, new Scanner(guid, this) {Name = $"Scanner {Count + 1}"});
         }
     }
 }

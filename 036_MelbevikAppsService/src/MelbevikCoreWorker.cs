@@ -69,13 +69,13 @@ namespace Melbevik.Apps.Service
 			var dataContainerPath = $"{basePath}{Path.DirectorySeparatorChar}Data{Path.DirectorySeparatorChar}";
 
 			_melbevikCore.SerializationManager.SetAreaCollectionSerializationFactory(new AreaCollectionSerializationFactoryXml(dataContainerPath,
-				_melbevikCore.CollectionsHolder.AreaCollection, _melbevikCore.PluginManager));
+				(AreaCollection)_melbevikCore.CollectionsHolder.AreaCollection, (PluginManager)_melbevikCore.PluginManager));
 			_melbevikCore.SerializationManager.SetScannerCollectionSerializationFactory(new ScannerCollectionSerializationFactoryXml(dataContainerPath,
-				_melbevikCore.CollectionsHolder.ScannerCollection, _melbevikCore.PluginManager));
+				(ScannerCollection)_melbevikCore.CollectionsHolder.ScannerCollection, (PluginManager)_melbevikCore.PluginManager));
 			_melbevikCore.SerializationManager.SetCameraCollectionSerializationFactory(new CameraCollectionSerializationFactoryXml(dataContainerPath,
-				_melbevikCore.CollectionsHolder.CameraCollection, _melbevikCore.PluginManager));
+				(CameraCollection)_melbevikCore.CollectionsHolder.CameraCollection, (PluginManager)_melbevikCore.PluginManager));
 			_melbevikCore.SerializationManager.SetOperatorCollectionSerializationFactory(new OperatorCollectionSerializationFactoryXml(dataContainerPath,
-				_melbevikCore.CollectionsHolder.OperatorCollection, _melbevikCore.PluginManager));
+				(OperatorCollection)_melbevikCore.CollectionsHolder.OperatorCollection, (PluginManager)_melbevikCore.PluginManager));
 
 			_melbevikCore.SerializationManager.Deserialize();
 

@@ -1,5 +1,6 @@
 /*
- * Builds a machine ID from processor, BIOS and baseboard properties read through WMI, hashes the
+ * Builds a machine ID from processor, BIOS and baseboard properties read through WMI (on other systems
+ * than Windows from /etc/machine-id), hashes the
  * joined text with MD5, folds the 16-byte hash down to 10 bytes and turns those into a string with
  * Encryption.HexToString. The result is cached in a static field, so later calls return it without
  * querying WMI again. Changing which properties are read, their order, the encoding or the folding
@@ -23,7 +24,8 @@ namespace Melbevik.Core.Server.Licensing
         {
             if (!String.IsNullOrEmpty(_cid))
                 return _cid;
-            var hash = GetMD5Hash(CpuId() + BiosId() + BaseId());
+            // WMI exists on Windows only; elsewhere the per-install machine id of the OS is hashed the same way.
+            var hash = GetMD5Hash(OperatingSystem.IsWindows() ? CpuId() + BiosId() + BaseId() : System.IO.File.ReadAllText("/etc/machine-id").Trim());
 
             var foo = new Byte[10];
             for (int i = 0; i < foo.Length; i++)

@@ -18,82 +18,82 @@ namespace Melbevik.Apps.Service.Hubs
 
         public override Task OnConnectedAsync()
         {
-            _melbevikCore.PluginManager.SendCurrentState();
-            _melbevikCore.LicenseManager.SendCurrentState();
-            _melbevikCore.AreaCollection.SendCurrentState();
-            _melbevikCore.ScannerCollection.SendCurrentState();
-            _melbevikCore.OperatorCollection.SendCurrentState();
-            _melbevikCore.CameraCollection.SendCurrentState();
+            ((PluginManager)_melbevikCore.PluginManager).SendCurrentState();
+            ((Core.Server.Licensing.LicenseManager)_melbevikCore.LicenseManager).SendCurrentState();
+            ((AreaCollection)_melbevikCore.AreaCollection).SendCurrentState();
+            ((ScannerCollection)_melbevikCore.ScannerCollection).SendCurrentState();
+            ((OperatorCollection)_melbevikCore.OperatorCollection).SendCurrentState();
+            ((CameraCollection)_melbevikCore.CameraCollection).SendCurrentState();
 
             return base.OnConnectedAsync();
         }
 
         public Task AddLicense(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnAddLicenseEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnAddLicenseEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task OperatorCollectionChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnOperatorCollectionChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnOperatorCollectionChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task OperatorChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnOperatorChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnOperatorChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task AreaCollectionChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnAreaCollectionChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnAreaCollectionChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task AreaChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnAreaChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnAreaChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task ScannerCollectionChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnScannerCollectionChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnScannerCollectionChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task ScannerChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnScannerChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnScannerChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task CameraCollectionChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnCameraCollectionChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnCameraCollectionChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task CameraChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnCameraChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnCameraChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
 
         public Task PluginChanged(string stateJson)
         {
-            _melbevikCore.DataTransferDriver?.OnPluginChangedEvent(stateJson);
+            (_melbevikCore.DataTransferDriver as ServerSideDataTransferDriver)?.OnPluginChangedEvent(stateJson);
 
             return Task.CompletedTask;
         }
