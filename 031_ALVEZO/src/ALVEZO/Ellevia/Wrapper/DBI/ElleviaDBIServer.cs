@@ -98,7 +98,15 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
     public class ElleviaServerBase : IDisposable
     {
         internal VmsServer Vms;
+        private IntPtr _handle;
         protected bool disposed;
+
+        /// <summary>The handle of the connection, which the media player takes.</summary>
+        public IntPtr GetNativeConnectionHandle()
+        {
+            if (_handle == IntPtr.Zero && Vms != null) _handle = VmsHandles.Alloc(Vms);
+            return _handle;
+        }
 
         public ElleviaRegistry CreateRegistry()
         {
@@ -135,7 +143,14 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         protected virtual void Dispose(bool disposing)
         {
             Vms = null;
+            VmsHandles.Free(_handle);
+            _handle = IntPtr.Zero;
             disposed = true;
+        }
+
+        ~ElleviaServerBase()
+        {
+            Dispose(false);
         }
 
         public void Dispose()
@@ -284,6 +299,29 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
                 _plc = null;
             }
             GC.SuppressFinalize(this);
+        }
+    }
+}
+
+namespace ALVEZO.Ellevia.Wrapper.DBI
+{
+    /// <summary>Remembers a position of a data set (twin of the DalriRio GscDBIBookmark).</summary>
+    public class ElleviaDBIBookmark : IDisposable
+    {
+        public ElleviaDBIBookmark(int size)
+        {
+            Bookmark = new byte[size];
+        }
+
+        public ElleviaDBIBookmark()
+        {
+            Bookmark = new byte[0];
+        }
+
+        public byte[] Bookmark { get; set; }
+
+        public void Dispose()
+        {
         }
     }
 }

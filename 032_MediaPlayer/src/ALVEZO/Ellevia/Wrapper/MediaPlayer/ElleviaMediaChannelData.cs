@@ -5,7 +5,7 @@ using System.Runtime.ExceptionServices;
 namespace ALVEZO.Ellevia.Wrapper.MediaPlayer
 {
   /// <summary><para>kapselt die Struktur TMediaChannelData als .NET-Klasse für clientseitig ePlayer.</para></summary>
-  public class ElleviaMediaChannelData : IDisposable
+  public partial class ElleviaMediaChannelData : IDisposable
   {
     #region Klassenvariablen 
     private long _ChannelID;

@@ -42,7 +42,7 @@ namespace ALVEZO.Ellevia.Wrapper.MediaPlayer
         internal unsafe TMPConnectData* ToNative(TMPConnectData* pConnectData, char* nativeMediaChDesc)
         {
 
-            Module1.bsq(pConnectData, InitObjectWithDefaultValuesEnum.iowDefaultAction);
+            Module1.bsq(pConnectData, InitObjectWithDefaultValuesEnum.InitObjectWithDefaultValues);
             pConnectData->cmpApiSize = 40;
 
             IntPtr HandlePtr;
