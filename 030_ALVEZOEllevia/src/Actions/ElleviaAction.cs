@@ -2,7 +2,8 @@
  * Wraps a native action object reached through COM and gives it typed .NET access. Each ElleviaAction
  * owns one IGCoreAction. The constructor that takes an interface copies it through a binary round
  * trip, while the name, code and Create paths adopt the newly created object directly. Dispose or
- * the finalizer releases the object through Marshal.ReleaseComObject. Parameters are reached
+ * the finalizer releases a COM object through Marshal.ReleaseComObject (Marshal.IsComObject is false for a
+ * managed action object, such as the SDK stand-in's, which is left to the garbage collector). Parameters are reached
  * through TParameters, which hands out TParameter views that forward every read and write to the
  * native object by name. Further properties return the action as internal text, plain text, binary
  * data or an event record, and TParameterEnumerator turns native enumeration callbacks into a .NET
@@ -140,7 +141,7 @@ namespace ALVEZO.Ellevia.Actions
       */
       public Guid AsGuid()
       {
-        System.Guid Value;
+        global::System.Guid Value;
         Action.getParameterAsGuid( Name, out Value );
         return Value;
       }
@@ -194,7 +195,7 @@ namespace ALVEZO.Ellevia.Actions
         TPlcResourceIDBase Value;
         Action.getParameterAsRessource( Name, out Value );
 
-        TPlcResourceID Result = new TPlcResourceID( new System.Guid(), "" );
+        TPlcResourceID Result = new TPlcResourceID( new global::System.Guid(), "" );
         Result.ResourceID = Value.ResourceID;
         Result.ResourceName = Value.ResourceName;
         return Result;
@@ -231,7 +232,7 @@ namespace ALVEZO.Ellevia.Actions
         this method only works if the parameter is declared
         of the type TYPE_BOOLEAN
       */
-      public void SetAsBoolean( System.Boolean Value )
+      public void SetAsBoolean( global::System.Boolean Value )
       {
         Action.setParameterAsBoolean( Name, Value );
       }
@@ -241,7 +242,7 @@ namespace ALVEZO.Ellevia.Actions
         this method only works if the parameter is declared
         of the type TYPE_NUMERIC32BIT
       */
-      public void SetAsNumeric32Bit( System.Int32 Value )
+      public void SetAsNumeric32Bit( global::System.Int32 Value )
       {
         Action.setParameterAsNumeric32Bit( Name, Value );
       }
@@ -251,7 +252,7 @@ namespace ALVEZO.Ellevia.Actions
         this method only works if the parameter is declared
         of the type TYPE_NUMERIC64BIT
       */
-      public void SetAsNumeric64Bit( System.Int64 Value )
+      public void SetAsNumeric64Bit( global::System.Int64 Value )
       {
         // The interface takes the value by ref. Value is a by-value parameter, so only this
         // method's copy is passed and the caller's variable is untouched.
@@ -263,7 +264,7 @@ namespace ALVEZO.Ellevia.Actions
         this method only works if the parameter is declared
         of the type TYPE_NUMERICFLOAT
       */
-      public void SetAsNumericFloat( System.Double Value )
+      public void SetAsNumericFloat( global::System.Double Value )
       {
         Action.setParameterAsNumericFloat( Name, ref Value );
       }
@@ -273,7 +274,7 @@ namespace ALVEZO.Ellevia.Actions
         this method only works if the parameter is declared
         of the type TYPE_STRING
       */
-      public void SetAsString( System.String Value )
+      public void SetAsString( global::System.String Value )
       {
         Action.setParameterAsString( Name, Value );
       }
@@ -296,7 +297,7 @@ namespace ALVEZO.Ellevia.Actions
         this method only works if the parameter is declared
         of the type TYPE_GUID
       */
-      public void SetAsGuid( System.Guid Value )
+      public void SetAsGuid( global::System.Guid Value )
       {
         Action.setParameterAsGuid( Name, ref Value );
       }
@@ -371,7 +372,7 @@ namespace ALVEZO.Ellevia.Actions
         this method only works if the parameter is declared
         as an Enum.
       */
-      public void SetAsEnum( System.Int32 Value, System.Int32 Flag )
+      public void SetAsEnum( global::System.Int32 Value, global::System.Int32 Flag )
       {
         Action.setParameterAsEnum( Name, Value, Flag );
       }
@@ -485,7 +486,7 @@ namespace ALVEZO.Ellevia.Actions
         GC.SuppressFinalize( this );
       }
 
-      if ( Action != null )
+      if ( Action != null && Marshal.IsComObject( m_Action ) )
       {
         Marshal.ReleaseComObject( m_Action );
       }

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Vms.Actions;
 
 namespace ALVEZO.Ellevia.PLC
 {
@@ -43,20 +44,28 @@ namespace ALVEZO.Ellevia.PLC
         [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaMessagePointerFromTextBuffer")]
         public static extern int CreateIElleviaMessageFromTextBuffer(out IGCoreMessage Message, [In, MarshalAs(UnmanagedType.LPWStr)] string Buffer, int BufferSize);
 
-        [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerFromBinBuffer")]
-        public static extern int CreateIElleviaActionFromBinBuffer(out IGCoreAction Action, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] byte[] Buffer, int BufferSize);
-        [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerFromTextBuffer")]
-        public static extern int CreateIElleviaActionFromTextBuffer(out IGCoreAction Action, [In, MarshalAs(UnmanagedType.LPWStr)] string Buffer, int BufferSize);
+        public static int CreateIElleviaActionFromBinBuffer(out IGCoreAction Action, byte[] Buffer, int BufferSize)
+        {
+            return NativeLoaded ? Native.CreateIElleviaActionFromBinBuffer(out Action, Buffer, BufferSize) : ElleviaActionsLibrary.CreateIElleviaActionFromBinBuffer(out Action, Buffer, BufferSize);
+        }
+        public static int CreateIElleviaActionFromTextBuffer(out IGCoreAction Action, string Buffer, int BufferSize)
+        {
+            return NativeLoaded ? Native.CreateIElleviaActionFromTextBuffer(out Action, Buffer, BufferSize) : ElleviaActionsLibrary.CreateIElleviaActionFromTextBuffer(out Action, Buffer, BufferSize);
+        }
 
         [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaMatchActionPointerFromBinBuffer")]
         public static extern int CreateIElleviaMatchActionFromBinBuffer(out IGCoreMatchAction MatchAction, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] byte[] Buffer, int BufferSize);
         [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaMatchActionPointerFromTextBuffer")]
         public static extern int CreateIElleviaMatchActionFromTextBuffer(out IGCoreMatchAction MatchAction, [In, MarshalAs(UnmanagedType.LPWStr)] string Buffer, int BufferSize);
 
-        [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerByName")]
-        public static extern int CreateIElleviaActionByName(out IGCoreAction Action, [In, MarshalAs(UnmanagedType.LPWStr)] string Buffer);
-        [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerByCode")]
-        public static extern int CreateIElleviaActionByCode(out IGCoreAction Action, int ActionCode);
+        public static int CreateIElleviaActionByName(out IGCoreAction Action, string Buffer)
+        {
+            return NativeLoaded ? Native.CreateIElleviaActionByName(out Action, Buffer) : ElleviaActionsLibrary.CreateIElleviaActionByName(out Action, Buffer);
+        }
+        public static int CreateIElleviaActionByCode(out IGCoreAction Action, int ActionCode)
+        {
+            return NativeLoaded ? Native.CreateIElleviaActionByCode(out Action, ActionCode) : ElleviaActionsLibrary.CreateIElleviaActionByCode(out Action, ActionCode);
+        }
 
         [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaMatchActionPointerByName")]
         public static extern int CreateIElleviaMatchActionByName(out IGCoreMatchAction MatchAction, [In, MarshalAs(UnmanagedType.LPWStr)] string Buffer);
@@ -69,7 +78,38 @@ namespace ALVEZO.Ellevia.PLC
         [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaMatchActionPointerFromEventData")]
         public static extern int CreateIElleviaMatchActionFromEventData(out IGCoreMatchAction MatchAction, ref TPlcActionEventDataRecordBase Data);
 
+        /// <summary>
+        /// The native library's create entry points. Where the library is absent (off Windows, or not
+        /// installed) the public methods above go to the SDK stand-in's action engine instead, which
+        /// gets this wrapper's action catalogue (ActionCode.Code).
+        /// </summary>
+        private static readonly bool NativeLoaded = LoadNative();
 
+        private static bool LoadNative()
+        {
+            try
+            {
+                InterfaceVersion();
+                return true;
+            }
+            catch (DllNotFoundException)
+            {
+                ElleviaActionsLibrary.Register(typeof(ActionCode.Code));
+                return false;
+            }
+        }
+
+        private static class Native
+        {
+            [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerFromBinBuffer")]
+            public static extern int CreateIElleviaActionFromBinBuffer(out IGCoreAction Action, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] byte[] Buffer, int BufferSize);
+            [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerFromTextBuffer")]
+            public static extern int CreateIElleviaActionFromTextBuffer(out IGCoreAction Action, [In, MarshalAs(UnmanagedType.LPWStr)] string Buffer, int BufferSize);
+            [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerByName")]
+            public static extern int CreateIElleviaActionByName(out IGCoreAction Action, [In, MarshalAs(UnmanagedType.LPWStr)] string Buffer);
+            [DllImport(Dll, EntryPoint = "GCore_Action_CreateIElleviaActionPointerByCode")]
+            public static extern int CreateIElleviaActionByCode(out IGCoreAction Action, int ActionCode);
+        }
         #endregion ElleviaActions Interface Related Functions
         #endregion
 

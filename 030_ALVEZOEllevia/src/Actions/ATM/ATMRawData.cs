@@ -1,6 +1,6 @@
 namespace ALVEZO.Ellevia.Actions.ATM
 {
-    using System;
+    using global::System;
     using ALVEZO.Ellevia.CLR;
     using ALVEZO.Ellevia.PLC;
 

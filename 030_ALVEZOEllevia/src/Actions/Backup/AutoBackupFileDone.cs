@@ -3,6 +3,7 @@ using System;
 
 namespace ALVEZO.Ellevia.Actions.Backup
 {
+    using System = global::System;
     public class AutoBackupFileDone : ElleviaAction
     {
         public bool hasSchedule

@@ -1,5 +1,6 @@
 namespace ALVEZO.Ellevia.Actions.Backup {
-	using System;
+	using System = global::System;
+	using global::System;
 	using ALVEZO.Ellevia.PLC;
 
 	public class AutoBackupScheduleDone : ElleviaAction {

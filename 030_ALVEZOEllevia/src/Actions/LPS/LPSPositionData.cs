@@ -1,6 +1,6 @@
 namespace ALVEZO.Ellevia.Actions.LPS
 {
-  using System;
+  using global::System;
   using ALVEZO.Ellevia.PLC;
 
   public class LPSPositionData : ElleviaAction

@@ -12,6 +12,7 @@ using ALVEZO.Ellevia.PLC;
 
 namespace ALVEZO.Ellevia.Actions.Lenel
 {
+    using System = global::System;
 	/// <summary>
 	/// Command for a relay output addressed by Hostname, ID, PanelID and DeviceID, with Method and
 	/// Name carried as strings; LenelOnBoardRelayOutputResponse carries the same six fields plus

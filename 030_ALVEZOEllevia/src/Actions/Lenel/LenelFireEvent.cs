@@ -1,6 +1,6 @@
 namespace ALVEZO.Ellevia.Actions.Lenel
 {
-  using System;
+  using global::System;
   using ALVEZO.Ellevia.PLC;
 
   public class LenelFireEvent : ElleviaAction

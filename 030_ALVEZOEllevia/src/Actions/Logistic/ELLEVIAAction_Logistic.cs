@@ -3,6 +3,7 @@ using ALVEZO.Ellevia.PLC; // <- this has to be added for any ELLEVIA IntraFace c
 
 namespace ALVEZO.Ellevia.Actions.Logistic
 {
+    using System = global::System;
     /// <summary>
     /// Log/Erfassung eine Barcode-ID
     /// </summary>

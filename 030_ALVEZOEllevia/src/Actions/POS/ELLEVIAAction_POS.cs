@@ -3,6 +3,7 @@ using ALVEZO.Ellevia.PLC; // <- this has to be added for any ELLEVIA IntraFace c
 
 namespace ALVEZO.Ellevia.Actions.POS
 {
+    using System = global::System;
     /// <summary>
     /// POS: Barcode Data
     /// </summary>

@@ -1,6 +1,7 @@
 using ALVEZO.Ellevia.PLC;
 
 namespace ALVEZO.Ellevia.Actions.POS {
+	using System = global::System;
 	public class POSStatus : ElleviaAction {
 		public POSStatus():base("POSStatus") {
 		}

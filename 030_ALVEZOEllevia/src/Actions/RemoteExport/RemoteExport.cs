@@ -1,6 +1,7 @@
 using ALVEZO.Ellevia.PLC;
 
 namespace ALVEZO.Ellevia.Actions.RemoteExport {
+	using System = global::System;
 	public class CancelExport : ElleviaAction {
 		public CancelExport():base("CancelExport") {
 		}

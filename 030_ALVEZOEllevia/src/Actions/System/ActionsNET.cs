@@ -1,6 +1,6 @@
 using System;
 namespace ALVEZO.Ellevia.Actions.System {
-	public class EventStarted:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class EventStarted:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public EventStarted( long EventID, ALVEZO.Ellevia.PLC.TPlcEventTypeID TypeID ):base("EventStarted") {
 			this.EventID = EventID;
 			this.TypeID = TypeID;
@@ -31,7 +31,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["ForeignKey"].SetAsNumeric64Bit(value); }
 		}
 	}
-	public class EventStopped:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class EventStopped:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public EventStopped( long EventID, ALVEZO.Ellevia.PLC.TPlcEventTypeID TypeID ):base("EventStopped") {
 			this.EventID = EventID;
 			this.TypeID = TypeID;
@@ -55,7 +55,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["TypeID"].SetAsEventType(value); }
 		}
 	}
-	public class FRCNotification:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class FRCNotification:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public FRCNotification( int Notification ):base("FRCNotification") {
 			this.Notification = Notification;
 		}
@@ -92,7 +92,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["XMLInfo"].SetAsString(value); }
 		}
 	}
-	public class GEMOSalarm:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class GEMOSalarm:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public GEMOSalarm( long GEMOSkey, int GEMOSint, string GEMOSstr ):base("GEMOSalarm") {
 			this.GEMOSkey = GEMOSkey;
 			this.GEMOSint = GEMOSint;
@@ -124,7 +124,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["GEMOSstr"].SetAsString(value); }
 		}
 	}
-	public class InfoEvent:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class InfoEvent:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public InfoEvent( long EventID, long Status, string Note ):base("InfoEvent") {
 			this.EventID = EventID;
 			this.Status = Status;
@@ -163,7 +163,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Note"].SetAsString(value); }
 		}
 	}
-	public class IPSwitchOperation:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class IPSwitchOperation:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public IPSwitchOperation( int Operation, string Port ):base("IPSwitchOperation") {
 			this.Operation = Operation;
 			this.Port = Port;
@@ -194,13 +194,13 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Param"].SetAsNumeric32Bit(value); }
 		}
 	}
-	public class KillAllEvents:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class KillAllEvents:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public KillAllEvents():base("KillAllEvents") {
 		}
 		public KillAllEvents( ALVEZO.Ellevia.PLC.IGCoreAction Iface ):base(Iface) {
 		}
 	}
-	public class KillEvent:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class KillEvent:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public KillEvent( ALVEZO.Ellevia.PLC.TPlcEventTypeID TypeID ):base("KillEvent") {
 			this.TypeID = TypeID;
 		}
@@ -216,7 +216,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["TypeID"].SetAsEventType(value); }
 		}
 	}
-	public class KillEventByID:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class KillEventByID:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public KillEventByID( long EventID ):base("KillEventByID") {
 			this.EventID = EventID;
 		}
@@ -232,7 +232,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["EventID"].SetAsNumeric64Bit(value); }
 		}
 	}
-	public class LiveCheck:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class LiveCheck:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public LiveCheck( long Counter, global::System.DateTimeOffset Date ):base("LiveCheck") {
 			this.Counter = Counter;
 			this.Date = Date;
@@ -256,19 +256,19 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Date"].SetAsDateTime(value); }
 		}
 	}
-	public class RedundantPowerFailure:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class RedundantPowerFailure:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public RedundantPowerFailure():base("RedundantPowerFailure") {
 		}
 		public RedundantPowerFailure( ALVEZO.Ellevia.PLC.IGCoreAction Iface ):base(Iface) {
 		}
 	}
-	public class RedundantPowerOk:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class RedundantPowerOk:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public RedundantPowerOk():base("RedundantPowerOk") {
 		}
 		public RedundantPowerOk( ALVEZO.Ellevia.PLC.IGCoreAction Iface ):base(Iface) {
 		}
 	}
-	public class SetClock:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SetClock:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SetClock( global::System.DateTimeOffset Date ):base("SetClock") {
 			this.Date = Date;
 		}
@@ -284,7 +284,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Date"].SetAsDateTime(value); }
 		}
 	}
-	public class SetupChanged:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SetupChanged:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SetupChanged( string User, string Host, global::System.DateTimeOffset Date, int ResourceKind, ALVEZO.Ellevia.PLC.TPlcEventTypeID ResourceID, int ChangeKind ):base("SetupChanged") {
 			this.User = User;
 			this.Host = Host;
@@ -368,7 +368,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["ClientAccount"].SetAsString(value); }
 		}
 	}
-	public class SetupUploadProgress:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SetupUploadProgress:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SetupUploadProgress( int Progress, global::System.DateTimeOffset Date ):base("SetupUploadProgress") {
 			this.Progress = Progress;
 			this.Date = Date;
@@ -413,7 +413,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Date"].SetAsDateTime(value); }
 		}
 	}
-	public class SetWatchdog:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SetWatchdog:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SetWatchdog( int Timeout ):base("SetWatchdog") {
 			this.Timeout = Timeout;
 		}
@@ -429,13 +429,13 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Timeout"].SetAsNumeric32Bit(value); }
 		}
 	}
-	public class SMRPViewerCleared:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SMRPViewerCleared:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SMRPViewerCleared():base("SMRPViewerCleared") {
 		}
 		public SMRPViewerCleared( ALVEZO.Ellevia.PLC.IGCoreAction Iface ):base(Iface) {
 		}
 	}
-	public class SMRPViewerConnected:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SMRPViewerConnected:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SMRPViewerConnected( string Server, ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel ):base("SMRPViewerConnected") {
 			this.Server = Server;
 			this.Channel = Channel;
@@ -459,7 +459,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Channel"].SetAsMediaChannel(value); }
 		}
 	}
-	public class SMTPMailSend:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SMTPMailSend:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SMTPMailSend( string Subject, string To, string Cc, string Body ):base("SMTPMailSend") {
 			this.Subject = Subject;
 			this.To = To;
@@ -506,7 +506,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Channel"].SetAsMediaChannel(value); }
 		}
 	}
-	public class StartEvent:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class StartEvent:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public StartEvent( ALVEZO.Ellevia.PLC.TPlcEventTypeID TypeID ):base("StartEvent") {
 			this.TypeID = TypeID;
 		}
@@ -529,13 +529,13 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["ForeignKey"].SetAsNumeric64Bit(value); }
 		}
 	}
-	public class StopAllEvents:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class StopAllEvents:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public StopAllEvents():base("StopAllEvents") {
 		}
 		public StopAllEvents( ALVEZO.Ellevia.PLC.IGCoreAction Iface ):base(Iface) {
 		}
 	}
-	public class StopEvent:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class StopEvent:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public StopEvent( ALVEZO.Ellevia.PLC.TPlcEventTypeID TypeID ):base("StopEvent") {
 			this.TypeID = TypeID;
 		}
@@ -551,7 +551,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["TypeID"].SetAsEventType(value); }
 		}
 	}
-	public class StopEventByID:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class StopEventByID:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public StopEventByID( long EventID ):base("StopEventByID") {
 			this.EventID = EventID;
 		}
@@ -567,7 +567,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["EventID"].SetAsNumeric64Bit(value); }
 		}
 	}
-	public class SystemError:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SystemError:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SystemError( int Source, int Message ):base("SystemError") {
 			this.Source = Source;
 			this.Message = Message;
@@ -612,7 +612,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["XMLInfo"].SetAsString(value); }
 		}
 	}
-	public class SystemInfo:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SystemInfo:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SystemInfo( int Source, int Message ):base("SystemInfo") {
 			this.Source = Source;
 			this.Message = Message;
@@ -650,7 +650,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["XMLInfo"].SetAsString(value); }
 		}
 	}
-	public class SystemSettingsChanged:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SystemSettingsChanged:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SystemSettingsChanged( bool SetupChanged, bool TimeRangeChanged, bool LicenceChanged, global::System.DateTimeOffset Date ):base("SystemSettingsChanged") {
 			this.SetupChanged = SetupChanged;
 			this.TimeRangeChanged = TimeRangeChanged;
@@ -718,7 +718,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Date"].SetAsDateTime(value); }
 		}
 	}
-	public class SystemStarted:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SystemStarted:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SystemStarted( global::System.DateTimeOffset Date ):base("SystemStarted") {
 			this.Date = Date;
 		}
@@ -734,7 +734,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["Date"].SetAsDateTime(value); }
 		}
 	}
-	public class SystemTerminating:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SystemTerminating:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SystemTerminating( global::System.DateTimeOffset Date, bool WindowsShutdown ):base("SystemTerminating") {
 			this.Date = Date;
 			this.WindowsShutdown = WindowsShutdown;
@@ -758,7 +758,7 @@ namespace ALVEZO.Ellevia.Actions.System {
 			set { this.Parameters["WindowsShutdown"].SetAsBoolean(value); }
 		}
 	}
-	public class SystemTimerStart:ALVEZO.Ellevia.PLC.ElleviaAction {
+	public class SystemTimerStart:ALVEZO.Ellevia.Actions.ElleviaAction {
 		public SystemTimerStart( int TimerID, string TimerName ):base("SystemTimerStart") {
 			this.TimerID = TimerID;
 			this.TimerName = TimerName;

@@ -1,5 +1,5 @@
 namespace ALVEZO.Ellevia.Actions.System {
-  public class SystemTimerStop : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class SystemTimerStop : ALVEZO.Ellevia.Actions.ElleviaAction {
     public SystemTimerStop(int TimerID, string TimerName): base("SystemTimerStop") {
       this.TimerID = TimerID;
       this.TimerName = TimerName;
@@ -26,7 +26,7 @@ namespace ALVEZO.Ellevia.Actions.System {
     }
   };
   // Warning
-  public class SystemWarning : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class SystemWarning : ALVEZO.Ellevia.Actions.ElleviaAction {
     public SystemWarning(int Source, int Message): base("SystemWarning") {
       this.Source = Source;
       this.Message = Message;
@@ -79,7 +79,7 @@ namespace ALVEZO.Ellevia.Actions.System {
       }
     }
   };
-  public class TransferBinaryBuffer : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class TransferBinaryBuffer : ALVEZO.Ellevia.Actions.ElleviaAction {
     public TransferBinaryBuffer(global::System.Guid InternalHandle, string Parameter): base("TransferBinaryBuffer") {
       this.InternalHandle = InternalHandle;
       this.Parameter = Parameter;
@@ -105,7 +105,7 @@ namespace ALVEZO.Ellevia.Actions.System {
       }
     }
   };
-  public class TransferBinaryChannelBuffer : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class TransferBinaryChannelBuffer : ALVEZO.Ellevia.Actions.ElleviaAction {
     public TransferBinaryChannelBuffer(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, global::System.Guid InternalHandle, string Parameter): base("TransferBinaryChannelBuffer") {
       this.Channel = Channel;
       this.InternalHandle = InternalHandle;
@@ -142,7 +142,7 @@ namespace ALVEZO.Ellevia.Actions.System {
     }
   };
   // Login of a user
-  public class UserLogin : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class UserLogin : ALVEZO.Ellevia.Actions.ElleviaAction {
     public UserLogin(string User1, string Host): base("UserLogin") {
       this.User1 = User1;
       this.Host = Host;
@@ -205,7 +205,7 @@ namespace ALVEZO.Ellevia.Actions.System {
     }
   };
   // User login failed
-  public class UserLoginFailed : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class UserLoginFailed : ALVEZO.Ellevia.Actions.ElleviaAction {
     public UserLoginFailed(string User1, string Host, int RejectReason): base("UserLoginFailed") {
       this.User1 = User1;
       this.Host = Host;
@@ -278,7 +278,7 @@ namespace ALVEZO.Ellevia.Actions.System {
     }
   };
   // Logout of a user
-  public class UserLogout : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class UserLogout : ALVEZO.Ellevia.Actions.ElleviaAction {
     public UserLogout(string User1, string Host): base("UserLogout") {
       this.User1 = User1;
       this.Host = Host;

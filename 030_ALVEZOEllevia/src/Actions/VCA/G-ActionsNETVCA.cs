@@ -1,5 +1,5 @@
 namespace ALVEZO.Ellevia.Actions.VCA {
-  public class E2VCAAlarm : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class E2VCAAlarm : ALVEZO.Ellevia.Actions.ElleviaAction {
     public E2VCAAlarm(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, int Type, int RuleId, string RuleName, string RuleType, int ZoneID, string ZoneName, string ClsName, ALVEZO.Ellevia.PLC.TPlcRect BoundingBox, string ObjectInfo): base("E2VCAAlarm") {
       this.Channel = Channel;
       this.Type = Type;
@@ -105,7 +105,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class E2VCAAlarmFinished : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class E2VCAAlarmFinished : ALVEZO.Ellevia.Actions.ElleviaAction {
     public E2VCAAlarmFinished(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, int ZoneID, string ZoneName): base("E2VCAAlarmFinished") {
       this.Channel = Channel;
       this.ZoneID = ZoneID;
@@ -141,7 +141,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class E2VCACounterChanged : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class E2VCACounterChanged : ALVEZO.Ellevia.Actions.ElleviaAction {
     public E2VCACounterChanged(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, int ID, string Name, int Value): base("E2VCACounterChanged") {
       this.Channel = Channel;
       this.ID = ID;
@@ -187,7 +187,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectADAlarm : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectADAlarm : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectADAlarm(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, int AreaID, double ObjectDirection, string AlarmArea): base("GTectADAlarm") {
       this.Channel = Channel;
       this.AreaID = AreaID;
@@ -233,7 +233,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectADAlarmFinished : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectADAlarmFinished : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectADAlarmFinished(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, int AreaID): base("GTectADAlarmFinished") {
       this.Channel = Channel;
       this.AreaID = AreaID;
@@ -259,7 +259,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectADReport : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectADReport : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectADReport(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, string ReportData): base("GTectADReport") {
       this.Channel = Channel;
       this.ReportData = ReportData;
@@ -285,11 +285,11 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectAnalyticsLiveCheck : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectAnalyticsLiveCheck : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectAnalyticsLiveCheck(): base("GTectAnalyticsLiveCheck") {}
     public GTectAnalyticsLiveCheck(ALVEZO.Ellevia.PLC.IGCoreAction Iface): base(Iface) {}
   };
-  public class GTectContrastFailed : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectContrastFailed : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectContrastFailed(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel): base("GTectContrastFailed") {
       this.Channel = Channel;
     }
@@ -305,7 +305,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectContrastOK : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectContrastOK : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectContrastOK(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel): base("GTectContrastOK") {
       this.Channel = Channel;
     }
@@ -321,7 +321,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectContrastReport : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectContrastReport : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectContrastReport(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, double ContrastValue, double ContrastThreshold): base("GTectContrastReport") {
       this.Channel = Channel;
       this.ContrastValue = ContrastValue;
@@ -357,7 +357,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectDualSensorAlarm : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectDualSensorAlarm : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectDualSensorAlarm(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel): base("GTectDualSensorAlarm") {
       this.Channel = Channel;
     }
@@ -427,7 +427,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectDualSensorAlarmFinished : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectDualSensorAlarmFinished : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectDualSensorAlarmFinished(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel): base("GTectDualSensorAlarmFinished") {
       this.Channel = Channel;
     }
@@ -443,7 +443,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectSceneValidationAlarm : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectSceneValidationAlarm : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectSceneValidationAlarm(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel, string ReportData): base("GTectSceneValidationAlarm") {
       this.Channel = Channel;
       this.ReportData = ReportData;
@@ -469,7 +469,7 @@ namespace ALVEZO.Ellevia.Actions.VCA {
       }
     }
   };
-  public class GTectSceneValidationAlarmFinished : ALVEZO.Ellevia.PLC.ElleviaAction {
+  public class GTectSceneValidationAlarmFinished : ALVEZO.Ellevia.Actions.ElleviaAction {
     public GTectSceneValidationAlarmFinished(ALVEZO.Ellevia.PLC.TPlcMediaChannelID Channel): base("GTectSceneValidationAlarmFinished") {
       this.Channel = Channel;
     }
