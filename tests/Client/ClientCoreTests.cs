@@ -1,0 +1,166 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Melbevik.Apps.Client;
+using Melbevik.Common.Interfaces;
+using Melbevik.Core.Client;
+using Melbevik.Interaction.Client;
+using Melbevik.Tests.Service;
+using Xunit;
+
+namespace Melbevik.Tests.Client
+{
+    /// <summary>
+    /// The client core (029) joined to the SignalR client (013) through the driver, as the desktop client's
+    /// MainWindow joins them, against the service started as a process.
+    /// </summary>
+    internal sealed class ClientCore : IDisposable
+    {
+        public readonly SignalRClient Client = new SignalRClient();
+        public readonly MelbevikClientCore Core = new MelbevikClientCore();
+        private readonly ClientSideDataTransferDriver _driver;
+        public string ConnectionFail;
+
+        public ClientCore(ServiceProcess service, string password = ServiceProcess.Password)
+        {
+            _driver = new ClientSideDataTransferDriver(Client);
+            Core.SetDataTransferDriver(_driver);
+            Client.ConnectionFailEvent += (s, e) => ConnectionFail = e.ConnectionResult;
+            Client.Start(service.Url, ServiceProcess.User, password);
+        }
+
+        public static void WaitUntil(Func<bool> condition, string what)
+        {
+            for (var i = 0; i < 400; i++)
+            {
+                if (condition()) return;
+                Thread.Sleep(50);
+            }
+            throw new TimeoutException(what);
+        }
+
+        public void Dispose()
+        {
+            Client.Stop();
+            _driver.Dispose();
+            Client.Dispose();
+            Core.Dispose();
+        }
+    }
+
+    public class ClientCoreTests : IDisposable
+    {
+        private readonly ServiceProcess _service = new ServiceProcess();
+
+        public void Dispose() => _service.Dispose();
+
+        [Fact]
+        public void Client_core_edits_areas_and_scanners_and_a_second_client_core_sees_the_server_state()
+        {
+            using var first = new ClientCore(_service);
+            ClientCore.WaitUntil(() => first.Client.IsConnected, "first client connects");
+
+            first.Core.AreaCollection.AddNew();
+            first.Core.ScannerCollection.AddNew();
+            var area = first.Core.AreaCollection.AsReadOnly().Single();
+            var scanner = first.Core.ScannerCollection.AsReadOnly().Single();
+            var echoes = 0;
+            area.PropertyChanged += (s, e) => { if (e.PropertyName == "Name") Interlocked.Increment(ref echoes); };
+
+            area.Name = "Hall";
+            // Client entities raise PropertyChanged only for values the server sends back.
+            ClientCore.WaitUntil(() => echoes > 0 && area.Name == "Hall", "server echoes the new area name");
+
+            using var second = new ClientCore(_service);
+            ClientCore.WaitUntil(() => second.Core.AreaCollection.ContainsKey(area.Guid) &&
+                                       second.Core.AreaCollection[area.Guid].Name == "Hall" &&
+                                       second.Core.ScannerCollection.ContainsKey(scanner.Guid), "second client core gets the snapshot");
+
+            first.Core.ScannerCollection.Remove(scanner.Guid);
+            ClientCore.WaitUntil(() => !second.Core.ScannerCollection.ContainsKey(scanner.Guid), "second client core sees the removal");
+            Assert.False(first.Core.ScannerCollection.ContainsKey(scanner.Guid));
+            Assert.True(first.Core.AreaCollection.ContainsKey(area.Guid));
+        }
+
+        [Fact]
+        public void Client_core_mirrors_the_demo_licence_and_the_server_refuses_a_wrong_licence()
+        {
+            using var client = new ClientCore(_service);
+            var log = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            client.Client.ReceivedLogRecordEvent += (s, e) => { foreach (var line in e.LogRecord.LogStrings) log.Enqueue(line); };
+            var licence = client.Core.LicenseManager;
+            ClientCore.WaitUntil(() => licence.IsDemoMode, "demo licence state arrives");
+            Assert.InRange(licence.ValidUntil, DateTime.Now.AddHours(5), DateTime.Now.AddHours(6.1));
+            Assert.False(string.IsNullOrEmpty(licence.ComputerId));
+
+            licence.AddLicense("not a licence");
+            ClientCore.WaitUntil(() => log.Any(l => l.Contains("Can't add license")), "refusal relayed to the client");
+            Assert.True(licence.IsDemoMode);
+        }
+
+        [Fact]
+        public void Area_lists_camera_and_operator_fields_and_scanner_references_reach_a_second_client_core()
+        {
+            using var first = new ClientCore(_service);
+            using var second = new ClientCore(_service);
+            ClientCore.WaitUntil(() => first.Client.IsConnected && second.Client.IsConnected, "both connect");
+            var core = first.Core;
+            core.AreaCollection.AddNew();
+            core.CameraCollection.AddNew();
+            core.OperatorCollection.AddNew();
+            core.ScannerCollection.AddNew();
+            var area = core.AreaCollection.AsReadOnly().Single();
+            var camera = core.CameraCollection.AsReadOnly().Single();
+            var op = core.OperatorCollection.AsReadOnly().Single();
+            var scanner = core.ScannerCollection.AsReadOnly().Single();
+
+            area.RegistrationStrings.Add("IN");
+            area.UnRegistrationStrings.Add("OUT");
+            area.CameraList.Add(camera.Guid);
+            camera.RegistrationString = "CAM";
+            op.UnRegistrationString = "BYE";
+            op.Camera.DefaultEntity = camera.Guid;
+            scanner.Area.ResetTimeoutMs = 5000;
+            scanner.Operator.IsStatic = true;
+
+            var other = second.Core;
+            ClientCore.WaitUntil(() => other.ScannerCollection.ContainsKey(scanner.Guid) &&
+                                       other.ScannerCollection[scanner.Guid].Operator.IsStatic &&
+                                       other.ScannerCollection[scanner.Guid].Area.ResetTimeoutMs == 5000, "scanner references arrive");
+            var otherArea = other.AreaCollection[area.Guid];
+            Assert.Equal(new[] { "IN" }, otherArea.RegistrationStrings.AsReadOnly());
+            Assert.Equal(new[] { "OUT" }, otherArea.UnRegistrationStrings.AsReadOnly());
+            Assert.Equal(new[] { camera.Guid }, otherArea.CameraList.AsReadOnly());
+            Assert.Equal("CAM", other.CameraCollection[camera.Guid].RegistrationString);
+            Assert.Equal("BYE", other.OperatorCollection[op.Guid].UnRegistrationString);
+            Assert.Equal(camera.Guid, other.OperatorCollection[op.Guid].Camera.DefaultEntity);
+        }
+
+        [Fact]
+        public void Stopped_client_disconnects_and_stops_mirroring()
+        {
+            using var first = new ClientCore(_service);
+            using var second = new ClientCore(_service);
+            ClientCore.WaitUntil(() => first.Client.IsConnected && second.Client.IsConnected, "both connect");
+            second.Client.Stop();
+            ClientCore.WaitUntil(() => !second.Client.IsConnected, "second client disconnects");
+
+            first.Core.AreaCollection.AddNew();
+            var area = first.Core.AreaCollection.AsReadOnly().Single();
+            area.Name = "Hall";
+            using var third = new ClientCore(_service);
+            ClientCore.WaitUntil(() => third.Core.AreaCollection.ContainsKey(area.Guid), "a connected client sees the area");
+            Assert.False(second.Core.AreaCollection.ContainsKey(area.Guid));
+        }
+
+        [Fact]
+        public void Wrong_credentials_end_in_a_failed_connection_the_client_reports()
+        {
+            using var client = new ClientCore(_service, "wrong");
+            ClientCore.WaitUntil(() => client.ConnectionFail != null, "connection failure reported");
+            Assert.Contains("401", client.ConnectionFail);
+            Assert.False(client.Client.IsConnected);
+        }
+    }
+}
