@@ -71,7 +71,7 @@ namespace Melbevik.ScannerGrabber.Client
 
         protected override bool Poll()
         {
-            if (Poll(out string osVersion, out string clientVersion) == CommandResultCode.Ok)
+            if (Poll(out string osVersion, out string clientVersion) == CommandResultCode.Success)
             {
                 ClientVersion = clientVersion;
                 OperationSystemVersion = osVersion;
@@ -164,7 +164,7 @@ namespace Melbevik.ScannerGrabber.Client
             {
                 if (!IsConnected)
                 {
-                    return CommandResultCode.Disconnected;
+                    return CommandResultCode.NotConnected;
                 }
 
                 var inTypes = new Type[inArgs.Length];
@@ -181,7 +181,7 @@ namespace Melbevik.ScannerGrabber.Client
                 else
                 {
                     _sentCmd = null;
-                    return CommandResultCode.Error;
+                    return CommandResultCode.Fail;
                 }
 
                 string json = JsonConvert.SerializeObject(_sentCmd);
@@ -192,7 +192,7 @@ namespace Melbevik.ScannerGrabber.Client
 
                 if (!SendData(bytes))
                 {
-                    return CommandResultCode.Error;
+                    return CommandResultCode.Fail;
                 }
 
                 if (_respondWh != null && !_respondWh.WaitOne(timeout))
@@ -204,13 +204,13 @@ namespace Melbevik.ScannerGrabber.Client
                 if (_respond == null)
                 {
                     _sentCmd = null;
-                    return CommandResultCode.Error;
+                    return CommandResultCode.Fail;
                 }
 
                 responce = _respond;
 
                 _sentCmd = null;
-                return CommandResultCode.Ok;
+                return CommandResultCode.Success;
             }
         }
 
@@ -220,12 +220,12 @@ namespace Melbevik.ScannerGrabber.Client
             clientVersion = string.Empty;
 
             var resCode = ExecCmd(typeof(PollCommand), new object[] { }, out var respond);
-            if (resCode == CommandResultCode.Ok)
+            if (resCode == CommandResultCode.Success)
             {
                 var pollRespond = JsonConvert.DeserializeObject<PollRespond>(respond);
                 osVersion = pollRespond.OsVersion;
                 clientVersion = pollRespond.ClientVersion;
-                return CommandResultCode.Ok;
+                return CommandResultCode.Success;
             }
 
             Flekosoft.Common.Logging.Logger.Instance.AppendLog(

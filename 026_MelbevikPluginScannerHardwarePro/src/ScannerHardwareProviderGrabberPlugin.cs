@@ -9,7 +9,6 @@ using System.Collections.ObjectModel;
 using System.Reflection;
 using System.Windows.Controls;
 using Melbevik.Common;
-using Melbevik.Common.Attributes;
 using Melbevik.Common.Interfaces;
 using Melbevik.Common.Plugins;
 using Melbevik.Common.Plugins.Windows;
