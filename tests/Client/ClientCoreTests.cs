@@ -21,12 +21,14 @@ namespace Melbevik.Tests.Client
         public readonly MelbevikClientCore Core = new MelbevikClientCore();
         private readonly ClientSideDataTransferDriver _driver;
         public string ConnectionFail;
+        public int PluginLists;
 
         public ClientCore(ServiceProcess service, string password = ServiceProcess.Password)
         {
             _driver = new ClientSideDataTransferDriver(Client);
             Core.SetDataTransferDriver(_driver);
             Client.ConnectionFailEvent += (s, e) => ConnectionFail = e.ConnectionResult;
+            ((PluginManager)Core.PluginManager).PluginsCollectionChangedEvent += (s, e) => Interlocked.Increment(ref PluginLists);
             Client.Start(service.Url, ServiceProcess.User, password);
         }
 
@@ -66,11 +68,11 @@ namespace Melbevik.Tests.Client
             var area = first.Core.AreaCollection.AsReadOnly().Single();
             var scanner = first.Core.ScannerCollection.AsReadOnly().Single();
             var echoes = 0;
-            area.PropertyChanged += (s, e) => { if (e.PropertyName == "Name") Interlocked.Increment(ref echoes); };
+            // Client entities raise PropertyChanged only for values the server sends back.
+            area.PropertyChanged += (s, e) => { if (e.PropertyName == "Name" && area.Name == "Hall") Interlocked.Increment(ref echoes); };
 
             area.Name = "Hall";
-            // Client entities raise PropertyChanged only for values the server sends back.
-            ClientCore.WaitUntil(() => echoes > 0 && area.Name == "Hall", "server echoes the new area name");
+            ClientCore.WaitUntil(() => echoes > 0, "server echoes the new area name");
 
             using var second = new ClientCore(_service);
             ClientCore.WaitUntil(() => second.Core.AreaCollection.ContainsKey(area.Guid) &&
@@ -84,11 +86,14 @@ namespace Melbevik.Tests.Client
         }
 
         [Fact]
-        public void Client_core_mirrors_the_demo_licence_and_the_server_refuses_a_wrong_licence()
+        public void Client_core_mirrors_the_plugin_list_and_demo_licence_and_the_server_refuses_a_wrong_licence()
         {
             using var client = new ClientCore(_service);
             var log = new System.Collections.Concurrent.ConcurrentQueue<string>();
             client.Client.ReceivedLogRecordEvent += (s, e) => { foreach (var line in e.LogRecord.LogStrings) log.Enqueue(line); };
+            ClientCore.WaitUntil(() => client.PluginLists > 0, "server plug-in list arrives");
+            // The service lists its server plug-ins; this process has no client twins for them.
+            Assert.Empty(client.Core.PluginManager.GetPlugins());
             var licence = client.Core.LicenseManager;
             ClientCore.WaitUntil(() => licence.IsDemoMode, "demo licence state arrives");
             Assert.InRange(licence.ValidUntil, DateTime.Now.AddHours(5), DateTime.Now.AddHours(6.1));
