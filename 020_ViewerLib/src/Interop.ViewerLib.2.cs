@@ -103,6 +103,94 @@ namespace ViewerLib
         
         [DispId(36)]
         void DeletePresetPosition(int Position);
+        
+        [DispId(1)]
+        string Hostname { get; set; }
+        
+        [DispId(2)]
+        string Username { get; set; }
+        
+        [DispId(3)]
+        string Password { get; set; }
+        
+        [DispId(4)]
+        int GlobalCamNumber { get; set; }
+        
+        [DispId(6)]
+        int LastDBIConnectResult { get; set; }
+        
+        [DispId(7)]
+        bool ViewerIsConnected { get; set; }
+        
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        
+        [DispId(-513)]
+        uint ForeColor { get; set; }
+    }
+
+    [ComImport]
+    [Guid("DA7CAEDB-A9BD-47FB-B809-408DA078B967")]
+    [CoClass(typeof(ViewerClass))]
+    public interface Viewer : _DViewer, _DViewerEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_DViewerEvents), typeof(_DViewerEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DViewerEvents_Event
+    {
+        event _DViewerEvents_ClickEventHandler Click;
+
+        event _DViewerEvents_DblClickEventHandler DblClick;
+
+        event _DViewerEvents_MouseDownEventHandler MouseDown;
+
+        event _DViewerEvents_MouseMoveEventHandler MouseMove;
+
+        event _DViewerEvents_MouseUpEventHandler MouseUp;
+
+        event _DViewerEvents_ExportFinishedEventHandler ExportFinished;
+    }
+
+    internal sealed partial class _DViewerEvents_EventProvider
+    {
+        event _DViewerEvents_ClickEventHandler _DViewerEvents_Event.Click
+        {
+            add { add_Click(value); }
+            remove { remove_Click(value); }
+        }
+
+        event _DViewerEvents_DblClickEventHandler _DViewerEvents_Event.DblClick
+        {
+            add { add_DblClick(value); }
+            remove { remove_DblClick(value); }
+        }
+
+        event _DViewerEvents_MouseDownEventHandler _DViewerEvents_Event.MouseDown
+        {
+            add { add_MouseDown(value); }
+            remove { remove_MouseDown(value); }
+        }
+
+        event _DViewerEvents_MouseMoveEventHandler _DViewerEvents_Event.MouseMove
+        {
+            add { add_MouseMove(value); }
+            remove { remove_MouseMove(value); }
+        }
+
+        event _DViewerEvents_MouseUpEventHandler _DViewerEvents_Event.MouseUp
+        {
+            add { add_MouseUp(value); }
+            remove { remove_MouseUp(value); }
+        }
+
+        event _DViewerEvents_ExportFinishedEventHandler _DViewerEvents_Event.ExportFinished
+        {
+            add { add_ExportFinished(value); }
+            remove { remove_ExportFinished(value); }
+        }
     }
 
     /// <summary>

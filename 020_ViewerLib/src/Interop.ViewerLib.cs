@@ -208,6 +208,42 @@ namespace ViewerLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(36)]
         public virtual extern void DeletePresetPosition(int Position);
+        
+        [DispId(1)]
+        public virtual extern string Hostname { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2)]
+        public virtual extern string Username { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(3)]
+        public virtual extern string Password { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(4)]
+        public virtual extern int GlobalCamNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(6)]
+        public virtual extern int LastDBIConnectResult { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(7)]
+        public virtual extern bool ViewerIsConnected { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(-501)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(-513)]
+        public virtual extern uint ForeColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        public virtual extern event _DViewerEvents_ClickEventHandler Click;
+        
+        public virtual extern event _DViewerEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DViewerEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _DViewerEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _DViewerEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _DViewerEvents_ExportFinishedEventHandler ExportFinished;
     }
     
     /// <summary>
@@ -877,13 +913,15 @@ namespace ViewerLib
         }
         
         /// <summary>
-        /// SuppressFinalize runs after the Finalize call, so the garbage collector will not run the
-        /// finalizer again for this object.
+        /// SuppressFinalize keeps the garbage collector from running the finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+        
+        ~_DViewerEvents_EventProvider()
+        {
         }
     }
 }
