@@ -5,12 +5,16 @@ using System;
 using ALVEZO.Ellevia.Actions;
 using ALVEZO.Ellevia.Actions.Logistic;
 using ALVEZO.Ellevia.PLC;
+using ALVEZO.DalriRio.Wrapper.Actions;
+using ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher;
+using ALVEZO.DalriRio.Wrapper.Actions.LogisticActions;
 
 static class Program
 {
     static void Main()
     {
         Ellevia();
+        DalriRio();
     }
 
     static void Ellevia()
@@ -42,5 +46,29 @@ static class Program
 
         string malformed = "LogBarcodeData (Barcode: \"4006381333931\", Scanner: )";
         Console.WriteLine("malformed text " + malformed + " -> " + (ElleviaAction.Create(malformed) == null ? "refused (null)" : "accepted"));
+    }
+
+    static void DalriRio()
+    {
+        Console.WriteLine("== DalriRio");
+        var action = new GscAct_LogBarcodeData("4006381333931", null, "Scanner 1", 7, "Dock", new GscMediaChannelID(101, 1, "Gate"),
+            new DateTimeOffset(2026, 12, 18, 12, 0, 0, 250, TimeSpan.FromHours(1)), "3 42", null, null);
+        string text = action.Encode();
+        byte[] bytes = action.ToBytes();
+        Console.WriteLine("text:  " + text);
+        Console.WriteLine("bytes: " + bytes.Length);
+
+        var dispatcher = new GscActionDispatcher();
+        dispatcher.OnLogBarcodeData += (sender, a) => Console.WriteLine(
+            $"LogBarcodeData: Barcode={a.aBarcode} Scanner={a.aScanner} AreaID={a.aAreaID} AreaName={a.aAreaName} " +
+            $"Channel={{{a.aChannel.ChannelID}, {a.aChannel.GlobalNo}, \"{a.aChannel.Name}\"}} TimeStamp={a.aTimeStamp:yyyy-MM-dd HH:mm:ss.fff zzz} Order={a.aOrder}");
+        using (var fromText = GscAction.Decode(text))
+            dispatcher.Dispatch(fromText);
+        using (var fromBytes = GscAction.FromBytes(bytes))
+            dispatcher.Dispatch(fromBytes);
+        action.Dispose();
+
+        string malformed = "LogBarcodeData (Barcode: \"4006381333931\", Scanner: )";
+        Console.WriteLine("malformed text " + malformed + " -> " + (GscAction.Decode(malformed) == null ? "refused (null)" : "accepted"));
     }
 }

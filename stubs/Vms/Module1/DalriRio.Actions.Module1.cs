@@ -1,7 +1,7 @@
-// Stand-in for the left-out native glue of the DalriRio actions wrapper (033 Module1*.cs, see
-// README): the native action the wrapper's FromNativeAction methods read, and the decode
-// functions they call. A native action here is its code and its binary form (GscAction.ToBytes).
-// Compiled into ALVEZO.DalriRio.Wrapper.Actions.
+// Stand-in for the left-out native glue (Module1*.cs) of the DalriRio actions wrapper (033): the
+// native action that its FromNativeAction methods read, and the decode functions they call. A
+// native action here is its code and its binary form (GscAction.ToBytes). Compiled into 033, not
+// into Vms.
 using ALVEZO.DalriRio.Wrapper.Actions;
 using ALVEZO.DalriRio.Wrapper.GscPLC;
 
