@@ -36,7 +36,7 @@ namespace Vms.Actions
             object[] items = Action.GetItems(Name, 2);
             Value = new TPlcEventTypeIDBase();
             if (items == null) return;
-            Value.EventTypeID = Convert.ToInt64(items[0]);
+            Value.EventTypeID = VmsAction.To<long>(items[0]);
             Value.EventName = items[1] as string;
         }
 
@@ -45,8 +45,8 @@ namespace Vms.Actions
             object[] items = Action.GetItems(Name, 3);
             Value = new TPlcMediaChannelIDBase();
             if (items == null) return;
-            Value.ChannelID = Convert.ToInt64(items[0]);
-            Value.GlobalNo = Convert.ToInt64(items[1]);
+            Value.ChannelID = VmsAction.To<long>(items[0]);
+            Value.GlobalNo = VmsAction.To<long>(items[1]);
             Value.ChannelName = items[2] as string;
         }
 
@@ -55,7 +55,7 @@ namespace Vms.Actions
             object[] items = Action.GetItems(Name, 2);
             Value = new TPlcResourceIDBase();
             Guid id;
-            if (items == null || !Guid.TryParse(Convert.ToString(items[0]), out id)) return;
+            if (items == null || !Guid.TryParse(VmsAction.To<string>(items[0]), out id)) return;
             Value.ResourceID = id;
             Value.ResourceName = items[1] as string;
         }
@@ -65,10 +65,10 @@ namespace Vms.Actions
             object[] items = Action.GetItems(Name, 4);
             Value = new TPlcRect();
             if (items == null) return;
-            Value.Left = Convert.ToInt16(items[0]);
-            Value.Top = Convert.ToInt16(items[1]);
-            Value.Right = Convert.ToInt16(items[2]);
-            Value.Bottom = Convert.ToInt16(items[3]);
+            Value.Left = VmsAction.To<short>(items[0]);
+            Value.Top = VmsAction.To<short>(items[1]);
+            Value.Right = VmsAction.To<short>(items[2]);
+            Value.Bottom = VmsAction.To<short>(items[3]);
         }
 
         public void setParameterAsBoolean(string Name, bool Value) { Action.Set(Name, VmsParameterType.Boolean, Value); }

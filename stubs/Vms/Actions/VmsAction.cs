@@ -86,10 +86,16 @@ namespace Vms.Actions
         public T Get<T>(string name)
         {
             VmsActionParameter p = Find(name);
-            if (p == null || p.Value == null) return default(T);
+            return p == null ? default(T) : To<T>(p.Value);
+        }
+
+        /// <summary>A value (or item of a compound value) in the asked form; an unreadable value gives default(T).</summary>
+        public static T To<T>(object value)
+        {
+            if (value == null) return default(T);
             try
             {
-                return (T)Convert.ChangeType(p.Value, typeof(T), CultureInfo.InvariantCulture);
+                return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
             }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
             {
@@ -151,12 +157,14 @@ namespace Vms.Actions
             {
                 VmsActionParameter p = Parameters[i];
                 sb.Append(i == 0 ? "" : ", ").Append(p.Name).Append(": ");
-                if (p.Type == VmsParameterType.DateTime && !(p.Value is string))
-                    WriteValue(sb, DecodeDate(Convert.ToInt64(p.Value)).ToString(DateFormat, CultureInfo.InvariantCulture) + " GMT" + DecodeDate(Convert.ToInt64(p.Value)).ToString("zzz"));
-                else
-                    WriteValue(sb, p.Value);
+                WriteValue(sb, p.Type == VmsParameterType.DateTime && !(p.Value is string) ? DateText(DecodeDate(To<long>(p.Value))) : p.Value);
             }
             return sb.Append(')').ToString();
+        }
+
+        static string DateText(DateTimeOffset date)
+        {
+            return date.ToString(DateFormat, CultureInfo.InvariantCulture) + " GMT" + date.ToString("zzz");
         }
 
         static void WriteValue(StringBuilder sb, object value)
@@ -172,8 +180,8 @@ namespace Vms.Actions
                 }
                 sb.Append('}');
             }
-            else if (value is string)
-                sb.Append('"').Append(value.ToString().Replace("\"", "\"\"")).Append('"');
+            else if (value is string || value == null)
+                sb.Append('"').Append(Convert.ToString(value).Replace("\"", "\"\"")).Append('"');
             else if (value is bool)
                 sb.Append((bool)value ? "true" : "false");
             else if (value is double)
