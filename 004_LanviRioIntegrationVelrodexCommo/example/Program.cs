@@ -43,13 +43,15 @@ namespace LanviRio.Integration.Velrodex.Common.Forms.Example
             _tree.ImageList = new ImageList();
             _tree.ImageList.Images.AddRange(new Image[] { Images.Connected, Images.Disconnected, Images.Disabled, channelImage });
 
-            var right = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, SplitterDistance = 200 };
+            var right = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
             right.Panel1.Controls.Add(_grid);
             right.Panel2.Controls.Add(_viewerPanel);
-            var main = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 280 };
+            var main = new SplitContainer { Dock = DockStyle.Fill };
             main.Panel1.Controls.Add(_tree);
             main.Panel2.Controls.Add(right);
             Controls.Add(main);
+            main.SplitterDistance = 280;
+            right.SplitterDistance = 220;
 
             _servers = new GServerCollection(IntPtr.Zero, 32, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"));
             _servers.CollectionChanged += Servers_CollectionChanged;
