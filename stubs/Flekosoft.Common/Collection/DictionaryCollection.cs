@@ -3,13 +3,18 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
+using System.ComponentModel;
 
 namespace Flekosoft.Common.Collection
 {
-    /// <summary>Thread-safe observable dictionary; events, enumeration and AsReadOnly carry the values.</summary>
+    /// <summary>
+    /// Thread-safe observable dictionary; events, enumeration and AsReadOnly carry the values. A change of an item added
+    /// through Add is raised again as PropertyChanged("[key].Property").
+    /// </summary>
     public class DictionaryCollection<TKey, TValue> : CollectionBase, IEnumerable<TValue>
     {
         private readonly object _sync = new object();
+        private readonly Dictionary<TKey, PropertyChangedEventHandler> _itemHandlers = new Dictionary<TKey, PropertyChangedEventHandler>();
 
         public DictionaryCollection(string collectionInstanceName, bool disposeItemsOnRemove)
             : base(collectionInstanceName, disposeItemsOnRemove)
@@ -31,6 +36,12 @@ namespace Flekosoft.Common.Collection
         public void Add(TKey key, TValue value)
         {
             if (!InternalAdd(key, value)) return;
+            if (value is INotifyPropertyChanged item)
+            {
+                PropertyChangedEventHandler handler = (sender, e) => OnPropertyChanged($"[{key}].{e.PropertyName}");
+                lock (_sync) _itemHandlers[key] = handler;
+                item.PropertyChanged += handler;
+            }
             AppendChangeLogMessage("added", value);
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, value));
         }
@@ -42,6 +53,7 @@ namespace Flekosoft.Common.Collection
             {
                 if (!InternalCollection.TryGetValue(key, out value) || !InternalRemove(key)) return false;
             }
+            DetachItem(key, value);
             TryToDispose(value);
             AppendChangeLogMessage("removed", value);
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, value));
@@ -56,7 +68,13 @@ namespace Flekosoft.Common.Collection
         /// <summary>Empties the dictionary and raises Reset; the items are not disposed.</summary>
         public void Clear()
         {
-            lock (_sync) InternalCollection.Clear();
+            List<KeyValuePair<TKey, TValue>> items;
+            lock (_sync)
+            {
+                items = new List<KeyValuePair<TKey, TValue>>(InternalCollection);
+                InternalCollection.Clear();
+            }
+            foreach (var item in items) DetachItem(item.Key, item.Value);
             AppendChangeLogMessage("cleared", string.Empty);
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
@@ -74,6 +92,16 @@ namespace Flekosoft.Common.Collection
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+
+        private void DetachItem(TKey key, TValue value)
+        {
+            PropertyChangedEventHandler handler;
+            lock (_sync)
+            {
+                if (!_itemHandlers.Remove(key, out handler)) return;
+            }
+            if (value is INotifyPropertyChanged item) item.PropertyChanged -= handler;
         }
 
         /// <summary>Adds without event or log; false when the key is already there.</summary>
