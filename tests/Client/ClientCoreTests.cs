@@ -1,9 +1,12 @@
 using System;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Melbevik.Apps.Client;
+using Melbevik.Common;
 using Melbevik.Common.Interfaces;
+using Melbevik.Common.Plugins;
 using Melbevik.Core.Client;
 using Melbevik.Interaction.Client;
 using Melbevik.Tests.Service;
@@ -19,16 +22,16 @@ namespace Melbevik.Tests.Client
     {
         public readonly SignalRClient Client = new SignalRClient();
         public readonly MelbevikClientCore Core = new MelbevikClientCore();
-        private readonly ClientSideDataTransferDriver _driver;
+        public readonly ClientSideDataTransferDriver Driver;
         public string ConnectionFail;
         public int PluginLists;
 
         public ClientCore(ServiceProcess service, string password = ServiceProcess.Password)
         {
-            _driver = new ClientSideDataTransferDriver(Client);
-            Core.SetDataTransferDriver(_driver);
+            Driver = new ClientSideDataTransferDriver(Client);
+            Core.SetDataTransferDriver(Driver);
             Client.ConnectionFailEvent += (s, e) => ConnectionFail = e.ConnectionResult;
-            ((PluginManager)Core.PluginManager).PluginsCollectionChangedEvent += (s, e) => Interlocked.Increment(ref PluginLists);
+            ((Melbevik.Core.Client.PluginManager)Core.PluginManager).PluginsCollectionChangedEvent += (s, e) => Interlocked.Increment(ref PluginLists);
             Client.Start(service.Url, ServiceProcess.User, password);
         }
 
@@ -45,10 +48,26 @@ namespace Melbevik.Tests.Client
         public void Dispose()
         {
             Client.Stop();
-            _driver.Dispose();
+            Driver.Dispose();
             Client.Dispose();
             Core.Dispose();
         }
+    }
+
+    /// <summary>
+    /// Stands where the WPF client half of the emulator plug-in (021) stands on Windows: same plug-in GUID,
+    /// a provider instance the desktop client attaches to a scanner.
+    /// </summary>
+    internal sealed class EmulatorPlugin : Plugin
+    {
+        public EmulatorPlugin() : base(new Guid("04142542-5c88-46e9-9135-7d2aff7f6037"), typeof(EmulatorProvider), "Scanner Emulator", string.Empty, false, new Version(1, 0)) { }
+        protected override object InternalGetInstance(ReadOnlyCollection<object> param) => new EmulatorProvider(this);
+    }
+
+    internal sealed class EmulatorProvider : ScannerHardwareProvider
+    {
+        public EmulatorProvider(IPlugin plugin) : base(Guid.NewGuid(), true, "Emulator", plugin) { }
+        public override void SendState() { }
     }
 
     public class ClientCoreTests : IDisposable
@@ -157,6 +176,26 @@ namespace Melbevik.Tests.Client
             using var third = new ClientCore(_service);
             ClientCore.WaitUntil(() => third.Core.AreaCollection.ContainsKey(area.Guid), "a connected client sees the area");
             Assert.False(second.Core.AreaCollection.ContainsKey(area.Guid));
+        }
+
+        [Fact]
+        public void Client_core_attaches_a_hardware_provider_and_the_server_twin_answers_its_plugin_messages()
+        {
+            using var client = new ClientCore(_service);
+            ClientCore.WaitUntil(() => client.Client.IsConnected, "client connects");
+            client.Core.ScannerCollection.AddNew();
+            var scanner = client.Core.ScannerCollection.AsReadOnly().Single();
+            var provider = (EmulatorProvider)new EmulatorPlugin().GetInstance(new ReadOnlyCollection<object>(new object[0]));
+            var renamed = 0;
+            client.Driver.PluginChangedEvent += (s, e) =>
+            {
+                if (e.StateString.Contains(provider.Guid.ToString()) && e.StateString.Contains("Gate")) Interlocked.Increment(ref renamed);
+            };
+
+            scanner.HardwareProvider = provider;
+            client.Driver.SendPluginChanges("{\"Guid\": \"" + provider.Guid + "\", \"Name\": \"Gate\"}");
+            // Only the server instance made for this scanner with the same GUID answers.
+            ClientCore.WaitUntil(() => renamed > 0, "server provider renamed and echoed");
         }
 
         [Fact]
