@@ -38,6 +38,7 @@ namespace Phone
         System.Net.Sockets.TcpClient _media;
         NetworkStream _mediaStream;
         uint _packetNumber;
+        MemoryStream _together;
 
         public PhoneClient(string host, int controlPort, int mediaPort, string login, string password)
         {
@@ -172,6 +173,19 @@ namespace Phone
             }
         }
 
+        /// <summary>Sends the packets that the action makes in one write, as a busy link delivers them.</summary>
+        public void SendTogether(Action sends)
+        {
+            lock (_mediaLock)
+            {
+                _together = new MemoryStream();
+                sends();
+                var bytes = _together.ToArray();
+                _together = null;
+                _mediaStream.Write(bytes);
+            }
+        }
+
         void SendPacket(byte typeAndFlags, byte[] body)
         {
             lock (_mediaLock)
@@ -182,7 +196,7 @@ namespace Phone
                 WriteBigEndian(packet, 8, BitConverter.GetBytes((DateTime.UtcNow - DateTime.UnixEpoch).Ticks / 10));
                 packet[16] = typeAndFlags;
                 body.CopyTo(packet, 17);
-                _mediaStream.Write(packet);
+                (_together ?? (Stream)_mediaStream).Write(packet);
             }
         }
 

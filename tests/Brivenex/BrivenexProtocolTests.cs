@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using Melbevik.Integration.Brivenex;
+using Melbevik.Integration.Brivenex.Interaction.Frames;
 using Melbevik.Integration.Brivenex.Json;
 using Phone;
 using Xunit;
@@ -29,6 +30,7 @@ namespace Melbevik.Tests.Brivenex
             _server.Accounts.Add(_account);
             _server.ScannedDataEvent += (o, e) => _events.Add(e);
             _server.EventEvent += (o, e) => _events.Add(e);
+            _server.MediaFrameEvent += (o, e) => { if (e.Frame is ScanFrame) _events.Add(e.Frame); };
             _server.ErrorEvent += (o, e) => _events.Add(e.GetException());
             _server.Start();
         }
@@ -59,21 +61,25 @@ namespace Melbevik.Tests.Brivenex
         }
 
         [Fact]
-        public async Task Media_packets_sent_together_are_each_taken_and_events_resolve_the_menu_choice()
+        public async Task Media_packets_are_each_taken_scan_photos_kept_and_events_resolve_the_menu_choice()
         {
             using var phone = Phone();
             Assert.Null((await phone.LoginAsync())["error"]);
             Assert.True(phone.MediaLogin());
 
-            phone.SendScan("A-1", false);
-            phone.SendEvent(3, "1");
-            phone.SendScan("A-2", true);
+            phone.SendTogether(() =>
+            {
+                phone.SendScan("A-1", false);
+                phone.SendEvent(3, "1");
+                phone.SendScan("A-2", true);
+            });
 
             var got = new List<object>();
-            while (got.Count < 3 && _events.TryTake(out var e, 5000)) got.Add(e);
+            while (got.Count < 5 && _events.TryTake(out var e, 5000)) got.Add(e);
             Assert.Equal(new[] { "A-1", "A-2" }, got.OfType<ScannedDataEventArgs>().Select(s => s.Data));
             var ev = Assert.Single(got.OfType<EventEventArgs>());
             Assert.Equal(("Damage", "choice", "pallet", phone.DeviceId), (ev.Name, ev.Type, ev.Value, ev.DeviceId));
+            Assert.Equal(new[] { 0, 0xFF }, got.OfType<ScanFrame>().Select(f => f.PayloadData.FirstOrDefault()).Select(b => (int)b));
         }
     }
 }
