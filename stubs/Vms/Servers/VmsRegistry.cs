@@ -32,22 +32,23 @@ namespace Vms.Servers
             return Values.FirstOrDefault(v => v.Name == name);
         }
 
-        /// <summary>The node as XML: its values inside a NodeList.</summary>
+        /// <summary>The node as XML: a NodeList of its values; a value naming a node ("${type|guid}") also carries that node's id.</summary>
         public string ToXml()
         {
             var doc = new XmlDocument();
-            XmlElement node = doc.CreateElement("Node");
-            node.SetAttribute("Name", Name);
             XmlElement list = doc.CreateElement("NodeList");
+            list.SetAttribute("Name", Name);
             foreach (var v in Values)
             {
                 XmlElement e = doc.CreateElement("Value");
                 e.SetAttribute("Name", v.Name);
                 e.SetAttribute("Value", v.IsText ? v.Text : v.Number.ToString());
+                int bar = v.IsText ? v.Text.IndexOf('|') : -1;
+                if (bar > 0 && v.Text.StartsWith("${", StringComparison.Ordinal) && v.Text.EndsWith("}", StringComparison.Ordinal))
+                    e.SetAttribute("Node", v.Text.Substring(bar + 1, v.Text.Length - bar - 2));
                 list.AppendChild(e);
             }
-            node.AppendChild(list);
-            doc.AppendChild(node);
+            doc.AppendChild(list);
             return doc.OuterXml;
         }
     }

@@ -267,7 +267,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         public Int64 NthPicture { get {return _NthPicture;} }
     };
 
-    public class GscEventSettings: IDisposable
+    public partial class GscEventSettings: IDisposable
     {
         private Int64 _StructSize;
         private Int64 _EventTypeID;
@@ -1039,7 +1039,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         }
     };
 
-    public class GscPlcNotification: IDisposable
+    public partial class GscPlcNotification: IDisposable
     {
       unsafe private DalriRio.TGscPlcNotification* m_NativeGscPlcNotificationHandle;
 

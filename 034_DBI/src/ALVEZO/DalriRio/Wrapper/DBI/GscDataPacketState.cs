@@ -9,7 +9,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
     /// <summary>
     /// Describes the current state of a data packet.
     /// </summary>
-    public class GscDataPacketState: IDisposable
+    public partial class GscDataPacketState: IDisposable
     {
         /// <summary>
         /// The status of fetching operations.

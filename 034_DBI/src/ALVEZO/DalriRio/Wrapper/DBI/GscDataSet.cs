@@ -9,7 +9,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
     /// <summary>
     ///   This class wraps TGscDataSet from GSC.
     /// </summary>
-    public class GscDataSet : IDisposable
+    public partial class GscDataSet : IDisposable
     {
         private unsafe DalriRio.TGscDataSet* m_NativeGscDataSetHandle;
 

@@ -11,7 +11,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
     /// <summary>
     /// Describes one media file sub header.
     /// </summary>
-    public class GscMediaSubHdr: IDisposable
+    public partial class GscMediaSubHdr: IDisposable
     {
         /// <summary>
         /// The media sub-header.
