@@ -5,6 +5,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.ComponentModel;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
 {
@@ -64,7 +65,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
 
         public event PropertyChangedEventHandler PropertyChangedInternal;
 
-        protected void OnPropertyChangedInternal(string propertyName)
+        protected void OnPropertyChangedInternal([CallerMemberName] string propertyName = "")
         {
             PropertyChangedInternal?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }

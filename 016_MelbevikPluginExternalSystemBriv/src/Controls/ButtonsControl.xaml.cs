@@ -11,8 +11,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Controls;
-using Common.Plugins.Interaction;
-using Common.Plugins.Interaction.Implementation;
 using System.Collections.Specialized;
 using System.Runtime.CompilerServices;
 

@@ -1,0 +1,10 @@
+namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
+{
+    public enum EventType
+    {
+        None,
+        Simple,
+        Choice,
+        Comment,
+    }
+}
