@@ -18,7 +18,7 @@ namespace Melbevik.Tests.Scanners
         public GrabberClientTests()
         {
             _device.Start();
-            _client = new GrabberClient { Port = ((IPEndPoint)_device.LocalEndpoint).Port, Timeout = 300 };
+            _client = new GrabberClient { Port = ((IPEndPoint)_device.LocalEndpoint).Port };
             _client.Start();
         }
 
@@ -84,8 +84,9 @@ namespace Melbevik.Tests.Scanners
             await ReadPollAsync(socket);
             Send(socket, "{\"Command\":\"Poll\",\"OsVersion\":\"Os 3\",\"ClientVersion\":\"4.0\"}");
             await WaitUntilAsync(() => _client.ClientVersion == "4.0");
+            _client.Timeout = 300;
 
-            // the device stays silent: each later Poll times out after 300 ms; the TcpClient's fail limit ends the link
+            // the device stays silent: each later Poll times out; the TcpClient's fail limit ends the link
             Assert.True(disconnected.Wait(TimeSpan.FromSeconds(15)));
             Assert.False(_client.IsConnected);
             Assert.Equal(string.Empty, _client.ClientVersion);
