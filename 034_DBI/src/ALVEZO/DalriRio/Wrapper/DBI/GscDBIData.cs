@@ -335,6 +335,37 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         }
     }
 
+    /// <summary>A frame of the stand-in in native memory: media description, media header, video sub-header, pixels.</summary>
+    internal static class GscMediaFrame
+    {
+        /// <summary>The block to free with FreeHGlobal once the frame is done.</summary>
+        internal static unsafe IntPtr Allocate(VmsFrame f, out GscMediaDesc mediaDesc)
+        {
+            int hdr = sizeof(GscMediaImports.TMediaHdr), sub = sizeof(GscMediaImports.TVideoHdr), desc = sizeof(GscMediaImports.TGscMediaDesc);
+            IntPtr block = Marshal.AllocHGlobal(desc + hdr + sub + f.Rgb.Length);
+            var mediaHdr = (GscMediaImports.TMediaHdr*)(block + desc);
+            *mediaHdr = default(GscMediaImports.TMediaHdr);
+            mediaHdr->MediaClass = (byte)GscMediaClass.mcVideo;
+            mediaHdr->DataOfs = (short)(hdr + sub);
+            mediaHdr->DataSize = f.Rgb.Length;
+            var videoHdr = (GscMediaImports.TVideoHdr*)(block + desc + hdr);
+            *videoHdr = default(GscMediaImports.TVideoHdr);
+            videoHdr->TimeStamp = f.Time.UtcTicks;
+            videoHdr->HSize = (ushort)f.Width;
+            videoHdr->VSize = (ushort)f.Height;
+            videoHdr->DifferentialType = (byte)(f.IFrame ? GscDifferentialType.dt_I : GscDifferentialType.dt_P);
+            IntPtr pixels = block + desc + hdr + sub;
+            Marshal.Copy(f.Rgb, 0, pixels, f.Rgb.Length);
+            var native = (GscMediaImports.TGscMediaDesc*)block;
+            native->Data = pixels;
+            native->DataSize = f.Rgb.Length;
+            native->MediaHdr = (IntPtr)mediaHdr;
+            native->SubHdr = (IntPtr)videoHdr;
+            mediaDesc = new GscMediaDesc(block);
+            return block;
+        }
+    }
+
     /// <summary>A live stream of one media channel: frames with a media header and a video sub-header.</summary>
     public class GscLiveStream : IDisposable
     {
@@ -377,27 +408,8 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         {
             VmsFrame f = _stream == null ? null : _stream.Take();
             if (f == null) return false;
-            int hdr = sizeof(GscMediaImports.TMediaHdr), sub = sizeof(GscMediaImports.TVideoHdr), desc = sizeof(GscMediaImports.TGscMediaDesc);
-            IntPtr block = Marshal.AllocHGlobal(desc + hdr + sub + f.Rgb.Length);
-            var mediaHdr = (GscMediaImports.TMediaHdr*)(block + desc);
-            *mediaHdr = default(GscMediaImports.TMediaHdr);
-            mediaHdr->MediaClass = (byte)GscMediaClass.mcVideo;
-            mediaHdr->DataOfs = (short)(hdr + sub);
-            mediaHdr->DataSize = f.Rgb.Length;
-            var videoHdr = (GscMediaImports.TVideoHdr*)(block + desc + hdr);
-            *videoHdr = default(GscMediaImports.TVideoHdr);
-            videoHdr->TimeStamp = f.Time.UtcTicks;
-            videoHdr->HSize = (ushort)f.Width;
-            videoHdr->VSize = (ushort)f.Height;
-            videoHdr->DifferentialType = (byte)(f.IFrame ? GscDifferentialType.dt_I : GscDifferentialType.dt_P);
-            IntPtr pixels = block + desc + hdr + sub;
-            Marshal.Copy(f.Rgb, 0, pixels, f.Rgb.Length);
-            var native = (GscMediaImports.TGscMediaDesc*)block;
-            native->Data = pixels;
-            native->DataSize = f.Rgb.Length;
-            native->MediaHdr = (IntPtr)mediaHdr;
-            native->SubHdr = (IntPtr)videoHdr;
-            var mediaDesc = new GscMediaDesc(block);
+            GscMediaDesc mediaDesc;
+            IntPtr block = GscMediaFrame.Allocate(f, out mediaDesc);
             lock (_memory) _memory[mediaDesc] = block;
             data = new GscLiveStreamData(sizeof(GscMediaImports.TLiveStreamNotification), GscMediaTaskMode.mtmTaskOnlyDefault,
                 f.ChannelID, ++_blockCounter, new GscLiveStreamNotification(), mediaDesc);

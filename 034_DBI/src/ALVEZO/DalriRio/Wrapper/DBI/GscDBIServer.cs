@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using ALVEZO.DalriRio.Wrapper.Actions;
 using Vms.Servers;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ALVEZO.DalriRio.Wrapper.MediaPlayer")]
+
 namespace ALVEZO.DalriRio.Wrapper.DBI
 {
     public static class DBIHelperFunctions

@@ -558,7 +558,7 @@ namespace ALVEZO.DalriRio.Wrapper.MediaPlayer
         }
     }
 
-    public class GscDecompBuffer : IDisposable
+    public partial class GscDecompBuffer : IDisposable
     {
         protected unsafe DalriRio.TGscDecompBuffer* nativeGscDecompBufferHandle;
         protected bool disposed;
@@ -726,7 +726,7 @@ namespace ALVEZO.DalriRio.Wrapper.MediaPlayer
         }
     }
 
-    public class GscOffscreenViewer : GscViewerBase
+    public partial class GscOffscreenViewer : GscViewerBase
     {
         private unsafe OffscreenViewerCallbackWrapper* m_OffscreenViewerCallbackWrapper;
         private unsafe OffscreenViewerAcceptCallbackWrapper* m_OffscreenViewerAcceptCallbackWrapper;

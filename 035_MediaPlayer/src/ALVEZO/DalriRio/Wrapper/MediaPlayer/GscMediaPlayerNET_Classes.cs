@@ -62,7 +62,7 @@ namespace ALVEZO.DalriRio.Wrapper.MediaPlayer
         }
     }
 
-    public class GscViewerViewerStatus : IDisposable
+    public partial class GscViewerViewerStatus : IDisposable
     {
         private long _StructSize;
         private long _MediaChID;
@@ -119,7 +119,7 @@ namespace ALVEZO.DalriRio.Wrapper.MediaPlayer
            GC.SuppressFinalize(this);
         }
     }
-    public class GscPicData : IDisposable
+    public partial class GscPicData : IDisposable
     {
         private long _StructSize;
         private int _MOSValue;
@@ -340,7 +340,7 @@ namespace ALVEZO.DalriRio.Wrapper.MediaPlayer
         }
     }
 
-    public class GscMediaChannelData : IDisposable
+    public partial class GscMediaChannelData : IDisposable
     {
         private long _ChannelID;
         private long _GlobalNumber;
