@@ -1,7 +1,7 @@
 // Example: the SDK wrappers against the video-server stand-in (stubs/Vms, settings vms-servers.xml):
-// connect to the Ellevia server, list its channels, subscribe to its actions, send a barcode action
-// and see it come back, read the started event's row from its database, take one live frame; and a
-// wrong password refused.
+// for the Ellevia server (031/032) and the DalriRio server (034/035): a wrong password refused, then
+// connect, list the channels, subscribe to the actions, send a barcode action and see it come back,
+// read the started event's row from the database, take one live frame.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -14,7 +14,7 @@ using ALVEZO.Ellevia.Wrapper.DBI;
 using ALVEZO.Ellevia.Wrapper.MediaPlayer;
 using Vms.Servers;
 
-static class Program
+static partial class Program
 {
     static ElleviaServerConnectResult Connect(ElleviaServer server, string address, string user, string password)
     {
@@ -27,8 +27,13 @@ static class Program
 
     static int Main(string[] args)
     {
-        string address = args.Length > 0 ? args[0] : "127.0.0.1";
         Console.WriteLine("settings: " + VmsHost.SettingsPath);
+        return Ellevia(args.Length > 0 ? args[0] : "127.0.0.1") + DalriRio(args.Length > 1 ? args[1] : "127.0.0.2");
+    }
+
+    static int Ellevia(string address)
+    {
+        Console.WriteLine("== Ellevia " + address);
         using (var refused = new ElleviaServer())
             Console.WriteLine("wrong password: " + Connect(refused, address, "admin", "wrong"));
 
