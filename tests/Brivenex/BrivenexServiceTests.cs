@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
@@ -125,12 +126,13 @@ namespace Melbevik.Tests.Brivenex
         }
 
         [Fact]
-        public async Task Event_picked_from_the_menu_is_dispatched_and_017_waits_for_its_start_before_taking_the_next_packet()
+        public async Task Menu_synced_and_saved_and_an_event_picked_from_it_is_dispatched_then_017_waits_for_its_start()
         {
             var op = await _s.AddOperatorAsync();
             await _s.Hub.SendAsync("PluginChanged", $"{{\"Guid\":\"{BrivenexService.Integration}\",\"ItemName\":\"BrivenexOperatorSettings\",\"Key\":\"{op.Guid}\",\"AddMenu\":{{\"operatorGuid\":\"{op.Guid}\",\"newId\":1,\"newName\":\"Events\"}}}}");
             await _s.Hub.SendAsync("PluginChanged", $"{{\"Guid\":\"{BrivenexService.Integration}\",\"ItemName\":\"BrivenexOperatorSettings\",\"Key\":\"{op.Guid}\",\"AddEvent\":{{\"parentId\":1,\"newId\":7,\"newName\":\"Damaged box\"}}}}");
             await _s.Hub.WaitForAsync("PluginChanges", op.Guid.ToString(), "Damaged box");
+            Assert.Contains("Damaged box", File.ReadAllText(Path.Combine(_s.Service.Folder, "Data", "BrivenexIntegration", "Operators", $"{op.Guid}.xml")));
             using var phone = _s.Phone(op.Login, op.Password);
             var login = await phone.LoginAsync();
             Assert.Equal("Damaged box", (string)login["events"]["list"][0]["name"]);
@@ -154,7 +156,7 @@ namespace Melbevik.Tests.Brivenex
         }
 
         [Fact]
-        public async Task H264_frames_reach_a_video_client_that_started_the_stream_and_the_phone_is_told_to_send()
+        public async Task H264_frames_reach_a_video_client_that_started_the_stream_and_gcore_tells_the_phone_to_start_and_stop()
         {
             var op = await _s.AddOperatorAsync();
             using var phone = _s.Phone(op.Login, op.Password);
@@ -182,6 +184,9 @@ namespace Melbevik.Tests.Brivenex
             Assert.NotNull(keyFrame);
             for (var i = 0; i < 60 && !phone.VideoRequested; i++) await Task.Delay(100);
             Assert.True(phone.VideoRequested);
+            Assert.Equal(ResultCode.Ok, client.StopFrameStream());
+            for (var i = 0; i < 60 && phone.VideoRequested; i++) await Task.Delay(100);
+            Assert.False(phone.VideoRequested);
             stop.Cancel();
             await video;
         }
