@@ -80,7 +80,8 @@ namespace LanviRio.Integration.Velrodex.Common.Helpers.Controls
             NewFrameEventArgs = e;
             NewFrameEventReceived = true;
             _framesCounted++;
-            CurrentFrameSize = new FrameSize(e.GetBitmap().Width, e.GetBitmap().Height);
+            var bitmap = e.GetBitmap();
+            CurrentFrameSize = new FrameSize(bitmap.Width, bitmap.Height);
             SourceFrameSize = Viewer.CurrentFrameSize;
             old?.Dispose();
         }
