@@ -401,7 +401,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 bool isFilled = true;
 
                 var listOfMediaChannelIds = new ArrayList();
-                if (dataPacket.AsInt64Vector(out listOfMediaChannelIds, 0, 0))
+                if (dataPacket.AsInt64Vector(ref listOfMediaChannelIds, 0, 0))
                 {
                     if (listOfMediaChannelIds.Count > 0)
                     {
