@@ -4,6 +4,7 @@
  * server is not connected, waits between failed attempts and raises ReconnectingEvent before each
  * retry; a connection lost later (Connected set to false by the derived class) is retried the same
  * way. When Started turns false the thread calls DisconnectFromServer. Dispose stops the thread.
+ * A new server is Started; connection results are also written to the Logger's log file.
  */
 using System;
 using System.Collections.Generic;

@@ -213,6 +213,11 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
                 case nameof(Server.GType):
                     OnPropertyChanged(nameof(Type));
                     return;
+                case nameof(Server.Started):
+                    _isStarted = Server.Started;
+                    OnPropertyChanged(nameof(IsStarted));
+                    OnPropertyChanged(nameof(Started));
+                    return;
             }
         }
 
