@@ -65,14 +65,14 @@ namespace LanviRio.Integration.Velrodex.Common.Helpers
         {
           int n = row * bitmapData.Stride;
 
-          byte* imgpixel = buffPtr + n;
+          byte* imgpixel = buffPtr + row * bufPitch;
           // Source row n goes to destination row height-1-n: with height 3 and Stride 12, pitch is
           // 24, so row 0 lands at offset 24 and row 2 at offset 0.
           byte* dstpixel = image + pitch - n;
 
-          // Copies a full Stride, including any padding at the row end, so the source is read with
-          // the bitmap's row spacing.
-          memcpy(dstpixel, imgpixel, bitmapData.Stride);
+          // Copies the shorter of the source pitch and the Stride, so neither row is overrun; the
+          // source is read with its own row spacing.
+          memcpy(dstpixel, imgpixel, Math.Min(bufPitch, bitmapData.Stride));
         }
         return bitmap;
       }
