@@ -144,7 +144,14 @@ namespace LanviRio.Integration.Velrodex.Common
                             {
                                 // BeginInvoke returns without waiting for the UI thread to run
                                 // AppendText.
-                                _logBox.BeginInvoke(_appendTextDelegate, message);
+                                try
+                                {
+                                    _logBox.BeginInvoke(_appendTextDelegate, message);
+                                }
+                                catch (InvalidOperationException)
+                                {
+                                    // No window handle yet, or the control is disposed; the batch still goes to the file.
+                                }
                             }
 #endif
                             if (this.WriteToFile == true)
