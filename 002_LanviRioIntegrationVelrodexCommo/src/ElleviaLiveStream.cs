@@ -78,6 +78,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
             long channelId = MediaChannel.ChannelId;
 
             // LIVE STREAM PARAMETERS
+            ALVEZO.Ellevia.Wrapper.DBI.ElleviaLiveStream ls = null;
             try
             {
 
@@ -86,7 +87,7 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                 ElleviaMediaTaskMode mode = default(ElleviaMediaTaskMode);
                 IntPtr eventHandle = IntPtr.Zero;
 
-                ALVEZO.Ellevia.Wrapper.DBI.ElleviaLiveStream ls = _elleviaServer.Server.CreateLiveStream();
+                ls = _elleviaServer.Server.CreateLiveStream();
                 ls.Open(ref lsd, ElleviaLiveStreamConnectionType.ctTCPUnicast, ref eventHandle, ref mode, para);
                 ls.Start();
 
@@ -110,7 +111,6 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                             }
                             catch (Exception exception)
                             {
-                                ls.DoneData(data, true, default(ElleviaLiveStreamStatisticsMode), 0);
                                 OnErrorEvent(exception);
                             }
 
@@ -122,6 +122,16 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
             catch (Exception exc)
             {
                 OnErrorEvent(exc);
+            }
+            finally
+            {
+                IDisposable disposableStream = ls as IDisposable;
+                if (disposableStream != null)
+                    disposableStream.Dispose();
+
+                EventWaitHandle finishedWh = _decompressThreadFinishedWh;
+                if (finishedWh != null)
+                    finishedWh.Set();
             }
         }
 
