@@ -280,6 +280,9 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
 
                 if (dataPacket.AsInt64(out eventId, 0, 0))
                 {
+                    fetchState.Dispose();
+                    dataPacket.Dispose();
+                    dataSet.Close();
                     return eventId;
                 }
             }
@@ -351,10 +354,23 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                                                 {
                                                     Guid mediaChannelGuid = new Guid(mediaChannelGuidStr);
                                                     GscRegNode actionNode = registry.FindNode(mediaChannelGuid);
-                                                    GscRegVariant globalNo = new GscRegVariant();
+                                                    if (actionNode != null)
+                                                    {
+                                                        GscRegVariant globalNo = new GscRegVariant();
 
-                                                    actionNode.GetValueInfoByName("GlobalNumber", ref globalNo);
-                                                    return globalNo.Value.Int32Value;
+                                                        actionNode.GetValueInfoByName("GlobalNumber", ref globalNo);
+                                                        int globalNumber = globalNo.Value.Int32Value;
+                                                        globalNo.Dispose();
+                                                        actionNode.Dispose();
+                                                        taskNode?.Dispose();
+                                                        subNode?.Dispose();
+                                                        subSubNode?.Dispose();
+                                                        actValue.Dispose();
+                                                        eventStartNode.Dispose();
+                                                        eventSettings.Dispose();
+                                                        registry.Dispose();
+                                                        return globalNumber;
+                                                    }
                                                 }
                                             }
                                             
@@ -419,7 +435,12 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 }
 
                 if (isFilled)
+                {
+                    fetchState.Dispose();
+                    dataPacket.Dispose();
+                    dataSet.Close();
                     return true;
+                }
             }
             fetchState.Dispose();
             dataPacket.Dispose();
@@ -523,9 +544,14 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                     string sqlRequestRemovedSelect = sqlRequest.Remove(0,7);
                     var fromIndex = sqlRequestRemovedSelect.IndexOf("from", StringComparison.InvariantCulture);
                     if (fromIndex == -1)
+                    {
+                        fetchState.Dispose();
+                        dataPacket.Dispose();
+                        dataSet.Close();
                         return dataBaseDataList.AsReadOnly();
+                    }
 
-                    sqlRequestRemovedSelect = sqlRequestRemovedSelect.Remove(fromIndex, sqlRequestRemovedSelect.Length - 1 - fromIndex);
+                    sqlRequestRemovedSelect = sqlRequestRemovedSelect.Remove(fromIndex);
 
                     bool selectEverything = sqlRequestRemovedSelect.Contains("*");
                     for (int i = 0; i < fetchState.RecordCount; i++)
