@@ -91,8 +91,15 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             //Устанавливаем культуру и имя потока
             Thread.CurrentThread.CurrentCulture = CultureInfo;
             Thread.CurrentThread.CurrentUICulture = CultureInfo;
-            Thread.CurrentThread.Name = @"Gsc " + MediaChannel.Server.Address + " channel " + MediaChannel.Name + "(" +
-                                        MediaChannel.GlobalNumber + ") decompression thread";
+            try
+            {
+                Thread.CurrentThread.Name = @"Gsc " + MediaChannel.Server.Address + " channel " + MediaChannel.Name + "(" +
+                                            MediaChannel.GlobalNumber + ") decompression thread";
+            }
+            catch (InvalidOperationException)
+            {
+                // .NET Framework names a thread once: a pooled thread keeps the name of an earlier stream.
+            }
 
             DBIV34.GscMediaEmulationLevel gscMediaEmulationLevel = default(DBIV34.GscMediaEmulationLevel);
             DBIV34.GscMediaMask gscMediaMask = (DBIV34.GscMediaMask)0x00000001;
@@ -143,6 +150,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                                         gscLiveStream.DoneData(liveStreamData, true, DBIV34.GscLiveStreamStatisticsMode.lsmAuto,
                                                   default(long));
                                         OnErrorEvent(ex);
+                                        continue;
                                     }
                                     gscLiveStream.DoneData(liveStreamData, true, DBIV34.GscLiveStreamStatisticsMode.lsmAuto,
                                                   default(long));
@@ -155,6 +163,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             catch(Exception ex)
             {
                 OnErrorEvent(ex);
+                _decompressThreadFinishedWh.Set();
             }
         }
 
