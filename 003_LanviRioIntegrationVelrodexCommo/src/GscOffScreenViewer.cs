@@ -287,10 +287,13 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                     if (!UseFrmeTimeForAverange)
                         dateTimeNow = DateTime.Now;
                     TimeSpan ts2 = dateTimeNow - _lastFrameDateTime;
-                    if (AverageTimeBetweenFramesMs == 0)
-                        AverageTimeBetweenFramesMs = ts2.TotalMilliseconds;
-                    else
-                        AverageTimeBetweenFramesMs = (AverageTimeBetweenFramesMs + ts2.TotalMilliseconds)/2;
+                    if (_lastFrameDateTime != DateTime.MinValue)
+                    {
+                        if (AverageTimeBetweenFramesMs == 0)
+                            AverageTimeBetweenFramesMs = ts2.TotalMilliseconds;
+                        else
+                            AverageTimeBetweenFramesMs = (AverageTimeBetweenFramesMs + ts2.TotalMilliseconds)/2;
+                    }
 
                     var arg = new GscDecompressedFrameEventArg(decompressBuffer);
                     //Событие возникает,когда кадр был распакован
