@@ -136,6 +136,10 @@ namespace LanviRio.Integration.Velrodex.Common.Helpers.Controls.Tree
         {
             if (disposing)
             {
+                GServer.ConnectedEvent -= _gServer_ConnectionEvent;
+                GServer.DisconnectedEvent -= _gServer_ConnectionEvent;
+                GServer.SetupChanged -= _gServer_SetupChanged;
+
                 foreach (object item in Nodes)
                 {
                     IDisposable disposable = item as IDisposable;
