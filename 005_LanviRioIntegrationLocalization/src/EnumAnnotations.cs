@@ -298,7 +298,7 @@ namespace LanviRio.Integration.Localization
             // before any lookup.
             if (stringValue == null)
             {
-                throw new ArgumentException(string.Empty, MethodBase.GetCurrentMethod().GetParameters()[1].Name);
+                throw new ArgumentException(string.Empty, MethodBase.GetCurrentMethod().GetParameters()[2].Name);
             }
 
             // GetFields with no flags also returns the enum's instance value field, which has no
