@@ -51,6 +51,10 @@ namespace Melbevik.Common.Actions
                             if (!_queueWaitHandle.SafeWaitHandle.IsClosed)
                             {
                                 _queueWaitHandle.Reset();
+                                if (!_actions.IsEmpty)
+                                {
+                                    _queueWaitHandle.Set();
+                                }
                             }
                             else
                             {
@@ -139,8 +143,7 @@ namespace Melbevik.Common.Actions
                 }
                 else
                 {
-                    _handlers[handler].Clear();
-                    _handlers[handler].AddRange(subscribeList);
+                    _handlers[handler] = new List<ActionType>(subscribeList);
                 }
 
                 string actions = $"{this}: Handler registred: {handler} Actions: ";
