@@ -23,7 +23,7 @@ namespace Melbevik.Core.Server
             }
             set
             {
-                if (_registrationString != null && _registrationString != value)
+                if (_registrationString != value)
                 {
                     AppendDebugLogMessage($"{this}.{nameof(RegistrationString)} was changed from {_registrationString} to {value}");
                     _registrationString = value;
@@ -122,7 +122,7 @@ namespace Melbevik.Core.Server
         public bool CheckRegistrationString(string value)
         {
             if (!IsEnabled) return false;
-            return RegistrationString.Equals(value);
+            return string.Equals(RegistrationString, value);
         }
 
         public bool CheckUnRegistrationString(string value)
