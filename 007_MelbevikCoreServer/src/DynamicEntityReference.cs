@@ -70,7 +70,7 @@ namespace Melbevik.Core.Server
                     {
                         newValueString = "Empty";
                     }
-                    AppendLogMessage(new LogRecord(DateTime.Now, new List<string> { $"{_parentEntity}.{_referenceName}.{nameof(CurrentEntity)} was changed from {oldValueString} to {newValueString}" }, LogRecordLevel.Error));
+                    AppendDebugLogMessage($"{_parentEntity}.{_referenceName}.{nameof(CurrentEntity)} was changed from {oldValueString} to {newValueString}");
                     _currentEntity = value;
                     OnPropertyChanged(nameof(CurrentEntity));
                     RestartTimer();
@@ -111,7 +111,7 @@ namespace Melbevik.Core.Server
                     {
                         newValueString = "Empty";
                     }
-                    AppendLogMessage(new LogRecord(DateTime.Now, new List<string> { $"{_parentEntity}.{_referenceName}.{nameof(DefaultEntity)} was changed from {oldValueString} to {newValueString}" }, LogRecordLevel.Error));
+                    AppendDebugLogMessage($"{_parentEntity}.{_referenceName}.{nameof(DefaultEntity)} was changed from {oldValueString} to {newValueString}");
                     _defaultEntity = value;
                     OnPropertyChanged(nameof(DefaultEntity));
                 }
@@ -237,7 +237,7 @@ namespace Melbevik.Core.Server
                     }
                 }
             }
-            _resetTimer.Stop();
+            ((Timer)sender).Stop();
             AppendDebugLogMessage($"{_parentEntity}: Reset to default {_referenceName} timer was elapsed and stopped");
         }
 
