@@ -194,7 +194,7 @@ namespace Melbevik.Core.Server
             get => _registrationString;
             set
             {
-                if (_registrationString != null && _registrationString != value)
+                if (_registrationString != value)
                 {
                     AppendDebugLogMessage($"{this}.{nameof(RegistrationString)} was changed from {_registrationString} to {value}");
                     _registrationString = value; OnPropertyChanged(nameof(RegistrationString));
@@ -218,7 +218,7 @@ namespace Melbevik.Core.Server
         public bool CheckRegistrationString(string value)
         {
             if (!IsEnabled) return false;
-            return RegistrationString.Equals(value);
+            return string.Equals(RegistrationString, value);
         }
         public bool CheckUnRegistrationString(string value)
         {
@@ -232,6 +232,8 @@ namespace Melbevik.Core.Server
             {
                 ((IDisposable)Camera).Dispose();
                 CameraWasResetToDefaultEvent = null;
+                if (_dataTransferDriver != null)
+                    _dataTransferDriver.OperatorChangedEvent -= _dataTransferDriver_ChangedEvent;
             }
 
             base.Dispose(disposing);
