@@ -386,7 +386,23 @@ namespace Melbevik.Core.Server
         {
             if (disposing)
             {
-                HardwareProvider?.Dispose();
+                if (_dataTransferDriver != null)
+                {
+                    _dataTransferDriver.ScannerChangedEvent -= _dataTransferDriver_ChangedEvent;
+                }
+
+                if (_hardwareProvider != null)
+                {
+                    _hardwareProvider.PropertyChanged -= _hardwareProvider_PropertyChanged;
+                    _hardwareProvider.ScannedDataEvent -= _hardwareProvider_ScannedDataEvent;
+                    _hardwareProvider.ConnectedEvent -= _hardwareProvider_ConnectedEvent;
+                    _hardwareProvider.DisconnectedEvent -= _hardwareProvider_DisconnectedEvent;
+                    if (!_hardwareProvider.ParentPlugin.IsSingleInstance)
+                    {
+                        _hardwareProvider.Dispose();
+                    }
+                }
+
                 Area.Dispose();
                 Operator.Dispose();
                 AreaWasResetToDefaultEvent = null;
