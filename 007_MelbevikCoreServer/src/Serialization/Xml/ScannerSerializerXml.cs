@@ -85,6 +85,14 @@ namespace Melbevik.Core.Server.Serialization.Xml
                                 Logger.Instance.AppendLog(new LogRecord(DateTime.Now, new List<string> { $"{this}: Can't parse guid {subNode.InnerText}" }, LogRecordLevel.Error));
                             }
                         }
+                        else if (subNode.Name == "IsEnabled" && SerializableObject.HardwareProvider != null)
+                        {
+                            bool isEnabled;
+                            if (bool.TryParse(subNode.InnerText, out isEnabled))
+                                SerializableObject.HardwareProvider.IsEnabled = isEnabled;
+                            else
+                                Logger.Instance.AppendLog(new LogRecord(DateTime.Now, new List<string> { $"{this}: Can't parse IsEnabled {subNode.InnerText}" }, LogRecordLevel.Error));
+                        }
                     }
                     
                 }    
