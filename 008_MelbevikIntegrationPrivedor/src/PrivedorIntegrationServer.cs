@@ -37,8 +37,8 @@ namespace Melbevik.Integration.Privedor
 
         private void _server_RequestEvent(object sender, HttpRequestArgs e)
         {
-            var receivedJson = e.Request[e.Request.Length - 1];
-            receivedJson = receivedJson.Remove(0, 1);
+            var receivedJson = e.Request.Length > 0 ? e.Request[e.Request.Length - 1] : string.Empty;
+            if (receivedJson.Length > 0) receivedJson = receivedJson.Remove(0, 1);
 
             if (CheckJson(receivedJson))
             {
