@@ -107,12 +107,10 @@ namespace Melbevik.Integration.Brivenex.VideoClient
                         FrameTime = _frameTimeInternal;
                         FrameGmt0Time = _frameGmt0TimeInternal;
                         FrameGmtOffset = _frameGmtOffsetInternal;
-                        VideoFrameRate = _videoFrameRateInternal;
-                        AudioFrameRate = _audioFrameRateInternal;
+                        VideoFrameRate = Interlocked.Exchange(ref _videoFrameRateInternal, 0);
+                        AudioFrameRate = Interlocked.Exchange(ref _audioFrameRateInternal, 0);
                         VideoCodec = _videoCodecInternal;
                         AudioCodec = _audioCodecInternal;
-                        _videoFrameRateInternal = 0;
-                        _audioFrameRateInternal = 0;
                     }
                     cancelToken.ThrowIfCancellationRequested();
                 }
@@ -433,12 +431,12 @@ namespace Melbevik.Integration.Brivenex.VideoClient
                         {
                             case FrameType.Mpeg4:
                             case FrameType.H264:
-                                ++_videoFrameRateInternal;
+                                Interlocked.Increment(ref _videoFrameRateInternal);
                                 _videoCodecInternal = frameEvent.Frame.FrameType;
                                 break;
                             case FrameType.Mp3:
                             case FrameType.G726_16:
-                                ++_audioFrameRateInternal;
+                                Interlocked.Increment(ref _audioFrameRateInternal);
                                 _audioCodecInternal = frameEvent.Frame.FrameType;
                                 break;
                             case FrameType.AacAdts:
@@ -612,7 +610,7 @@ namespace Melbevik.Integration.Brivenex.VideoClient
 
         #region Disposable support
 
-        private static readonly Object CommandLockObject = new object();
+        private readonly Object CommandLockObject = new object();
 
         private string _remoteTcpAddress = "127.0.0.1";
         private int _remoteTcpPort = 8082;
