@@ -60,11 +60,8 @@ namespace Melbevik.Integration.Brivenex.VideoServer
             {
                 try
                 {
-                    for (int i = 0; i < PollWaitTimeoutMs; i++)
-                    {
-                        Thread.Sleep(1);
-                        ct.ThrowIfCancellationRequested();
-                    }
+                    ct.WaitHandle.WaitOne(PollWaitTimeoutMs);
+                    ct.ThrowIfCancellationRequested();
                     foreach (var client in ConnectedClients)
                     {
                         if (client.PollReceived)
@@ -152,7 +149,16 @@ namespace Melbevik.Integration.Brivenex.VideoServer
             }
         }
 
-        public ReadOnlyCollection<VideoServerEndpointData> ConnectedClients => new List<VideoServerEndpointData>(_endpointData.Values).AsReadOnly();
+        public ReadOnlyCollection<VideoServerEndpointData> ConnectedClients
+        {
+            get
+            {
+                lock (_lockObject)
+                {
+                    return new List<VideoServerEndpointData>(_endpointData.Values).AsReadOnly();
+                }
+            }
+        }
 
         public void ResetSettings()
         {
@@ -333,7 +339,13 @@ namespace Melbevik.Integration.Brivenex.VideoServer
 
         private void _server_DataReceivedEvent(object sender, NetworkDataEventArgs e)
         {
-            if (!_endpointData.ContainsKey(e.RemoteEndPoint))
+            VideoServerEndpointData endPointData;
+            bool found;
+            lock (_lockObject)
+            {
+                found = _endpointData.TryGetValue(e.RemoteEndPoint, out endPointData);
+            }
+            if (!found)
             {
                 AppendLogMessage(new LogRecord(DateTime.Now, new List<string>
                 {
@@ -342,7 +354,6 @@ namespace Melbevik.Integration.Brivenex.VideoServer
                 _server.DisconnectClient(e.LocalEndPoint, e.RemoteEndPoint);
                 return;
             }
-            var endPointData = _endpointData[e.RemoteEndPoint];
             PacketType packetType = default;
             foreach (var b in e.Data)
             {
