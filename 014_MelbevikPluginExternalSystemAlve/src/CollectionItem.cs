@@ -136,6 +136,8 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client
             if (disposing)
             {
                 PropertyChangedInternal = null;
+                if (DataTransferDriver != null)
+                    DataTransferDriver.PluginChangedEvent -= DataTransferDriver_PluginChangedEvent;
             }
 
             base.Dispose(disposing);
