@@ -55,8 +55,9 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
 
         public void SetCollection(ExternalSystemAlvezo externalSystemAlvezo)
         {
+            if (_externalSystemAlvezo != null)
+                _externalSystemAlvezo.CameraSettingsCollection.CollectionChanged -= CameraSettingsCollection_CollectionChanged;
             _externalSystemAlvezo = externalSystemAlvezo;
-            _externalSystemAlvezo.CameraSettingsCollection.CollectionChanged -= CameraSettingsCollection_CollectionChanged;
             foreach (var item in _items)
             {
                 item.Dispose();
@@ -246,6 +247,15 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
 
         private void UpdateLv()
         {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _cameraSettings.PropertyChanged -= _cameraSettings_PropertyChanged;
+            }
+            base.Dispose(disposing);
         }
     }
 }
