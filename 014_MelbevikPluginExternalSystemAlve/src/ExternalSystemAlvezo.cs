@@ -133,6 +133,8 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client
         {
             if (disposing)
             {
+                if (_dataTransferDriver != null)
+                    _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
                 GServerCollection.Dispose();
                 CameraSettingsCollection.Dispose();
             }
