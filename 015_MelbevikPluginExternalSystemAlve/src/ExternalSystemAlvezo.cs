@@ -1002,7 +1002,8 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Server
             //Bootstrap
             foreach (var cam in CollectionsHolder.CameraCollection.AsReadOnly())
             {
-                CameraSettingsCollection.Add(cam.Guid, new AlvezoCameraSettings(cam));
+                if (!CameraSettingsCollection.ContainsKey(cam.Guid))
+                    CameraSettingsCollection.Add(cam.Guid, new AlvezoCameraSettings(cam));
             }
             #endregion
 
@@ -1121,6 +1122,11 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Server
             if (disposing)
             {
                 ActionFiredEvent = null;
+                if (CollectionsHolder != null)
+                    CollectionsHolder.CameraCollection.CollectionChanged -= CameraCollection_CollectionChanged;
+                if (_dataTransferDriver != null)
+                    _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+                PropertyChanged -= ExternalSystemAlvezo_PropertyChanged;
                 CameraSettingsCollection.Dispose();
                 try
                 {
