@@ -35,24 +35,30 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Server
             var logLevel = SerializableObject.LogLevel;
             SerializableObject.IsNotifyPropertyChangedEnabled = false;
             SerializableObject.LogLevel = Flekosoft.Common.Logging.LogRecordLevel.None;
-            foreach (System.Xml.XmlElement element in XmlRoot.ChildNodes)
+            try
             {
-                if (element.Name == "IsEnabled")
+                foreach (System.Xml.XmlNode element in XmlRoot.ChildNodes)
                 {
-                    bool o;
+                    if (element.Name == "IsEnabled")
+                    {
+                        bool o;
 
-                    if (Boolean.TryParse(element.InnerText, out o))
-                    {
-                        SerializableObject.IsEnabled = o;
-                    }
-                    else
-                    {
-                        Flekosoft.Common.Logging.Logger.Instance.AppendLog(new Flekosoft.Common.Logging.LogRecord(DateTime.Now, new List<string> { $"Can't load value of {SerializableObject}.{"IsEnabled"}" }, Flekosoft.Common.Logging.LogRecordLevel.Error));
+                        if (Boolean.TryParse(element.InnerText, out o))
+                        {
+                            SerializableObject.IsEnabled = o;
+                        }
+                        else
+                        {
+                            Flekosoft.Common.Logging.Logger.Instance.AppendLog(new Flekosoft.Common.Logging.LogRecord(DateTime.Now, new List<string> { $"Can't load value of {SerializableObject}.{"IsEnabled"}" }, Flekosoft.Common.Logging.LogRecordLevel.Error));
+                        }
                     }
                 }
             }
-            SerializableObject.IsNotifyPropertyChangedEnabled = true;
-            SerializableObject.LogLevel = logLevel;
+            finally
+            {
+                SerializableObject.IsNotifyPropertyChangedEnabled = true;
+                SerializableObject.LogLevel = logLevel;
+            }
         }
         #endregion
     }
