@@ -106,6 +106,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
             if (disposing)
             {
                 PropertyChangedInternal = null;
+                if (DataTransferDriver != null) DataTransferDriver.PluginChangedEvent -= DataTransferDriver_PluginChangedEvent;
             }
 
             base.Dispose(disposing);
