@@ -73,6 +73,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client.Controls
 
         internal void SetCollection(ExternalSystemBrivenex externalSystemBrivenex)
         {
+            if (_externalSystemBrivenex != null)
+            {
+                _externalSystemBrivenex.OperatorSettingsCollection.CollectionChanged -= OperatorSettingsCollection_CollectionChanged;
+            }
             _externalSystemBrivenex = externalSystemBrivenex;
             // Detaching before attaching means repeated calls with the same system object keep a
             // single handler. Without it, every added operator would be added to the tree twice.
@@ -170,8 +174,11 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client.Controls
                 OnPropertyChanged(nameof(SelectedOperatorItem));
             }
 
-            _buttonsSettingsControl.SetButtons(SelectedOperatorItem.Buttons);
-            SettingsGrid.Children.Add(_buttonsSettingsControl);
+            if (SelectedOperatorItem != null)
+            {
+                _buttonsSettingsControl.SetButtons(SelectedOperatorItem.Buttons);
+                SettingsGrid.Children.Add(_buttonsSettingsControl);
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
