@@ -29,6 +29,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
             get => _hardwareProvider;
             set
             {
+                if (_hardwareProvider != null)
+                {
+                    _hardwareProvider.PropertyChanged -= _hardwareProvider_PropertyChanged;
+                }
                 _hardwareProvider = value;
                 // The value is used at once, so a null provider is not accepted here.
                 _hardwareProvider.PropertyChanged += _hardwareProvider_PropertyChanged;
