@@ -424,7 +424,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
                         SendConnectedDevicesProperty(ccItem, "VideoFrameRate");
                         SendConnectedDevicesProperty(ccItem, "AudioFrameRate");
                     }
-                    foreach (var ccItem in ConnectedClients)
+                    foreach (var ccItem in ConnectedClients.ToList())
                     {
                         SendConnectedClientsProperty(ccItem, "ClientName");
                         SendConnectedClientsProperty(ccItem, "DeviceId");
@@ -1288,11 +1288,13 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 
             foreach (var forRemove in forRemoveList)
             {
+                OperatorSettingsCollection.Remove(forRemove.Operator);
                 BrivenexIntegration.Instance.BrivenexIntegrationServer.Accounts.Remove(forRemove.Operator);
             }
 
             foreach (var op in CollectionsHolder.OperatorCollection.AsReadOnly())
             {
+                if (OperatorSettingsCollection.ContainsKey(op.Guid)) continue;
                 var opset = new BrivenexOperatorSettings(op);
                 OperatorSettingsCollection.Add(op.Guid, opset);
                 BrivenexIntegration.Instance.BrivenexIntegrationServer.Accounts.Add(opset.AccountData);
@@ -1324,6 +1326,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
                     }
                     break;
                 case NotifyCollectionChangedAction.Reset:
+                    foreach (var svset in OperatorSettingsCollection.AsReadOnly())
+                    {
+                        BrivenexIntegration.Instance.BrivenexIntegrationServer.Accounts.Remove(svset.Operator);
+                    }
                     OperatorSettingsCollection.Clear();
                     break;
             }
@@ -1683,6 +1689,14 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 
                 _cancellationTokenSource.Dispose();
                 _threadFinishedWaitHandle?.Dispose();
+
+                BrivenexIntegration.Instance.BrivenexIntegrationServer.PropertyChanged -= _server_PropertyChanged;
+                BrivenexIntegration.Instance.BrivenexIntegrationServer.ErrorEvent -= _server_ErrorEvent;
+                BrivenexIntegration.Instance.BrivenexIntegrationServer.ConnectedEvent -= _server_ConnectedEvent;
+                BrivenexIntegration.Instance.BrivenexIntegrationServer.DisconnectedEvent -= _server_DisconnectedEvent;
+                BrivenexIntegration.Instance.BrivenexIntegrationServer.EventEvent -= BrivenexIntegrationServer_EventEvent;
+                BrivenexIntegration.Instance.BrivenexIntegrationServer.MediaFrameEvent -= BrivenexIntegrationServer_MediaFrameEvent;
+                BrivenexIntegration.Instance.PropertyChanged -= Instance_PropertyChanged;
 
                 _videoServer.Dispose();
                 OperatorSettingsCollection.Dispose();
