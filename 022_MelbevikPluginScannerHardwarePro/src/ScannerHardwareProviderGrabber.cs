@@ -312,6 +312,10 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Server
         {
             if (disposing)
             {
+                if (_dataTransferDriver != null)
+                {
+                    _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+                }
                 _grabberClient.Dispose();
             }
 
