@@ -128,19 +128,20 @@ namespace Melbevik.ScannerGrabber.Client
             }
             else
             {
-                if (_sentCmd == null)
+                var sentCmd = _sentCmd;
+                if (sentCmd == null)
                 {
                     return;
                 }
 
-                if (respond?.Command != _sentCmd.Command)
+                if (respond?.Command != sentCmd.Command)
                 {
                     Flekosoft.Common.Logging.Logger.Instance.AppendLog(
                         new Flekosoft.Common.Logging.LogRecord(DateTime.Now,
                             new List<string>()
                             {
                                 $"{InstanceName}: Proocol error: respond?.msg_id != _sentCmd.msg_id  " +
-                                $"cmdCode: {respond?.Command} _sentCmd: {_sentCmd.Command}"
+                                $"cmdCode: {respond?.Command} _sentCmd: {sentCmd.Command}"
                             },
                             Flekosoft.Common.Logging.LogRecordLevel.Error));
 
