@@ -9,6 +9,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -61,14 +62,14 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
         /// 200 ms until IsStarted reads false. Start then sends the start request, which the new
         /// address and port apply to.
         /// </summary>
-        private void UpdateHardwareProvider()
+        private async void UpdateHardwareProvider()
         {
             if (HardwareProvider != null)
             {
                 while (HardwareProvider.IsStarted)
                 {
                     HardwareProvider.Stop();
-                    System.Threading.Thread.Sleep(200);
+                    await Task.Delay(200);
                 }
                 HardwareProvider.Start();
             }
@@ -106,20 +107,25 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
         //this func will be use to indicate if the textBox will receive letter or not.
         private void TbPort_OnPreviewTextInput(object sender, TextCompositionEventArgs e)
         {
-            // The current text with the typed characters appended must still parse as a ushort.
+            // The current text with the typed characters in place of the selection must still parse as a ushort.
             // For example, "6553" plus "6" gives "65536", which is above 65535, so the keystroke
             // is dropped.
-            e.Handled = !IsPortTextAllowed(TbPort.Text + e.Text);
+            e.Handled = !IsPortTextAllowed(PortTextAfterInput(e.Text));
+        }
+
+        private string PortTextAfterInput(string input)
+        {
+            return TbPort.Text.Remove(TbPort.SelectionStart, TbPort.SelectionLength).Insert(TbPort.SelectionStart, input);
         }
 
         /// <summary>
-        /// Pasted text is checked alone, and any paste that has no string data is cancelled.
+        /// Pasted text is checked in place of the selection, and any paste that has no string data is cancelled.
         /// </summary>
         private void TbPort_OnPasting(object sender, DataObjectPastingEventArgs e)
         {
             if (e.DataObject.GetDataPresent(typeof(String)))
             {
-                if (!IsPortTextAllowed((String)e.DataObject.GetData(typeof(String))))
+                if (!IsPortTextAllowed(PortTextAfterInput((String)e.DataObject.GetData(typeof(String)))))
                 {
                     e.CancelCommand();
                 }
