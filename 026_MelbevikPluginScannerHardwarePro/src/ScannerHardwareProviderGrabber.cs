@@ -110,7 +110,7 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
             // the new ones are added.
             if (jState.ContainsKey("IpAddressList"))
             {
-                var newList = (JArray) jState.GetValue("IpAddressList");
+                var newList = jState.GetValue("IpAddressList") as JArray;
                 if (newList == null) return;
                 LocalIpList.Clear(); // clear it first
                 // then fill it with new values
@@ -283,6 +283,8 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && _dataTransferDriver != null)
+                _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
             base.Dispose(disposing);
         }
     }
