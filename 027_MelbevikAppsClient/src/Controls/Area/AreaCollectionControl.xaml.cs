@@ -50,7 +50,7 @@ namespace Melbevik.Apps.Client.Controls.Area
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
         {
             _props.Dispose();
-            _wrapper.Dispose();
+            _wrapper?.Dispose();
         }
     }
 }
