@@ -38,7 +38,7 @@ namespace Melbevik.Apps.Client.Controls.Camera
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
         {
             _props.Dispose();
-            _wrapper.Dispose();
+            _wrapper?.Dispose();
         }
 
         protected override void InitializeInternal()
