@@ -106,7 +106,9 @@ namespace Melbevik.Apps.Client.Controls
             if (e.DataObject.GetDataPresent(typeof(string)))
             {
                 var text = (string)e.DataObject.GetData(typeof(string));
-                if (!IsTextAllowed(text))
+                if (!IsTextAllowed(text) || !IsTextAllowed(TbServerPort.Text
+                        .Remove(TbServerPort.SelectionStart, TbServerPort.SelectionLength)
+                        .Insert(TbServerPort.SelectionStart, text)))
                     e.CancelCommand();
             }
             else
