@@ -157,13 +157,13 @@ namespace Melbevik.Apps.Client.Controls.Entity
         EntityListItem _selectedEntity;
 
         /// <summary>
-        /// Writes on every toggle, with no Enter or focus-loss step, and expects the selected
-        /// entity to implement IEntity.
+        /// Writes on every toggle, with no Enter or focus-loss step, and only when the selected
+        /// entity implements IEntity.
         /// </summary>
         private void CbEnabled_CheckedChanged(object sender, RoutedEventArgs e)
         {
             var item = EntityList?.SelectedItem;
-            if (item != null)
+            if (item?.Entity is IEntity)
             {
                 if(CbEnabled.IsChecked.HasValue)
                     ((IEntity)item.Entity).IsEnabled = CbEnabled.IsChecked.Value;
