@@ -26,7 +26,12 @@ namespace Melbevik.Apps.Client.Controls.Entity
             LayoutUpdated += EntityListControl_LayoutUpdated;
             // Listeners are dropped when the dispatcher shuts down, so the event list no longer
             // holds them.
-            Dispatcher.ShutdownStarted += Dispatcher_ShutdownStarted;
+            Loaded += (s, e) =>
+            {
+                Dispatcher.ShutdownStarted -= Dispatcher_ShutdownStarted;
+                Dispatcher.ShutdownStarted += Dispatcher_ShutdownStarted;
+            };
+            Unloaded += (s, e) => Dispatcher.ShutdownStarted -= Dispatcher_ShutdownStarted;
         }
 
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
