@@ -64,7 +64,8 @@ namespace Melbevik.Apps.Client.Controls.Entity
             DataContext = _nodesCollection;
 
             // The item template is built in code: a horizontal StackPanel with a 2-pixel top and
-            // bottom margin, holding a TextBlock bound to each node's DisplayText.
+            // bottom margin, holding an Image bound to EntityImage and a TextBlock bound to each
+            // node's DisplayText.
             DataTemplate dt = new DataTemplate();
 
             FrameworkElementFactory factory = new FrameworkElementFactory(typeof(StackPanel));
@@ -84,6 +85,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
             textFactory.SetBinding(TextBlock.TextProperty,
                 new Binding(nameof(EntityListItem.DisplayText)));
 
+            factory.AppendChild(imageFactory);
             factory.AppendChild(textFactory);
 
             dt.VisualTree = factory;
@@ -171,11 +173,16 @@ namespace Melbevik.Apps.Client.Controls.Entity
                 DisplayProperties.Add(displayProperty);
             }
 
+            if (CollectionWrapper != null)
+            {
+                CollectionWrapper.GetCollection().CollectionChanged -= _collection_CollectionChanged;
+            }
+
             CollectionWrapper = collectionWrapper;
 
             _entityName = entityName;
 
-            // Adds a subscription on each call; the handler rebuilds the whole list on any change.
+            // Replaces the previous subscription; the handler rebuilds the whole list on any change.
             CollectionWrapper.GetCollection().CollectionChanged += _collection_CollectionChanged;
 
             UpdateTree();
