@@ -121,6 +121,11 @@ namespace Melbevik.Apps.Client.Controls.Entity
                 DisplayProperties.Add(displayProperty);
             }
 
+            if (CollectionWrapper != null)
+            {
+                CollectionWrapper.GetCollection().CollectionChanged -= _collection_CollectionChanged;
+            }
+
             CollectionWrapper = collectionWrapper;
 
             _entityName = entityName;
@@ -197,12 +202,12 @@ namespace Melbevik.Apps.Client.Controls.Entity
         public void Refresh()
         {
             // Reads the selection before Items.Refresh regenerates the item containers. It then
-            // looks up the container for that item again and, if it is a TreeViewItem, reselects
+            // looks up the container for that item again and, if it is a ListViewItem, reselects
             // and focuses it.
             var selectedItem = SelectedItem;
             Items.Refresh();
 
-            var treeViewItem = ItemContainerGenerator.ContainerFromItem(selectedItem) as TreeViewItem;
+            var treeViewItem = ItemContainerGenerator.ContainerFromItem(selectedItem) as ListViewItem;
             if (treeViewItem != null)
             {
                 treeViewItem.IsSelected = true;
@@ -212,8 +217,8 @@ namespace Melbevik.Apps.Client.Controls.Entity
 
         protected override void OnMouseRightButtonDown(MouseButtonEventArgs e)
         {
-            // Focuses the TreeViewItem under the pointer and marks the event handled. Without one,
-            // it deselects the selected item's container if that is a TreeViewItem. The base
+            // Focuses the ListViewItem under the pointer and marks the event handled. Without one,
+            // it deselects the selected item's container if that is a ListViewItem. The base
             // handler always runs.
             var treeViewItem = VisualUpwardSearch(e.OriginalSource as DependencyObject);
 
@@ -224,7 +229,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
             }
             else
             {
-                var selectedTreeViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as TreeViewItem;
+                var selectedTreeViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as ListViewItem;
 
                 if (selectedTreeViewItem != null)
                 {
@@ -235,15 +240,15 @@ namespace Melbevik.Apps.Client.Controls.Entity
         }
 
         /// <summary>
-        /// Returns the clicked element or its nearest visual ancestor that is a TreeViewItem, or
+        /// Returns the clicked element or its nearest visual ancestor that is a ListViewItem, or
         /// null when there is none.
         /// </summary>
-        static TreeViewItem VisualUpwardSearch(DependencyObject source)
+        static ListViewItem VisualUpwardSearch(DependencyObject source)
         {
-            while (source != null && !(source is TreeViewItem))
+            while (source != null && !(source is ListViewItem))
                 source = VisualTreeHelper.GetParent(source);
 
-            return source as TreeViewItem;
+            return source as ListViewItem;
         }
 
         /// <summary>
