@@ -85,7 +85,9 @@ namespace Melbevik.Apps.Client.Controls.Integration
         protected override void Dispose(bool disposing)
         {
             // Disposing the wrapper also disposes the list it handed out through GetCollection.
+            ((Core.Client.PluginManager)_pluginManager).PluginsCollectionChangedEvent -= IntegrationTreeCollectionWrapper_PluginsCollectionChangedEvent;
             _collection.Dispose();
+            base.Dispose(disposing);
         }
     }
 }
