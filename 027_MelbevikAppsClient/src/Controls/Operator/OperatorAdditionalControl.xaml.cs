@@ -75,7 +75,8 @@ namespace Melbevik.Apps.Client.Controls.Operator
 
         /// <summary>
         /// Old handlers are removed before new ones are added, so only one operator at a time
-        /// drives this control. UpdateControls runs only when the new item is an operator.
+        /// drives this control. UpdateControls runs on every change and disables the editor when
+        /// the new item is not an operator.
         /// </summary>
         private void EntityControl_SelectedItemChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -96,9 +97,9 @@ namespace Melbevik.Apps.Client.Controls.Operator
                 selectedOperator.CameraWasResetToDefaultEvent +=
                     Operator_CameraWasResetToDefaultEvent;
                 selectedOperator.PropertyChanged += Operator_PropertyChanged;
-                _lastSelectedOperator = selectedOperator;
-                UpdateControls();
             }
+            _lastSelectedOperator = selectedOperator;
+            UpdateControls();
         }
 
         /// <summary>
@@ -292,7 +293,10 @@ namespace Melbevik.Apps.Client.Controls.Operator
             {
                 return;
             }
-            operator1.Camera.ResetTimeoutMs = int.Parse(TbCameraTimeout.Text);
+            if (int.TryParse(TbCameraTimeout.Text, out var timeout))
+                operator1.Camera.ResetTimeoutMs = timeout;
+            else
+                UpdateCamera("ResetTimeoutMs");
         }
 
         /// <summary>
@@ -311,7 +315,10 @@ namespace Melbevik.Apps.Client.Controls.Operator
                 {
                     return;
                 }
-                operator1.Camera.ResetTimeoutMs = int.Parse(TbCameraTimeout.Text);
+                if (int.TryParse(TbCameraTimeout.Text, out var timeout))
+                    operator1.Camera.ResetTimeoutMs = timeout;
+                else
+                    UpdateCamera("ResetTimeoutMs");
             }
         }
 
