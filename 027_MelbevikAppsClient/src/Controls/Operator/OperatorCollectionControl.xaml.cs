@@ -42,7 +42,7 @@ namespace Melbevik.Apps.Client.Controls.Operator
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
         {
             _props.Dispose();
-            _wrapper.Dispose();
+            _wrapper?.Dispose();
         }
         /// <summary>
         /// Both the editor and the operator collection come from EldenixCore. The editor is
