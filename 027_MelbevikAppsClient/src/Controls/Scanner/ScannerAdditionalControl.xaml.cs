@@ -36,11 +36,16 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         /// </summary>
         private EntityControl? _entityControl;
         /// <summary>
-        /// Set from the plugin's IsSingleInstance when a provider is created, and read when that
-        /// provider is later replaced or removed, so only instances from non-single-instance
-        /// plugins are disposed here.
+        /// Set from the plugin's IsSingleInstance when a provider is created. When a provider is
+        /// later replaced or removed, its own plugin decides, so only instances from
+        /// non-single-instance plugins are disposed here.
         /// </summary>
         private bool _isHardwareProviderMustBeDisposed = false;
+        /// <summary>
+        /// Set while UpdateControls clears the combo selection itself, so that change does not
+        /// reach UpdateHardwareProvider.
+        /// </summary>
+        private bool _isProviderSelectionSuppressed = false;
         /// <summary>
         /// Scanner whose events this control is subscribed to, kept only so those handlers can be
         /// removed when the selection moves.
@@ -311,13 +316,14 @@ namespace Melbevik.Apps.Client.Controls.Scanner
             UpdateOperator();
 
             // The combo item is matched by the provider's exact runtime type. If no item matches,
-            // the previous selection stays as it was.
+            // the selection is cleared and the scanner's provider is left as it is.
             if (scanner.HardwareProvider == null)
             {
                 CbHardwareProvider.SelectedItem = null;
             }
             else
             {
+                var isProviderFound = false;
                 foreach (ProviderPair item in CbHardwareProvider.Items)
                 {
                     if (item.Type == scanner.HardwareProvider.GetType())
@@ -326,8 +332,17 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                         // UpdateHardwareProvider can run here and again below. The second pass
                         // finds the same type and only rebuilds the hosted control.
                         CbHardwareProvider.SelectedItem = item;
+                        isProviderFound = true;
                         break;
                     }
+                }
+                if (!isProviderFound)
+                {
+                    _isProviderSelectionSuppressed = true;
+                    CbHardwareProvider.SelectedItem = null;
+                    _isProviderSelectionSuppressed = false;
+                    ProviderContentGrid.Children.Clear();
+                    return;
                 }
             }
             UpdateHardwareProvider();
@@ -446,7 +461,14 @@ namespace Melbevik.Apps.Client.Controls.Scanner
             {
                 return;
             }
-            scanner.Area.ResetTimeoutMs = int.Parse(TbAreaTimeout.Text);
+            if (int.TryParse(TbAreaTimeout.Text, out var timeout))
+            {
+                scanner.Area.ResetTimeoutMs = timeout;
+            }
+            else
+            {
+                TbAreaTimeout.Text = scanner.Area.ResetTimeoutMs.ToString();
+            }
         }
 
         /// <summary>
@@ -466,7 +488,14 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                 {
                     return;
                 }
-                scanner.Area.ResetTimeoutMs = int.Parse(TbAreaTimeout.Text);
+                if (int.TryParse(TbAreaTimeout.Text, out var timeout))
+                {
+                    scanner.Area.ResetTimeoutMs = timeout;
+                }
+                else
+                {
+                    TbAreaTimeout.Text = scanner.Area.ResetTimeoutMs.ToString();
+                }
             }
         }
 
@@ -511,7 +540,14 @@ namespace Melbevik.Apps.Client.Controls.Scanner
             {
                 return;
             }
-            scanner.Operator.ResetTimeoutMs = int.Parse(TbOperatorTimeout.Text);
+            if (int.TryParse(TbOperatorTimeout.Text, out var timeout))
+            {
+                scanner.Operator.ResetTimeoutMs = timeout;
+            }
+            else
+            {
+                TbOperatorTimeout.Text = scanner.Operator.ResetTimeoutMs.ToString();
+            }
         }
 
         /// <summary>
@@ -530,7 +566,14 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                 {
                     return;
                 }
-                scanner.Operator.ResetTimeoutMs = int.Parse(TbOperatorTimeout.Text);
+                if (int.TryParse(TbOperatorTimeout.Text, out var timeout))
+                {
+                    scanner.Operator.ResetTimeoutMs = timeout;
+                }
+                else
+                {
+                    TbOperatorTimeout.Text = scanner.Operator.ResetTimeoutMs.ToString();
+                }
             }
         }
 
@@ -539,11 +582,16 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         #region HardwareProvider
 
         /// <summary>
-        /// Every user or code change of the combo selection re-creates or re-hosts the provider
+        /// Every user or code change of the combo selection, except the clearing done by
+        /// UpdateControls when no item matches, re-creates or re-hosts the provider
         /// through UpdateHardwareProvider.
         /// </summary>
         private void CbHardwareProvider_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (_isProviderSelectionSuppressed)
+            {
+                return;
+            }
             UpdateHardwareProvider();
         }
 
@@ -559,7 +607,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
             ProviderContentGrid.Children.Clear();
             CbIsEnabled.Visibility = Visibility.Hidden;
 
-            var scanner = _entityControl.SelectedItem.Entity as IScanner;
+            var scanner = _entityControl?.SelectedItem?.Entity as IScanner;
             if (scanner == null)
             {
                 return;
@@ -570,7 +618,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                 if (scanner.HardwareProvider != null)
                 {
                     scanner.HardwareProvider.PropertyChanged -= HardwareProvider_PropertyChanged;
-                    if (_isHardwareProviderMustBeDisposed)
+                    if (IsHardwareProviderMustBeDisposed(scanner.HardwareProvider))
                     {
                         scanner.HardwareProvider.Dispose();
                     }
@@ -597,7 +645,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                         // The old provider is unsubscribed before any disposal, so it cannot call
                         // back into this control after it is replaced.
                         scanner.HardwareProvider.PropertyChanged -= HardwareProvider_PropertyChanged;
-                        if (_isHardwareProviderMustBeDisposed)
+                        if (IsHardwareProviderMustBeDisposed(scanner.HardwareProvider))
                         {
                             scanner.HardwareProvider.Dispose();
                         }
@@ -637,6 +685,14 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         }
 
         /// <summary>
+        /// A provider is disposed here only when its own plugin is not single-instance.
+        /// </summary>
+        private bool IsHardwareProviderMustBeDisposed(IScannerHardwareProvider provider)
+        {
+            return !provider.ParentPlugin.IsSingleInstance;
+        }
+
+        /// <summary>
         /// A provider can report changes from any thread; the update is marshalled to the UI
         /// thread.
         /// </summary>
@@ -659,7 +715,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         private void UpdateHardwareProviderProps(object sender, PropertyChangedEventArgs e)
         {
             var provider = sender as IScannerHardwareProvider;
-            if (provider == null)
+            if (provider == null || provider != (_entityControl?.SelectedItem?.Entity as IScanner)?.HardwareProvider)
             {
                 return;
             }
