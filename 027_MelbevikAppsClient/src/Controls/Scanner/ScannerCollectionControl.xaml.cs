@@ -71,8 +71,8 @@ namespace Melbevik.Apps.Client.Controls.Scanner
             _props.Add(new EntityListItemBrowsablePropertyName("Is Enabled", "IsEnabled"));
             _props.Add(new EntityListItemBrowsablePropertyName("Comment", "Comment"));
             _props.Add(new EntityListItemBrowsablePropertyName("Area", "Area"));
-            _props.Add(new EntityListItemBrowsablePropertyName("Area", "Operator"));
-            _props.Add(new EntityListItemBrowsablePropertyName("Area", "HardwareProvider"));
+            _props.Add(new EntityListItemBrowsablePropertyName("Operator", "Operator"));
+            _props.Add(new EntityListItemBrowsablePropertyName("Hardware Provider", "HardwareProvider"));
             EntityControl.SetCollectionWrapper(_wrapper, _props.AsReadOnly(), "Scanner");
             ((ScannerAdditionalControl)EntityControl.SpecificContent).SetEntityControl(EntityControl);
         }
