@@ -27,6 +27,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
 
         private IOperator _selectedEntity;
         private OperatorTreeCollectionWrapper _wrapper;
+        private Window _parentWindow;
         /// <summary>
         /// Column set for the operator list; filled in InitializeInternal and passed read-only.
         /// </summary>
@@ -76,6 +77,8 @@ namespace Melbevik.Apps.Client.Controls.Selectors
                     window.SizeChanged += ParentWindow_SizeChanged;
                     window.Deactivated += ParentWindowOnDeactivated;
                     window.StateChanged += ParentWindow_StateChanged;
+                    _parentWindow = window;
+                    Unloaded += SelectOperatorControl_Unloaded;
 
                     // The popup may take at most half the window height, e.g. 500 from a
                     // 1000-pixel window.
@@ -84,6 +87,20 @@ namespace Melbevik.Apps.Client.Controls.Selectors
                     LayoutUpdated -= SelectOperatorControl_LayoutUpdated;
                 }
             }
+        }
+
+        private void SelectOperatorControl_Unloaded(object sender, RoutedEventArgs e)
+        {
+            Unloaded -= SelectOperatorControl_Unloaded;
+            if (_parentWindow != null)
+            {
+                _parentWindow.LocationChanged -= ParentWindow_LocationChanged;
+                _parentWindow.SizeChanged -= ParentWindow_SizeChanged;
+                _parentWindow.Deactivated -= ParentWindowOnDeactivated;
+                _parentWindow.StateChanged -= ParentWindow_StateChanged;
+                _parentWindow = null;
+            }
+            LayoutUpdated += SelectOperatorControl_LayoutUpdated;
         }
 
         private void ParentWindow_StateChanged(object sender, EventArgs e)
