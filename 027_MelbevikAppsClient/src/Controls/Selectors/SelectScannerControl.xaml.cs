@@ -27,8 +27,8 @@ namespace Melbevik.Apps.Client.Controls.Selectors
 
         private ScannersTreeCollectionWrapper _wrapper;
         /// <summary>
-        /// Column definitions for the list, disposed together with the wrapper when the dispatcher
-        /// shuts down.
+        /// Column definitions for the list, disposed together with the wrapper when the parent
+        /// window closes or the dispatcher shuts down.
         /// </summary>
         private readonly Flekosoft.Common.Collection.ListCollection<EntityListItemBrowsablePropertyName> _props = new Flekosoft.Common.Collection.ListCollection<EntityListItemBrowsablePropertyName>(string.Empty, true) { LogLevel = Flekosoft.Common.Logging.LogRecordLevel.Disabled };
 
@@ -76,6 +76,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
                     window.SizeChanged += this.ParentWindow_SizeChanged;
                     window.Deactivated += this.ParentWindowOnDeactivated;
                     window.StateChanged += this.ParentWindow_StateChanged;
+                    window.Closed += this.ParentWindow_Closed;
                     // The popup may grow to half the window height, for example 400 for an 800
                     // high window.
                     this.MainPopup.MaxHeight = window.ActualHeight / 2;
@@ -85,6 +86,13 @@ namespace Melbevik.Apps.Client.Controls.Selectors
 
             }
            
+        }
+
+        private void ParentWindow_Closed(object sender, EventArgs e)
+        {
+            ((Window)sender).Closed -= this.ParentWindow_Closed;
+            Dispatcher.ShutdownStarted -= Dispatcher_ShutdownStarted;
+            this.Dispatcher_ShutdownStarted(sender, e);
         }
 
         private void ParentWindow_StateChanged(object sender, EventArgs e)
