@@ -65,6 +65,20 @@ namespace Melbevik.Apps.Client.Helpers
         }
 
         /// <summary>
+        /// The list views dispose each item they throw away, so the long-lived entity no longer
+        /// holds it.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Entity.PropertyChanged -= Entity_PropertyChanged;
+                DisplayTextSettings.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Example: entity name Area with shown values 12 and North gives "Area 12 | North"; with
         /// nothing shown the result is "Area " with a trailing space.
         /// </summary>
@@ -239,6 +253,18 @@ namespace Melbevik.Apps.Client.Helpers
         private void Item_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             OnPropertyChanged("ResultString");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (var property in _displayProperties)
+                {
+                    property.ItemPropertyName.PropertyChanged -= Item_PropertyChanged;
+                }
+            }
+            base.Dispose(disposing);
         }
         
         public string ResultString
