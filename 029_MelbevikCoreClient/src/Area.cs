@@ -190,7 +190,7 @@ namespace Melbevik.Core.Client
 				bool changed = false;
 				foreach (object item in propertyCollection)
 				{
-					if (!collection.Contains(item))
+					if (!collection.Any(token => Equals(token.ToObject<T>(), item)))
 					{
 						removeList.Add((T)item);
 						changed = true;
