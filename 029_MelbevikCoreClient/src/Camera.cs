@@ -30,7 +30,7 @@ namespace Melbevik.Core.Client
 			get => _registrationString;
 			set
 			{
-				if (_registrationString != null && _registrationString != value)
+				if (_registrationString != value)
 				{
 					_registrationString = value;
 					OnPropertyChangedInternal("RegistrationString");
@@ -47,7 +47,7 @@ namespace Melbevik.Core.Client
 			get => _unRegistrationString;
 			set
 			{
-				if (_unRegistrationString != null && _unRegistrationString != value)
+				if (_unRegistrationString != value)
 				{
 					_unRegistrationString = value;
 					OnPropertyChangedInternal("UnRegistrationString");
@@ -68,7 +68,7 @@ namespace Melbevik.Core.Client
 			{
 				return false;
 			}
-			return RegistrationString.Equals(value);
+			return string.Equals(RegistrationString, value);
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace Melbevik.Core.Client
 			{
 				return false;
 			}
-			return UnRegistrationString.Equals(value);
+			return string.Equals(UnRegistrationString, value);
 		}
 
 		#endregion
