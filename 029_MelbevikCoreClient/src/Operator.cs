@@ -214,6 +214,9 @@ namespace Melbevik.Core.Client
             {
                 Camera.Dispose();
 
+                if (_dataTransferDriver != null)
+                    _dataTransferDriver.OperatorChangedEvent -= _dataTransferDriver_ChangedEvent;
+
                 CameraWasResetToDefaultEvent = null;
             }
 
