@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using static System.String;
 using PluginsManager = Melbevik.Common.Plugins.PluginManager;
@@ -80,7 +81,7 @@ namespace Melbevik.Core.Client
         public IPlugin GetScannerHardwareProviderPlugin(string name)
         {
             var plugin = _pluginManager.GetPlugin(name);
-            if (plugin == null)
+            if (plugin == null || !_pluginManager.GetPlugins(typeof(IScannerHardwareProvider)).Any(p => p.Guid == plugin.Guid))
                 return null;
 
             if (ServerPluginsGuid.Contains(plugin.Guid))
@@ -132,7 +133,7 @@ namespace Melbevik.Core.Client
         public IPlugin GetExternalSystemIntegrationPlugin(Guid guid)
         {
             var plugin = _pluginManager.GetPlugin(guid);
-            if (plugin == null)
+            if (plugin == null || !_pluginManager.GetPlugins(typeof(IExternalSystemIntegration)).Any(p => p.Guid == plugin.Guid))
                 return null;
 
             if (ServerPluginsGuid.Contains(plugin.Guid))
@@ -155,6 +156,9 @@ namespace Melbevik.Core.Client
             if (disposing)
             {
                 PluginsCollectionChangedEvent = null;
+
+                if (DataTransferDriver != null)
+                    DataTransferDriver.GetPluginsEvent -= DataTransferDriver_GetPluginsEvent;
 
                 _pluginManager.Dispose();
             }
