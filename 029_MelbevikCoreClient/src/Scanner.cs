@@ -258,8 +258,14 @@ namespace Melbevik.Core.Client
             OnPropertyChangedInternal(nameof(Name));
             OnPropertyChangedInternal(nameof(Comment));
             OnPropertyChangedInternal(nameof(IsEnabled));
-            OnPropertyChangedInternal(nameof(Operator));
-            OnPropertyChangedInternal(nameof(Area));
+            OnPropertyChangedInternal($"{nameof(Operator)}.{nameof(IDynamicEntityReference.CurrentEntity)}");
+            OnPropertyChangedInternal($"{nameof(Operator)}.{nameof(IDynamicEntityReference.DefaultEntity)}");
+            OnPropertyChangedInternal($"{nameof(Operator)}.{nameof(IDynamicEntityReference.IsStatic)}");
+            OnPropertyChangedInternal($"{nameof(Operator)}.{nameof(IDynamicEntityReference.ResetTimeoutMs)}");
+            OnPropertyChangedInternal($"{nameof(Area)}.{nameof(IDynamicEntityReference.CurrentEntity)}");
+            OnPropertyChangedInternal($"{nameof(Area)}.{nameof(IDynamicEntityReference.DefaultEntity)}");
+            OnPropertyChangedInternal($"{nameof(Area)}.{nameof(IDynamicEntityReference.IsStatic)}");
+            OnPropertyChangedInternal($"{nameof(Area)}.{nameof(IDynamicEntityReference.ResetTimeoutMs)}");
             OnPropertyChangedInternal(nameof(HardwareProvider));
         }
 
@@ -365,7 +371,19 @@ namespace Melbevik.Core.Client
         {
             if (disposing)
             {
-                HardwareProvider?.Dispose();
+                if (_dataTransferDriver != null)
+                    _dataTransferDriver.ScannerChangedEvent -= _dataTransferDriver_ChangedEvent;
+                PropertyChangedInternal -= PropertyChangedInternalEvent;
+
+                if (_hardwareProvider != null)
+                {
+                    _hardwareProvider.PropertyChanged -= _hardwareProvider_PropertyChanged;
+                    _hardwareProvider.ScannedDataEvent -= _hardwareProvider_ScannedDataEvent;
+                    _hardwareProvider.ConnectedEvent -= _hardwareProvider_ConnectedEvent;
+                    _hardwareProvider.DisconnectedEvent -= _hardwareProvider_DisconnectedEvent;
+                    if (!_hardwareProvider.ParentPlugin.IsSingleInstance)
+                        _hardwareProvider.Dispose();
+                }
 
                 Area.Dispose();
                 Operator.Dispose();
