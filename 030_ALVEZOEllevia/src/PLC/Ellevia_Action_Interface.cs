@@ -119,7 +119,7 @@ namespace ALVEZO.Ellevia.PLC
         {
             var t1 = new System.TimeSpan(0, (int)(timeValue >> 48), 0);
             Int64 t2 = (timeValue & 0xffffffffffff) * (Int64)10000;
-            return DateTimeOffset.FromFileTime(t2);
+            return DateTimeOffset.FromFileTime(t2).ToOffset(t1.Negate());
         }
 
         public static Int64 ConvertDateTime(DateTimeOffset Value)
