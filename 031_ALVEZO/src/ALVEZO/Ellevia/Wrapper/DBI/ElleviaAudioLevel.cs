@@ -19,12 +19,12 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         unsafe public int Left
         {
-            get { return *(UInt16*)m_NativeAudioLevel; }
+            get { return m_NativeAudioLevel == null ? 0 : *(UInt16*)m_NativeAudioLevel; }
         }
 
         unsafe public int Right
         {
-            get { return *(UInt16*)((byte*)m_NativeAudioLevel + 2); }
+            get { return m_NativeAudioLevel == null ? 0 : *(UInt16*)((byte*)m_NativeAudioLevel + 2); }
         }
 
         #region IDisposable Members
