@@ -137,7 +137,7 @@ namespace ALVEZO
 								(*mediaSubHdr).VideoHdr = tmp.GetNativeVideoHdrHandle();
 							}
 							else
-								if (_isExtendedVideoHdr)
+								if (_isExtendedVideoHdr && _VideoHdrMpeg != null)
 								{
 									ElleviaVideoHdrMpeg tmp = _VideoHdrMpeg;
 									(*mediaSubHdr).VideoHdrMpeg = tmp.GetNativeVideoHdrMpegHandle();
