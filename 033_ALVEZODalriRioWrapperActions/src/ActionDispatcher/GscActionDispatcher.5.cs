@@ -27,7 +27,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 			// Invoking the delegate runs each attached handler in turn. If one throws, the
 			// handlers after it are skipped and the exception propagates out of
 			// raise_OnDefaultPosSave to its caller.
-			this.OnDefaultPosSave(sender, e);
+			this.OnDefaultPosSave?.Invoke(sender, e);
 		}
 
 		/// <summary>USB*-Device connected event</summary>
@@ -41,7 +41,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnDeviceFound(object sender, GscAct_DeviceFoundEventArgs e)
 		{
-			this.OnDeviceFound(sender, e);
+			this.OnDeviceFound?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -53,7 +53,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnDeviceNewFirmware(object sender, GscAct_DeviceNewFirmwareEventArgs e)
 		{
-			this.OnDeviceNewFirmware(sender, e);
+			this.OnDeviceNewFirmware?.Invoke(sender, e);
 		}
 
 		/// <summary>error occured while plugin a connected device</summary>
@@ -64,7 +64,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Plug-in errors are only handed to subscribers here. Nothing in this method records
 			// or retries them, so an application learns of them only by attaching a handler.
-			this.OnDevicePluginError(sender, e);
+			this.OnDevicePluginError?.Invoke(sender, e);
 		}
 
 		/// <summary>device plugin state event</summary>
@@ -77,7 +77,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnDevicePluginState(object sender, GscAct_DevicePluginStateEventArgs e)
 		{
-			this.OnDevicePluginState(sender, e);
+			this.OnDevicePluginState?.Invoke(sender, e);
 		}
 
 		/// <summary>USB*-Device connected event</summary>
@@ -90,7 +90,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnDeviceReattached(object sender, GscAct_DeviceReattachedEventArgs e)
 		{
-			this.OnDeviceReattached(sender, e);
+			this.OnDeviceReattached?.Invoke(sender, e);
 		}
 
 		/// <summary>USB*-Device removed event</summary>
@@ -104,7 +104,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnDeviceRemoved(object sender, GscAct_DeviceRemovedEventArgs e)
 		{
-			this.OnDeviceRemoved(sender, e);
+			this.OnDeviceRemoved?.Invoke(sender, e);
 		}
 
 		public event GscAct_DigitalInputEventHandler OnDigitalInput;
@@ -116,7 +116,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnDigitalInput(object sender, GscAct_DigitalInputEventArgs e)
 		{
-			this.OnDigitalInput(sender, e);
+			this.OnDigitalInput?.Invoke(sender, e);
 		}
 
 		/// <summary>Event Backup Handler:	Event Backup finished</summary>
@@ -130,7 +130,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventBackupDone(object sender, GscAct_EventBackupDoneEventArgs e)
 		{
-			this.OnEventBackupDone(sender, e);
+			this.OnEventBackupDone?.Invoke(sender, e);
 		}
 
 		/// <summary>Event Backup Handler:	Event Backup file done</summary>
@@ -139,7 +139,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventBackupFileDone(object sender, GscAct_EventBackupFileDoneEventArgs e)
 		{
-			this.OnEventBackupFileDone(sender, e);
+			this.OnEventBackupFileDone?.Invoke(sender, e);
 		}
 
 		/// <summary>Event Backup Handler:	Proccessing Event Backup File </summary>
@@ -152,7 +152,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventBackupFileProgress(object sender, GscAct_EventBackupFileProgressEventArgs e)
 		{
-			this.OnEventBackupFileProgress(sender, e);
+			this.OnEventBackupFileProgress?.Invoke(sender, e);
 		}
 
 		/// <summary>Event Backup Handler:	Event Backup file started</summary>
@@ -161,7 +161,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventBackupFileStarted(object sender, GscAct_EventBackupFileStartedEventArgs e)
 		{
-			this.OnEventBackupFileStarted(sender, e);
+			this.OnEventBackupFileStarted?.Invoke(sender, e);
 		}
 
 		/// <summary>Event Backup Handler:	Event Backup started</summary>
@@ -170,7 +170,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventBackupStarted(object sender, GscAct_EventBackupStartedEventArgs e)
 		{
-			this.OnEventBackupStarted(sender, e);
+			this.OnEventBackupStarted?.Invoke(sender, e);
 		}
 
 		/// <summary>Event recording state has changed.</summary>
@@ -184,7 +184,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventRecordingChanged(object sender, GscAct_EventRecordingChangedEventArgs e)
 		{
-			this.OnEventRecordingChanged(sender, e);
+			this.OnEventRecordingChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>event notification</summary>
@@ -198,7 +198,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventStartedEx(object sender, GscAct_EventStartedExEventArgs e)
 		{
-			this.OnEventStartedEx(sender, e);
+			this.OnEventStartedEx?.Invoke(sender, e);
 		}
 
 		/// <summary>event notification</summary>
@@ -207,7 +207,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnEventStopped(object sender, GscAct_EventStoppedEventArgs e)
 		{
-			this.OnEventStopped(sender, e);
+			this.OnEventStopped?.Invoke(sender, e);
 		}
 
 		/// <summary>export finished</summary>
@@ -220,7 +220,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnExportFinished(object sender, GscAct_ExportFinishedEventArgs e)
 		{
-			this.OnExportFinished(sender, e);
+			this.OnExportFinished?.Invoke(sender, e);
 		}
 
 		/// <summary>export status</summary>
@@ -229,7 +229,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnExportProgress(object sender, GscAct_ExportProgressEventArgs e)
 		{
-			this.OnExportProgress(sender, e);
+			this.OnExportProgress?.Invoke(sender, e);
 		}
 
 		/// <summary>fast speed off</summary>
@@ -242,7 +242,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnFastSpeedOff(object sender, GscAct_FastSpeedOffEventArgs e)
 		{
-			this.OnFastSpeedOff(sender, e);
+			this.OnFastSpeedOff?.Invoke(sender, e);
 		}
 
 		/// <summary>fast speed on</summary>
@@ -251,7 +251,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnFastSpeedOn(object sender, GscAct_FastSpeedOnEventArgs e)
 		{
-			this.OnFastSpeedOn(sender, e);
+			this.OnFastSpeedOn?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -262,7 +262,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnFillingPumpStatus(object sender, GscAct_FillingPumpStatusEventArgs e)
 		{
-			this.OnFillingPumpStatus(sender, e);
+			this.OnFillingPumpStatus?.Invoke(sender, e);
 		}
 
 		/// <summary>focus far</summary>
@@ -275,7 +275,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnFocusFar(object sender, GscAct_FocusFarEventArgs e)
 		{
-			this.OnFocusFar(sender, e);
+			this.OnFocusFar?.Invoke(sender, e);
 		}
 
 		/// <summary>focus near</summary>
@@ -284,7 +284,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnFocusNear(object sender, GscAct_FocusNearEventArgs e)
 		{
-			this.OnFocusNear(sender, e);
+			this.OnFocusNear?.Invoke(sender, e);
 		}
 
 		/// <summary>focus stop</summary>
@@ -293,7 +293,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnFocusStop(object sender, GscAct_FocusStopEventArgs e)
 		{
-			this.OnFocusStop(sender, e);
+			this.OnFocusStop?.Invoke(sender, e);
 		}
 
 		public event GscAct_FRCNotificationEventHandler OnFRCNotification;
@@ -305,7 +305,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnFRCNotification(object sender, GscAct_FRCNotificationEventArgs e)
 		{
-			this.OnFRCNotification(sender, e);
+			this.OnFRCNotification?.Invoke(sender, e);
 		}
 
 		/// <summary>GEMOS alarm</summary>
@@ -314,7 +314,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGEMOSalarm(object sender, GscAct_GEMOSalarmEventArgs e)
 		{
-			this.OnGEMOSalarm(sender, e);
+			this.OnGEMOSalarm?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -327,7 +327,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGSCSVehicleAccessDenied(object sender, GscAct_GSCSVehicleAccessDeniedEventArgs e)
 		{
-			this.OnGSCSVehicleAccessDenied(sender, e);
+			this.OnGSCSVehicleAccessDenied?.Invoke(sender, e);
 		}
 
 		/// <summary>GSCS extended vehicle-access-expired</summary>
@@ -336,7 +336,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGSCSVehicleAccessExpired(object sender, GscAct_GSCSVehicleAccessExpiredEventArgs e)
 		{
-			this.OnGSCSVehicleAccessExpired(sender, e);
+			this.OnGSCSVehicleAccessExpired?.Invoke(sender, e);
 		}
 
 		/// <summary>GSCS extended vehicle-access-granted</summary>
@@ -345,7 +345,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGSCSVehicleAccessGranted(object sender, GscAct_GSCSVehicleAccessGrantedEventArgs e)
 		{
-			this.OnGSCSVehicleAccessGranted(sender, e);
+			this.OnGSCSVehicleAccessGranted?.Invoke(sender, e);
 		}
 
 		/// <summary>GSCS extended vehicle-access-pending</summary>
@@ -354,7 +354,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGSCSVehicleAccessPending(object sender, GscAct_GSCSVehicleAccessPendingEventArgs e)
 		{
-			this.OnGSCSVehicleAccessPending(sender, e);
+			this.OnGSCSVehicleAccessPending?.Invoke(sender, e);
 		}
 
 		public event GscAct_GTectAnalyticsLiveCheckEventHandler OnGTectAnalyticsLiveCheck;
@@ -362,7 +362,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGTectAnalyticsLiveCheck(object sender, GscAct_GTectAnalyticsLiveCheckEventArgs e)
 		{
-			this.OnGTectAnalyticsLiveCheck(sender, e);
+			this.OnGTectAnalyticsLiveCheck?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -375,7 +375,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGTectDualSensorAlarm(object sender, GscAct_GTectDualSensorAlarmEventArgs e)
 		{
-			this.OnGTectDualSensorAlarm(sender, e);
+			this.OnGTectDualSensorAlarm?.Invoke(sender, e);
 		}
 
 		public event GscAct_GTectDualSensorAlarmFinishedEventHandler OnGTectDualSensorAlarmFinished;
@@ -383,7 +383,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGTectDualSensorAlarmFinished(object sender, GscAct_GTectDualSensorAlarmFinishedEventArgs e)
 		{
-			this.OnGTectDualSensorAlarmFinished(sender, e);
+			this.OnGTectDualSensorAlarmFinished?.Invoke(sender, e);
 		}
 
 		public event GscAct_GTectSceneAlarmEventHandler OnGTectSceneAlarm;
@@ -391,7 +391,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGTectSceneAlarm(object sender, GscAct_GTectSceneAlarmEventArgs e)
 		{
-			this.OnGTectSceneAlarm(sender, e);
+			this.OnGTectSceneAlarm?.Invoke(sender, e);
 		}
 
 		public event GscAct_GTectSceneAlarmFinishedEventHandler OnGTectSceneAlarmFinished;
@@ -399,7 +399,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGTectSceneAlarmFinished(object sender, GscAct_GTectSceneAlarmFinishedEventArgs e)
 		{
-			this.OnGTectSceneAlarmFinished(sender, e);
+			this.OnGTectSceneAlarmFinished?.Invoke(sender, e);
 		}
 
 		public event GscAct_GTectVMXAlarmEventHandler OnGTectVMXAlarm;
@@ -407,7 +407,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGTectVMXAlarm(object sender, GscAct_GTectVMXAlarmEventArgs e)
 		{
-			this.OnGTectVMXAlarm(sender, e);
+			this.OnGTectVMXAlarm?.Invoke(sender, e);
 		}
 
 		public event GscAct_GTectVMXAlarmFinishedEventHandler OnGTectVMXAlarmFinished;
@@ -415,7 +415,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnGTectVMXAlarmFinished(object sender, GscAct_GTectVMXAlarmFinishedEventArgs e)
 		{
-			this.OnGTectVMXAlarmFinished(sender, e);
+			this.OnGTectVMXAlarmFinished?.Invoke(sender, e);
 		}
 
 		/// <summary>IAS settings changed notification</summary>
@@ -429,7 +429,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnIASSettingsChanged(object sender, GscAct_IASSettingsChangedEventArgs e)
 		{
-			this.OnIASSettingsChanged(sender, e);
+			this.OnIASSettingsChanged?.Invoke(sender, e);
 		}
 
 		public event GscAct_ImageExportNotificationEventHandler OnImageExportNotification;
@@ -437,7 +437,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnImageExportNotification(object sender, GscAct_ImageExportNotificationEventArgs e)
 		{
-			this.OnImageExportNotification(sender, e);
+			this.OnImageExportNotification?.Invoke(sender, e);
 		}
 
 		/// <summary>00154: Notification about deleted files automatically</summary>
@@ -451,7 +451,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnImexCapacityFileAutoDeleted(object sender, GscAct_ImexCapacityFileAutoDeletedEventArgs e)
 		{
-			this.OnImexCapacityFileAutoDeleted(sender, e);
+			this.OnImexCapacityFileAutoDeleted?.Invoke(sender, e);
 		}
 
 		/// <summary>00184: Notification about out of disk space</summary>
@@ -460,7 +460,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnImexCapacityOutOfDiskSpace(object sender, GscAct_ImexCapacityOutOfDiskSpaceEventArgs e)
 		{
-			this.OnImexCapacityOutOfDiskSpace(sender, e);
+			this.OnImexCapacityOutOfDiskSpace?.Invoke(sender, e);
 		}
 
 		/// <summary>00185: Notification about free space warnings</summary>
@@ -469,7 +469,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void raise_OnImexCapacityWarning(object sender, GscAct_ImexCapacityWarningEventArgs e)
 		{
-			this.OnImexCapacityWarning(sender, e);
+			this.OnImexCapacityWarning?.Invoke(sender, e);
 		}
 	}
 }
