@@ -73,8 +73,8 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
                 && _TaskMode == orig._TaskMode
                 && _MediaChannelID == orig._MediaChannelID
                 && _BlockCounter == orig._BlockCounter
-                && (object)_Notification == (object)orig._Notification
-                && (object)_MediaDesc == (object)orig._MediaDesc;
+                && (_Notification == null ? orig._Notification == null : (orig._Notification != null && _Notification.op_Equality(orig._Notification)))
+                && (_MediaDesc == null ? orig._MediaDesc == null : (orig._MediaDesc != null && _MediaDesc.op_Equality(orig._MediaDesc)));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
