@@ -106,7 +106,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         {
 			get
 			{
-                return ((UInt32)m_NativeMediaHdr->Checksum);
+                return m_NativeMediaHdr == null ? 0 : ((UInt32)m_NativeMediaHdr->Checksum);
 			}
             set
             {
@@ -122,7 +122,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         {
 			get
 			{
-                return ((GscMediaHdrFlags)m_NativeMediaHdr->Flags);
+                return m_NativeMediaHdr == null ? 0 : ((GscMediaHdrFlags)m_NativeMediaHdr->Flags);
 				}
             set
             {
@@ -138,7 +138,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         {
 			get
 			{
-                return ((GscMediaClass)m_NativeMediaHdr->MediaClass);
+                return m_NativeMediaHdr == null ? 0 : ((GscMediaClass)m_NativeMediaHdr->MediaClass);
 				}
             set
             { 
@@ -170,7 +170,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         {
             get
             {
-                return ((UInt16)m_NativeMediaHdr->DataOfs);
+                return m_NativeMediaHdr == null ? 0 : ((UInt16)m_NativeMediaHdr->DataOfs);
             }
             set
             {
@@ -186,7 +186,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         {
 			get
 			{
-                return ((UInt32)m_NativeMediaHdr->DataSize);
+                return m_NativeMediaHdr == null ? 0 : ((UInt32)m_NativeMediaHdr->DataSize);
 			}
             set
             {
