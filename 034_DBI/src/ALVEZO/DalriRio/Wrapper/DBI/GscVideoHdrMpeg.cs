@@ -107,7 +107,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The compressor type of the image.</returns>
         unsafe public GscCodecCompressorType compressorType{
-            get { return (GscCodecCompressorType)m_NativeVideoHdrMpeg->compressorType;; }
+            get { return m_NativeVideoHdrMpeg == null ? _compressorType : (GscCodecCompressorType)m_NativeVideoHdrMpeg->compressorType;; }
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The reserved value (always 0)</returns>
         unsafe public Int64 reserved2{
-            get { return (Int64)m_NativeVideoHdrMpeg->reserved2; }
+            get { return m_NativeVideoHdrMpeg == null ? _reserved2 : (Int64)m_NativeVideoHdrMpeg->reserved2; }
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The time offset to the previous reference image in half the timestamp range.</returns>
         unsafe public Int64 timeOfsToPrevRefPic{
-            get { return (Int64)m_NativeVideoHdrMpeg->timeOfsToPrevRefPic; }
+            get { return m_NativeVideoHdrMpeg == null ? _timeOfsToPrevRefPic : (Int64)m_NativeVideoHdrMpeg->timeOfsToPrevRefPic; }
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The time offset to the next reference image in half the timestamp range.</returns>
         unsafe public Int64 timeOfsToNextRefPic{
-            get { return (Int64)m_NativeVideoHdrMpeg->timeOfsToNextRefPic; }
+            get { return m_NativeVideoHdrMpeg == null ? _timeOfsToNextRefPic : (Int64)m_NativeVideoHdrMpeg->timeOfsToNextRefPic; }
         }
 
         /// <summary>
