@@ -1109,7 +1109,7 @@ internal partial class Module1
 
     internal unsafe static long ToFileTime_native(GLib.TGLibDateTime* e)
     {
-        return ((*(long*)e & 281474976710655L) - *(short*)((int)e + 6) * 60000 + 50491123200000L) * 10000L;
+        return ((*(long*)e & 281474976710655L) - *(short*)((int)e + 6) * 60000) * 10000L;
     }
 
     internal unsafe static int GetTimeZoneBiasMilliseconds_native(GLib.TGLibDateTime* e)
