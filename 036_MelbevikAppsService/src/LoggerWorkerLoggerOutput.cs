@@ -16,6 +16,7 @@ namespace Melbevik.Apps.Service
         {
             switch (logRecord.RecordType)
             {
+                case LogRecordLevel.DebugInternal:
                 case LogRecordLevel.Debug:
                     foreach (var logString in logRecord.LogStrings)
                     {
