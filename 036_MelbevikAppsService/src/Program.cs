@@ -42,6 +42,7 @@ namespace Melbevik.Apps.Service
 			catch (Exception ex)
 			{
 				Logger.Instance.AppendException(ex);
+				Environment.ExitCode = 1;
 			}
 			finally
 			{
