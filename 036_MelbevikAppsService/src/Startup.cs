@@ -16,8 +16,10 @@ namespace Melbevik.Apps.Service
 			{
 				o.EnableDetailedErrors = true;
 			});
+			var adminUsername = System.Environment.GetEnvironmentVariable("MELBEVIK_ADMIN_USERNAME") ?? "Sysadmin";
+			var adminPassword = System.Environment.GetEnvironmentVariable("MELBEVIK_ADMIN_PASSWORD") ?? "PASSWORD_PLACEHOLDER";
 			services.AddAuthentication("Basic")
-				.AddBasicAuthentication(credentials => System.Threading.Tasks.Task.FromResult(credentials.username == "Sysadmin" && credentials.password == "PASSWORD_PLACEHOLDER"));
+				.AddBasicAuthentication(credentials => System.Threading.Tasks.Task.FromResult(credentials.username == adminUsername && credentials.password == adminPassword));
 			services.AddHostedService<MelbevikCoreWorker>();
 		}
 
