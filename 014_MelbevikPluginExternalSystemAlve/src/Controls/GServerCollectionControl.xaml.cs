@@ -31,11 +31,11 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
         public void SetGServerCollection(ExternalSystemAlvezo externalSystemAlvezo)
         {
             _externalSystemAlvezo = externalSystemAlvezo;
-            _collection = externalSystemAlvezo.GServerCollection;
             if (_collection != null)
             {
                 _collection.CollectionChanged -= Collection_CollectionChanged;
             }
+            _collection = externalSystemAlvezo.GServerCollection;
 
             foreach (var item in _items)
             {
@@ -336,5 +336,18 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
             }
         }
         #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _demoModeTimer.Dispose();
+                Server.ConnectedEvent -= Server_ConnectedEvent;
+                Server.ReconnectingEvent -= Server_ReconnectingEvent;
+                Server.DisconnectedEvent -= Server_DisconnectedEvent;
+                Server.PropertyChanged -= Server_PropertyChanged;
+            }
+            base.Dispose(disposing);
+        }
     }
 }
