@@ -29,6 +29,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client.Controls
 
         internal void SetCollection(ExternalSystemBrivenex externalSystemBrivenex)
         {
+            if (_externalSystemBrivenex != null)
+            {
+                _externalSystemBrivenex.OperatorSettingsCollection.CollectionChanged -= OperatorSettingsCollection_CollectionChanged;
+            }
             _externalSystemBrivenex = externalSystemBrivenex;
             _externalSystemBrivenex.OperatorSettingsCollection.CollectionChanged -= OperatorSettingsCollection_CollectionChanged;
             foreach (OperatorItem item in _items)
