@@ -87,7 +87,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
             
             if (changedJson.ContainsKey("IpAddressList"))
             {
-                JArray jsonIpList = (JArray)changedJson.GetValue("IpAddressList");
+                JArray jsonIpList = changedJson.GetValue("IpAddressList") as JArray;
                 if (jsonIpList == null)
                     return;
                                     
@@ -444,6 +444,8 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
         {
             if (disposing)
             {
+                if (_dataTransferDriver != null)
+                    _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
                 ConnectedClients.Dispose();
                 ConnectedDevices.Dispose();
                 OperatorSettingsCollection.Dispose();
