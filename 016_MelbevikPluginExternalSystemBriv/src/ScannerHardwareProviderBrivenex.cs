@@ -82,7 +82,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
 
             if (state.ContainsKey("ConnectedDevices"))
             {
-                JArray jArray = (JArray)state.GetValue("ConnectedDevices");
+                JArray jArray = state.GetValue("ConnectedDevices") as JArray;
                 if (jArray == null)
                 {
                     return;
@@ -113,5 +113,14 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
         }
 
         #endregion plugin state handling functions
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _dataTransferDriver != null)
+            {
+                _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+            }
+            base.Dispose(disposing);
+        }
     }
 }
