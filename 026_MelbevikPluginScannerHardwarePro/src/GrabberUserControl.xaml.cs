@@ -29,7 +29,7 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
         }
 
         /// <summary>
-        /// Each assignment subscribes to the new provider's PropertyChanged, and CallerMemberName
+        /// Each assignment moves the PropertyChanged subscription to the new provider, and CallerMemberName
         /// makes the notification name "HardwareProvider".
         /// </summary>
         public ScannerHardwareProviderGrabber HardwareProvider
@@ -37,6 +37,8 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
             get => _hardwareProvider;
             set
             {
+                if (_hardwareProvider != null)
+                    _hardwareProvider.PropertyChanged -= _hardwareProvider_PropertyChanged;
                 _hardwareProvider = value;
                 _hardwareProvider.PropertyChanged += _hardwareProvider_PropertyChanged;
                 OnPropertyChanged();

@@ -65,8 +65,7 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
         }
 
         /// <summary>
-        /// One panel is shared by all instances, so each call rebinds it to the given provider and
-        /// adds another subscription to that provider.
+        /// One panel is shared by all instances, so each call rebinds it to the given provider.
         /// </summary>
         protected override ContentControl InternalGetControl(object instance)
         {
