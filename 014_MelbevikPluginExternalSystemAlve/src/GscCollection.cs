@@ -133,5 +133,12 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client
 
         }
         protected abstract void InternalSilentAddNew(string key);
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && DataTransferDriver != null)
+                DataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+            base.Dispose(disposing);
+        }
     }
 }
