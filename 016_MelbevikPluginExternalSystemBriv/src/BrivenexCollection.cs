@@ -125,5 +125,14 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
         }
 
         protected abstract void InternalSilentAddNew(string key);
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && DataTransferDriver != null)
+            {
+                DataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+            }
+            base.Dispose(disposing);
+        }
     }
 }
