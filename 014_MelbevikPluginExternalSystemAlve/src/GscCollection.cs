@@ -64,7 +64,7 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client
                 return;
             // Each element of ChangedItems must be an object, and elements without a Key are
             // skipped.
-            var changedItems = (JArray)state.GetValue("ChangedItems");
+            var changedItems = state.GetValue("ChangedItems") as JArray;
             if (changedItems == null)
                 return;
 
