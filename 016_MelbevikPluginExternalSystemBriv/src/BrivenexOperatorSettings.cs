@@ -306,7 +306,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
             List<int> parsedNodes = new List<int>();
             if (menuJo.ContainsKey("Nodes"))
             {
-                JArray nodes = (JArray) menuJo.GetValue("Nodes");
+                JArray nodes = menuJo.GetValue("Nodes") as JArray;
                 if (nodes != null)
                 {
                     foreach (JObject nodeJo in nodes)
