@@ -57,7 +57,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Every handler receives the same sender and e references that arrive here; the
 			// dispatcher neither wraps nor replaces them.
-			_OnABCDisconnect(sender, e);
+			_OnABCDisconnect?.Invoke(sender, e);
 		}
 
 		public event GscAct_ABCPlayFileEventHandler OnABCPlayFile
@@ -73,7 +73,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// The field is read once when the call starts, so a handler that detaches itself
 			// during this raise does not stop the remaining handlers of this same call.
-			_OnABCPlayFile(sender, e);
+			_OnABCPlayFile?.Invoke(sender, e);
 		}
 
 		public event GscAct_AbortAllAutoBackupsEventHandler OnAbortAllAutoBackups
@@ -84,7 +84,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAbortAllAutoBackups(object sender, GscAct_AbortAllAutoBackupsEventArgs e)
 		{
-			_OnAbortAllAutoBackups(sender, e);
+			_OnAbortAllAutoBackups?.Invoke(sender, e);
 		}
 
 		public event GscAct_AbortAutoBackupEventHandler OnAbortAutoBackup
@@ -99,7 +99,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Returns only after the last subscriber returns, so a slow handler delays the code
 			// that raised the action.
-			_OnAbortAutoBackup(sender, e);
+			_OnAbortAutoBackup?.Invoke(sender, e);
 		}
 
 		public event GscAct_ACSAccessDeniedEventHandler OnACSAccessDenied
@@ -113,7 +113,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnACSAccessDenied(object sender, GscAct_ACSAccessDeniedEventArgs e)
 		{
-			_OnACSAccessDenied(sender, e);
+			_OnACSAccessDenied?.Invoke(sender, e);
 		}
 
 		public event GscAct_ACSAccessGrantedEventHandler OnACSAccessGranted
@@ -126,7 +126,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnACSAccessGranted(object sender, GscAct_ACSAccessGrantedEventArgs e)
 		{
-			_OnACSAccessGranted(sender, e);
+			_OnACSAccessGranted?.Invoke(sender, e);
 		}
 
 		public event GscAct_ACSRawAnswerEventHandler OnACSRawAnswer
@@ -137,7 +137,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnACSRawAnswer(object sender, GscAct_ACSRawAnswerEventArgs e)
 		{
-			_OnACSRawAnswer(sender, e);
+			_OnACSRawAnswer?.Invoke(sender, e);
 		}
 
 		public event GscAct_ACSRawDataEventHandler OnACSRawData
@@ -152,7 +152,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnACSRawData(object sender, GscAct_ACSRawDataEventArgs e)
 		{
-			_OnACSRawData(sender, e);
+			_OnACSRawData?.Invoke(sender, e);
 		}
 
 		public event GscAct_ActivateExternalProcessEventHandler OnActivateExternalProcess
@@ -165,7 +165,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// A handler may call this raise method again; that starts a nested pass over the list
 			// as it stands at that moment, before the outer pass continues.
-			_OnActivateExternalProcess(sender, e);
+			_OnActivateExternalProcess?.Invoke(sender, e);
 		}
 
 		public event GscAct_ATMRawAnswerEventHandler OnATMRawAnswer
@@ -176,7 +176,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnATMRawAnswer(object sender, GscAct_ATMRawAnswerEventArgs e)
 		{
-			_OnATMRawAnswer(sender, e);
+			_OnATMRawAnswer?.Invoke(sender, e);
 		}
 
 		public event GscAct_ATMRawDataEventHandler OnATMRawData
@@ -187,7 +187,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnATMRawData(object sender, GscAct_ATMRawDataEventArgs e)
 		{
-			_OnATMRawData(sender, e);
+			_OnATMRawData?.Invoke(sender, e);
 		}
 
 		public event GscAct_ATMTransactionEventHandler OnATMTransaction
@@ -200,7 +200,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnATMTransaction(object sender, GscAct_ATMTransactionEventArgs e)
 		{
-			_OnATMTransaction(sender, e);
+			_OnATMTransaction?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -215,7 +215,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoBackupCapacityMonitoringCapacityWarning(object sender, GscAct_AutoBackupCapacityMonitoringCapacityWarningEventArgs e)
 		{
-			_OnAutoBackupCapacityMonitoringCapacityWarning(sender, e);
+			_OnAutoBackupCapacityMonitoringCapacityWarning?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupCapacityMonitoringFileAutoDeletedEventHandler OnAutoBackupCapacityMonitoringFileAutoDeleted
@@ -228,7 +228,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// sender is forwarded as given; the dispatcher never substitutes itself, so handlers
 			// see whichever object the raising code names.
-			_OnAutoBackupCapacityMonitoringFileAutoDeleted(sender, e);
+			_OnAutoBackupCapacityMonitoringFileAutoDeleted?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupCapacityMonitoringOutOfDiskSpaceEventHandler OnAutoBackupCapacityMonitoringOutOfDiskSpace
@@ -239,7 +239,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoBackupCapacityMonitoringOutOfDiskSpace(object sender, GscAct_AutoBackupCapacityMonitoringOutOfDiskSpaceEventArgs e)
 		{
-			_OnAutoBackupCapacityMonitoringOutOfDiskSpace(sender, e);
+			_OnAutoBackupCapacityMonitoringOutOfDiskSpace?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupFileDoneEventHandler OnAutoBackupFileDone
@@ -250,7 +250,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoBackupFileDone(object sender, GscAct_AutoBackupFileDoneEventArgs e)
 		{
-			_OnAutoBackupFileDone(sender, e);
+			_OnAutoBackupFileDone?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupFileProgressEventHandler OnAutoBackupFileProgress
@@ -261,7 +261,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoBackupFileProgress(object sender, GscAct_AutoBackupFileProgressEventArgs e)
 		{
-			_OnAutoBackupFileProgress(sender, e);
+			_OnAutoBackupFileProgress?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupFileStartedEventHandler OnAutoBackupFileStarted
@@ -274,7 +274,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Nothing ties this raise to the other backup raises near it; any ordering among
 			// started, progress and done notifications comes entirely from the caller.
-			_OnAutoBackupFileStarted(sender, e);
+			_OnAutoBackupFileStarted?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupOperationDoneEventHandler OnAutoBackupOperationDone
@@ -285,7 +285,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoBackupOperationDone(object sender, GscAct_AutoBackupOperationDoneEventArgs e)
 		{
-			_OnAutoBackupOperationDone(sender, e);
+			_OnAutoBackupOperationDone?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupOperationStartedEventHandler OnAutoBackupOperationStarted
@@ -296,7 +296,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoBackupOperationStarted(object sender, GscAct_AutoBackupOperationStartedEventArgs e)
 		{
-			_OnAutoBackupOperationStarted(sender, e);
+			_OnAutoBackupOperationStarted?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupScheduleDoneEventHandler OnAutoBackupScheduleDone
@@ -309,7 +309,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Example: with three handlers where the second throws, the first has already run, the
 			// third never runs for this action, and the exception leaves this method.
-			_OnAutoBackupScheduleDone(sender, e);
+			_OnAutoBackupScheduleDone?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoBackupScheduleStartedEventHandler OnAutoBackupScheduleStarted
@@ -320,7 +320,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoBackupScheduleStarted(object sender, GscAct_AutoBackupScheduleStartedEventArgs e)
 		{
-			_OnAutoBackupScheduleStarted(sender, e);
+			_OnAutoBackupScheduleStarted?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoFocusOffEventHandler OnAutoFocusOff
@@ -333,7 +333,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoFocusOff(object sender, GscAct_AutoFocusOffEventArgs e)
 		{
-			_OnAutoFocusOff(sender, e);
+			_OnAutoFocusOff?.Invoke(sender, e);
 		}
 
 		public event GscAct_AutoFocusOnEventHandler OnAutoFocusOn
@@ -344,7 +344,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnAutoFocusOn(object sender, GscAct_AutoFocusOnEventArgs e)
 		{
-			_OnAutoFocusOn(sender, e);
+			_OnAutoFocusOn?.Invoke(sender, e);
 		}
 
 		public event GscAct_BackupEventEventHandler OnBackupEvent
@@ -355,7 +355,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnBackupEvent(object sender, GscAct_BackupEventEventArgs e)
 		{
-			_OnBackupEvent(sender, e);
+			_OnBackupEvent?.Invoke(sender, e);
 		}
 
 		public event GscAct_BarcodeDataEventHandler OnBarcodeData
@@ -368,7 +368,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// e is not checked, so a null e is handed on unchanged and each handler sees exactly
 			// what was passed.
-			_OnBarcodeData(sender, e);
+			_OnBarcodeData?.Invoke(sender, e);
 		}
 
 		public event GscAct_BlockingFilterActivateEventHandler OnBlockingFilterActivate
@@ -381,7 +381,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Activate and deactivate are separate events with separate fields; subscribing to one
 			// attaches nothing to the other.
-			_OnBlockingFilterActivate(sender, e);
+			_OnBlockingFilterActivate?.Invoke(sender, e);
 		}
 
 		public event GscAct_BlockingFilterDeactivateEventHandler OnBlockingFilterDeactivate
@@ -394,7 +394,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Because the deactivate list is independent, a handler attached only to the activate
 			// event is never told about deactivation.
-			_OnBlockingFilterDeactivate(sender, e);
+			_OnBlockingFilterDeactivate?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraAbsolutePositionEventHandler OnCameraAbsolutePosition
@@ -407,7 +407,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Handlers run one after another on the caller's thread; nothing here queues the
 			// action or moves it to another thread.
-			_OnCameraAbsolutePosition(sender, e);
+			_OnCameraAbsolutePosition?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraApplyProfileEventHandler OnCameraApplyProfile
@@ -418,7 +418,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnCameraApplyProfile(object sender, GscAct_CameraApplyProfileEventArgs e)
 		{
-			_OnCameraApplyProfile(sender, e);
+			_OnCameraApplyProfile?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraAreaZoomEventHandler OnCameraAreaZoom
@@ -429,7 +429,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnCameraAreaZoom(object sender, GscAct_CameraAreaZoomEventArgs e)
 		{
-			_OnCameraAreaZoom(sender, e);
+			_OnCameraAreaZoom?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraBacklightCompensationModeEventHandler OnCameraBacklightCompensationMode
@@ -442,7 +442,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// The same e instance passes through every handler in turn, so all of them see one
 			// object for this action.
-			_OnCameraBacklightCompensationMode(sender, e);
+			_OnCameraBacklightCompensationMode?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraClearPrePosTextEventHandler OnCameraClearPrePosText
@@ -453,7 +453,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnCameraClearPrePosText(object sender, GscAct_CameraClearPrePosTextEventArgs e)
 		{
-			_OnCameraClearPrePosText(sender, e);
+			_OnCameraClearPrePosText?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraDayNightModeEventHandler OnCameraDayNightMode
@@ -464,7 +464,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnCameraDayNightMode(object sender, GscAct_CameraDayNightModeEventArgs e)
 		{
-			_OnCameraDayNightMode(sender, e);
+			_OnCameraDayNightMode?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraLightOffEventHandler OnCameraLightOff
@@ -477,7 +477,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnCameraLightOff(object sender, GscAct_CameraLightOffEventArgs e)
 		{
-			_OnCameraLightOff(sender, e);
+			_OnCameraLightOff?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraLightOnEventHandler OnCameraLightOn
@@ -488,7 +488,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnCameraLightOn(object sender, GscAct_CameraLightOnEventArgs e)
 		{
-			_OnCameraLightOn(sender, e);
+			_OnCameraLightOn?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraManualIrisOffEventHandler OnCameraManualIrisOff
@@ -501,7 +501,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// The dispatcher does not pair on and off actions; each raise reaches just the
 			// subscribers of its own event, whatever was raised before.
-			_OnCameraManualIrisOff(sender, e);
+			_OnCameraManualIrisOff?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraManualIrisOnEventHandler OnCameraManualIrisOn
@@ -512,7 +512,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnCameraManualIrisOn(object sender, GscAct_CameraManualIrisOnEventArgs e)
 		{
-			_OnCameraManualIrisOn(sender, e);
+			_OnCameraManualIrisOn?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraOffEventHandler OnCameraOff
@@ -525,7 +525,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// Handlers attached while a raise of this event is running are not called during that
 			// raise, only on later ones.
-			_OnCameraOff(sender, e);
+			_OnCameraOff?.Invoke(sender, e);
 		}
 
 		public event GscAct_CameraOnEventHandler OnCameraOn
@@ -538,7 +538,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 		{
 			// The raise method returns void, so no handler outcome reaches the caller except
 			// through an exception thrown by a handler.
-			_OnCameraOn(sender, e);
+			_OnCameraOn?.Invoke(sender, e);
 		}
 	}
 }

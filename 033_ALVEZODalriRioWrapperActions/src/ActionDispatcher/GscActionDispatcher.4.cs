@@ -3,8 +3,7 @@
  * the GscAct_...EventArgs of one action, and invokes the event of the same name with both
  * arguments. Clients subscribe through the public events, and those events' delegate fields are
  * the only state these methods use. A raise call delivers to the handlers synchronously, on the
- * calling thread. A raise call needs at least one attached handler, because invoking an event
- * field that is null throws NullReferenceException.
+ * calling thread. A raise call with no attached handler does nothing.
  */
 using System;
 
@@ -194,7 +193,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             // The delegate is read once here, so its invocation list is fixed for this call: a
             // handler that detaches itself mid-call does not stop the handlers after it from
             // running.
-            OnCameraPumpOff(sender, e);
+            OnCameraPumpOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -204,7 +203,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraPumpOn(
            System.Object sender, GscAct_CameraPumpOnEventArgs e)
         {
-            OnCameraPumpOn(sender, e);
+            OnCameraPumpOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -214,7 +213,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraRAWOutput(
            System.Object sender, GscAct_CameraRAWOutputEventArgs e)
         {
-            OnCameraRAWOutput(sender, e);
+            OnCameraRAWOutput?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -224,7 +223,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSelectCharMode(
            System.Object sender, GscAct_CameraSelectCharModeEventArgs e)
         {
-            OnCameraSelectCharMode(sender, e);
+            OnCameraSelectCharMode?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -234,7 +233,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSetPrePosText(
            System.Object sender, GscAct_CameraSetPrePosTextEventArgs e)
         {
-            OnCameraSetPrePosText(sender, e);
+            OnCameraSetPrePosText?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -244,7 +243,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncUOff(
            System.Object sender, GscAct_CameraSpecFuncUOffEventArgs e)
         {
-            OnCameraSpecFuncUOff(sender, e);
+            OnCameraSpecFuncUOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -254,7 +253,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncUOn(
            System.Object sender, GscAct_CameraSpecFuncUOnEventArgs e)
         {
-            OnCameraSpecFuncUOn(sender, e);
+            OnCameraSpecFuncUOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -264,7 +263,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncVOff(
            System.Object sender, GscAct_CameraSpecFuncVOffEventArgs e)
         {
-            OnCameraSpecFuncVOff(sender, e);
+            OnCameraSpecFuncVOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -274,7 +273,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncVOn(
            System.Object sender, GscAct_CameraSpecFuncVOnEventArgs e)
         {
-            OnCameraSpecFuncVOn(sender, e);
+            OnCameraSpecFuncVOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -284,7 +283,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncXOff(
            System.Object sender, GscAct_CameraSpecFuncXOffEventArgs e)
         {
-            OnCameraSpecFuncXOff(sender, e);
+            OnCameraSpecFuncXOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -294,7 +293,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncXOn(
            System.Object sender, GscAct_CameraSpecFuncXOnEventArgs e)
         {
-            OnCameraSpecFuncXOn(sender, e);
+            OnCameraSpecFuncXOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -304,7 +303,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncYOff(
            System.Object sender, GscAct_CameraSpecFuncYOffEventArgs e)
         {
-            OnCameraSpecFuncYOff(sender, e);
+            OnCameraSpecFuncYOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -314,7 +313,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraSpecFuncYOn(
            System.Object sender, GscAct_CameraSpecFuncYOnEventArgs e)
         {
-            OnCameraSpecFuncYOn(sender, e);
+            OnCameraSpecFuncYOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -324,7 +323,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraStopAll(
            System.Object sender, GscAct_CameraStopAllEventArgs e)
         {
-            OnCameraStopAll(sender, e);
+            OnCameraStopAll?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -334,7 +333,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraTextOff(
            System.Object sender, GscAct_CameraTextOffEventArgs e)
         {
-            OnCameraTextOff(sender, e);
+            OnCameraTextOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -344,7 +343,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraTextOn(
            System.Object sender, GscAct_CameraTextOnEventArgs e)
         {
-            OnCameraTextOn(sender, e);
+            OnCameraTextOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -354,17 +353,17 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraTourStart(
            System.Object sender, GscAct_CameraTourStartEventArgs e)
         {
-            OnCameraTourStart(sender, e);
+            OnCameraTourStart?.Invoke(sender, e);
         }
 
         /// <summary>
         /// The handler list of OnCameraTourStop is read at the moment of the call, so detaching the
-        /// last handler between two raises makes the next raise throw NullReferenceException.
+        /// last handler between two raises makes the next raise do nothing.
         /// </summary>
         public void raise_OnCameraTourStop(
            System.Object sender, GscAct_CameraTourStopEventArgs e)
         {
-            OnCameraTourStop(sender, e);
+            OnCameraTourStop?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -374,7 +373,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraVersionOff(
            System.Object sender, GscAct_CameraVersionOffEventArgs e)
         {
-            OnCameraVersionOff(sender, e);
+            OnCameraVersionOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -384,7 +383,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraVersionOn(
            System.Object sender, GscAct_CameraVersionOnEventArgs e)
         {
-            OnCameraVersionOn(sender, e);
+            OnCameraVersionOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -394,7 +393,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraWashOff(
            System.Object sender, GscAct_CameraWashOffEventArgs e)
         {
-            OnCameraWashOff(sender, e);
+            OnCameraWashOff?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -404,7 +403,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCameraWashOn(
            System.Object sender, GscAct_CameraWashOnEventArgs e)
         {
-            OnCameraWashOn(sender, e);
+            OnCameraWashOn?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -414,7 +413,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCancelExport(
            System.Object sender, GscAct_CancelExportEventArgs e)
         {
-            OnCancelExport(sender, e);
+            OnCancelExport?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -424,7 +423,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCaseClosed(
            System.Object sender, GscAct_CaseClosedEventArgs e)
         {
-            OnCaseClosed(sender, e);
+            OnCaseClosed?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -434,7 +433,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCaseOpened(
            System.Object sender, GscAct_CaseOpenedEventArgs e)
         {
-            OnCaseOpened(sender, e);
+            OnCaseOpened?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -444,7 +443,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnChangeADParameterSet(
            System.Object sender, GscAct_ChangeADParameterSetEventArgs e)
         {
-            OnChangeADParameterSet(sender, e);
+            OnChangeADParameterSet?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -454,7 +453,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnChangeCameraProfile(
            System.Object sender, GscAct_ChangeCameraProfileEventArgs e)
         {
-            OnChangeCameraProfile(sender, e);
+            OnChangeCameraProfile?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -464,19 +463,19 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnChangeCPAParameterSet(
            System.Object sender, GscAct_ChangeCPAParameterSetEventArgs e)
         {
-            OnChangeCPAParameterSet(sender, e);
+            OnChangeCPAParameterSet?.Invoke(sender, e);
         }
 
         public void raise_OnChangeGTectParameterSet(
            System.Object sender, GscAct_ChangeGTectParameterSetEventArgs e)
         {
-            OnChangeGTectParameterSet(sender, e);
+            OnChangeGTectParameterSet?.Invoke(sender, e);
         }
 
         public void raise_OnChangeObtrackParameterSet(
            System.Object sender, GscAct_ChangeObtrackParameterSetEventArgs e)
         {
-            OnChangeObtrackParameterSet(sender, e);
+            OnChangeObtrackParameterSet?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -486,7 +485,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnChangeVMDParameterSet(
            System.Object sender, GscAct_ChangeVMDParameterSetEventArgs e)
         {
-            OnChangeVMDParameterSet(sender, e);
+            OnChangeVMDParameterSet?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -496,13 +495,13 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnChannelError(
            System.Object sender, GscAct_ChannelErrorEventArgs e)
         {
-            OnChannelError(sender, e);
+            OnChannelError?.Invoke(sender, e);
         }
 
         public void raise_OnChannelInfo(
            System.Object sender, GscAct_ChannelInfoEventArgs e)
         {
-            OnChannelInfo(sender, e);
+            OnChannelInfo?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -512,13 +511,13 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnChannelLiveCheck(
            System.Object sender, GscAct_ChannelLiveCheckEventArgs e)
         {
-            OnChannelLiveCheck(sender, e);
+            OnChannelLiveCheck?.Invoke(sender, e);
         }
 
         public void raise_OnChannelWarning(
            System.Object sender, GscAct_ChannelWarningEventArgs e)
         {
-            OnChannelWarning(sender, e);
+            OnChannelWarning?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -528,7 +527,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCPAMeasurement(
            System.Object sender, GscAct_CPAMeasurementEventArgs e)
         {
-            OnCPAMeasurement(sender, e);
+            OnCPAMeasurement?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -538,7 +537,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnCustomAction(
            System.Object sender, GscAct_CustomActionEventArgs e)
         {
-            OnCustomAction(sender, e);
+            OnCustomAction?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -548,13 +547,13 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnDatabaseRecordingInfoRing(
            System.Object sender, GscAct_DatabaseRecordingInfoRingEventArgs e)
         {
-            OnDatabaseRecordingInfoRing(sender, e);
+            OnDatabaseRecordingInfoRing?.Invoke(sender, e);
         }
 
         public void raise_OnDatabaseRecordingInfoTotal(
            System.Object sender, GscAct_DatabaseRecordingInfoTotalEventArgs e)
         {
-            OnDatabaseRecordingInfoTotal(sender, e);
+            OnDatabaseRecordingInfoTotal?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -565,7 +564,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnDatabaseStarted(
            System.Object sender, GscAct_DatabaseStartedEventArgs e)
         {
-            OnDatabaseStarted(sender, e);
+            OnDatabaseStarted?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -575,7 +574,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnDefaultPosCallUp(
            System.Object sender, GscAct_DefaultPosCallUpEventArgs e)
         {
-            OnDefaultPosCallUp(sender, e);
+            OnDefaultPosCallUp?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -585,7 +584,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnDefaultPosClear(
            System.Object sender, GscAct_DefaultPosClearEventArgs e)
         {
-            OnDefaultPosClear(sender, e);
+            OnDefaultPosClear?.Invoke(sender, e);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelIntrusionZoneResponse(object sender, GscAct_LenelIntrusionZoneResponseEventArgs e)
         {
-            this.OnLenelIntrusionZoneResponse(sender, e);
+            this.OnLenelIntrusionZoneResponse?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelOffBoardRelayOutput' was received
@@ -26,7 +26,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelOffBoardRelayOutput(object sender, GscAct_LenelOffBoardRelayOutputEventArgs e)
         {
-            this.OnLenelOffBoardRelayOutput(sender, e);
+            this.OnLenelOffBoardRelayOutput?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelOffBoardRelayOutputResponse' was received
@@ -38,7 +38,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelOffBoardRelayOutputResponse(object sender, GscAct_LenelOffBoardRelayOutputResponseEventArgs e)
         {
-            this.OnLenelOffBoardRelayOutputResponse(sender, e);
+            this.OnLenelOffBoardRelayOutputResponse?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelOnBoardRelayOutput' was received
@@ -50,7 +50,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelOnBoardRelayOutput(object sender, GscAct_LenelOnBoardRelayOutputEventArgs e)
         {
-            this.OnLenelOnBoardRelayOutput(sender, e);
+            this.OnLenelOnBoardRelayOutput?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelOnBoardRelayOutputResponse' was received
@@ -62,7 +62,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelOnBoardRelayOutputResponse(object sender, GscAct_LenelOnBoardRelayOutputResponseEventArgs e)
         {
-            this.OnLenelOnBoardRelayOutputResponse(sender, e);
+            this.OnLenelOnBoardRelayOutputResponse?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelRawData' was received
@@ -74,7 +74,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelRawData(object sender, GscAct_LenelRawDataEventArgs e)
         {
-            this.OnLenelRawData(sender, e);
+            this.OnLenelRawData?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReader' was received
@@ -86,7 +86,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReader(object sender, GscAct_LenelReaderEventArgs e)
         {
-            this.OnLenelReader(sender, e);
+            this.OnLenelReader?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderInput1' was received
@@ -98,7 +98,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderInput1(object sender, GscAct_LenelReaderInput1EventArgs e)
         {
-            this.OnLenelReaderInput1(sender, e);
+            this.OnLenelReaderInput1?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderInput1Response' was received
@@ -110,7 +110,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderInput1Response(object sender, GscAct_LenelReaderInput1ResponseEventArgs e)
         {
-            this.OnLenelReaderInput1Response(sender, e);
+            this.OnLenelReaderInput1Response?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderInput2' was received
@@ -122,7 +122,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderInput2(object sender, GscAct_LenelReaderInput2EventArgs e)
         {
-            this.OnLenelReaderInput2(sender, e);
+            this.OnLenelReaderInput2?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderInput2Response' was received
@@ -134,7 +134,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderInput2Response(object sender, GscAct_LenelReaderInput2ResponseEventArgs e)
         {
-            this.OnLenelReaderInput2Response(sender, e);
+            this.OnLenelReaderInput2Response?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderOutput1' was received
@@ -146,7 +146,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderOutput1(object sender, GscAct_LenelReaderOutput1EventArgs e)
         {
-            this.OnLenelReaderOutput1(sender, e);
+            this.OnLenelReaderOutput1?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderOutput1Response' was received
@@ -158,7 +158,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderOutput1Response(object sender, GscAct_LenelReaderOutput1ResponseEventArgs e)
         {
-            this.OnLenelReaderOutput1Response(sender, e);
+            this.OnLenelReaderOutput1Response?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderOutput2' was received
@@ -170,7 +170,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderOutput2(object sender, GscAct_LenelReaderOutput2EventArgs e)
         {
-            this.OnLenelReaderOutput2(sender, e);
+            this.OnLenelReaderOutput2?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderOutput2Response' was received
@@ -182,7 +182,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderOutput2Response(object sender, GscAct_LenelReaderOutput2ResponseEventArgs e)
         {
-            this.OnLenelReaderOutput2Response(sender, e);
+            this.OnLenelReaderOutput2Response?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelReaderResponse' was received
@@ -194,7 +194,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelReaderResponse(object sender, GscAct_LenelReaderResponseEventArgs e)
         {
-            this.OnLenelReaderResponse(sender, e);
+            this.OnLenelReaderResponse?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelRefreshNames' was received
@@ -206,7 +206,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelRefreshNames(object sender, GscAct_LenelRefreshNamesEventArgs e)
         {
-            this.OnLenelRefreshNames(sender, e);
+            this.OnLenelRefreshNames?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelSecurityEvent' was received
@@ -218,7 +218,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelSecurityEvent(object sender, GscAct_LenelSecurityEventEventArgs e)
         {
-            this.OnLenelSecurityEvent(sender, e);
+            this.OnLenelSecurityEvent?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LenelVideoEvent' was received
@@ -230,7 +230,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLenelVideoEvent(object sender, GscAct_LenelVideoEventEventArgs e)
         {
-            this.OnLenelVideoEvent(sender, e);
+            this.OnLenelVideoEvent?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LiveCheck' was received
@@ -242,7 +242,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLiveCheck(object sender, GscAct_LiveCheckEventArgs e)
         {
-            this.OnLiveCheck(sender, e);
+            this.OnLiveCheck?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LogBarcodeData' was received
@@ -254,7 +254,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLogBarcodeData(object sender, GscAct_LogBarcodeDataEventArgs e)
         {
-            this.OnLogBarcodeData(sender, e);
+            this.OnLogBarcodeData?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LogBarcodeDataLPS' was received
@@ -266,7 +266,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLogBarcodeDataLPS(object sender, GscAct_LogBarcodeDataLPSEventArgs e)
         {
-            this.OnLogBarcodeDataLPS(sender, e);
+            this.OnLogBarcodeDataLPS?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LogBarcodeID' was received
@@ -278,7 +278,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLogBarcodeID(object sender, GscAct_LogBarcodeIDEventArgs e)
         {
-            this.OnLogBarcodeID(sender, e);
+            this.OnLogBarcodeID?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LogNPRRecognition' was received
@@ -290,7 +290,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLogNPRRecognition(object sender, GscAct_LogNPRRecognitionEventArgs e)
         {
-            this.OnLogNPRRecognition(sender, e);
+            this.OnLogNPRRecognition?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LPSPositionData' was received
@@ -302,7 +302,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLPSPositionData(object sender, GscAct_LPSPositionDataEventArgs e)
         {
-            this.OnLPSPositionData(sender, e);
+            this.OnLPSPositionData?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'LPSQueryPosition' was received
@@ -314,7 +314,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnLPSQueryPosition(object sender, GscAct_LPSQueryPositionEventArgs e)
         {
-            this.OnLPSQueryPosition(sender, e);
+            this.OnLPSQueryPosition?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'MakeCPAReferenceImage' was received
@@ -326,7 +326,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnMakeCPAReferenceImage(object sender, GscAct_MakeCPAReferenceImageEventArgs e)
         {
-            this.OnMakeCPAReferenceImage(sender, e);
+            this.OnMakeCPAReferenceImage?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'MediaChannelSetupInfo' was received
@@ -338,7 +338,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnMediaChannelSetupInfo(object sender, GscAct_MediaChannelSetupInfoEventArgs e)
         {
-            this.OnMediaChannelSetupInfo(sender, e);
+            this.OnMediaChannelSetupInfo?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'MoveToAbsolutePosition' was received
@@ -350,7 +350,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnMoveToAbsolutePosition(object sender, GscAct_MoveToAbsolutePositionEventArgs e)
         {
-            this.OnMoveToAbsolutePosition(sender, e);
+            this.OnMoveToAbsolutePosition?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'MoveToAbsolutePositionEx' was received
@@ -362,7 +362,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnMoveToAbsolutePositionEx(object sender, GscAct_MoveToAbsolutePositionExEventArgs e)
         {
-            this.OnMoveToAbsolutePositionEx(sender, e);
+            this.OnMoveToAbsolutePositionEx?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'MoveToBySpeed' was received
@@ -374,7 +374,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnMoveToBySpeed(object sender, GscAct_MoveToBySpeedEventArgs e)
         {
-            this.OnMoveToBySpeed(sender, e);
+            this.OnMoveToBySpeed?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'MoveToRelativePosition' was received
@@ -386,7 +386,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnMoveToRelativePosition(object sender, GscAct_MoveToRelativePositionEventArgs e)
         {
-            this.OnMoveToRelativePosition(sender, e);
+            this.OnMoveToRelativePosition?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'MoveToRelativePositionEx' was received
@@ -398,7 +398,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnMoveToRelativePositionEx(object sender, GscAct_MoveToRelativePositionExEventArgs e)
         {
-            this.OnMoveToRelativePositionEx(sender, e);
+            this.OnMoveToRelativePositionEx?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'NPRRawData' was received
@@ -410,7 +410,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnNPRRawData(object sender, GscAct_NPRRawDataEventArgs e)
         {
-            this.OnNPRRawData(sender, e);
+            this.OnNPRRawData?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'NPRRecognition' was received
@@ -422,7 +422,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnNPRRecognition(object sender, GscAct_NPRRecognitionEventArgs e)
         {
-            this.OnNPRRecognition(sender, e);
+            this.OnNPRRecognition?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'ObtrackChannelCounter' was received
@@ -434,7 +434,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnObtrackChannelCounter(object sender, GscAct_ObtrackChannelCounterEventArgs e)
         {
-            this.OnObtrackChannelCounter(sender, e);
+            this.OnObtrackChannelCounter?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'ObtrackChannelCounterThreshold' was received
@@ -446,7 +446,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnObtrackChannelCounterThreshold(object sender, GscAct_ObtrackChannelCounterThresholdEventArgs e)
         {
-            this.OnObtrackChannelCounterThreshold(sender, e);
+            this.OnObtrackChannelCounterThreshold?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'ObtrackChannelSetCounter' was received
@@ -458,7 +458,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnObtrackChannelSetCounter(object sender, GscAct_ObtrackChannelSetCounterEventArgs e)
         {
-            this.OnObtrackChannelSetCounter(sender, e);
+            this.OnObtrackChannelSetCounter?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'ObtrackFrameRawData' was received
@@ -470,7 +470,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnObtrackFrameRawData(object sender, GscAct_ObtrackFrameRawDataEventArgs e)
         {
-            this.OnObtrackFrameRawData(sender, e);
+            this.OnObtrackFrameRawData?.Invoke(sender, e);
         }
         /// <summary>
         /// Raised when action 'ObtrackGroupCounter' was received
@@ -482,7 +482,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// </summary>
         public void raise_OnObtrackGroupCounter(object sender, GscAct_ObtrackGroupCounterEventArgs e)
         {
-            this.OnObtrackGroupCounter(sender, e);
+            this.OnObtrackGroupCounter?.Invoke(sender, e);
         }
     }
 }

@@ -4,8 +4,7 @@
  * its sender and arguments straight to that event's handlers. Control runs from whoever calls a
  * raise_ method, through every attached handler in subscription order on the same thread, then
  * back to that caller. The only shared state is each event's delegate list, which subscribers fill
- * with += and empty with -=. Handlers must be attached before the matching raise_ is called,
- * because these methods do not check for an empty list.
+ * with += and empty with -=. A raise_ called with an empty list does nothing.
  */
 using System;
 
@@ -24,10 +23,9 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnVCAlarmQueueRemoveByInstance(Object sender, GscAct_VCAlarmQueueRemoveByInstanceEventArgs e)
         {
-            // When no handler is attached the event field is null, so this call throws
-            // NullReferenceException back to the caller. The same holds for every raise_ method in
-            // this region.
-            OnVCAlarmQueueRemoveByInstance(sender, e);
+            // When no handler is attached the event field is null, and this call does nothing. The
+            // same holds for every raise_ method in this region.
+            OnVCAlarmQueueRemoveByInstance?.Invoke(sender, e);
         }
 
         public event GscAct_VCAlarmQueueRemoveByTypeEventHandler OnVCAlarmQueueRemoveByType;
@@ -36,7 +34,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         {
             // Handlers run one after another on the caller's thread, and this method returns only
             // after the last one finishes, so a slow handler delays the caller.
-            OnVCAlarmQueueRemoveByType(sender, e);
+            OnVCAlarmQueueRemoveByType?.Invoke(sender, e);
         }
 
         public event GscAct_VCAlarmQueueSelectEventHandler OnVCAlarmQueueSelect;
@@ -45,7 +43,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         {
             // If a handler throws, the exception leaves through this call, and handlers attached
             // after it do not run for this notification.
-            OnVCAlarmQueueSelect(sender, e);
+            OnVCAlarmQueueSelect?.Invoke(sender, e);
         }
 
         public event GscAct_VCAlarmQueueSelectByInstanceEventHandler OnVCAlarmQueueSelectByInstance;
@@ -55,14 +53,14 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             // The sender and argument object are passed on as given, so every handler sees the
             // same instance. A change one handler makes to e is visible to the handlers run after
             // it.
-            OnVCAlarmQueueSelectByInstance(sender, e);
+            OnVCAlarmQueueSelectByInstance?.Invoke(sender, e);
         }
 
         public event GscAct_VCAlarmQueueSelectByTypeEventHandler OnVCAlarmQueueSelectByType;
 
         public void raise_OnVCAlarmQueueSelectByType(Object sender, GscAct_VCAlarmQueueSelectByTypeEventArgs e)
         {
-            OnVCAlarmQueueSelectByType(sender, e);
+            OnVCAlarmQueueSelectByType?.Invoke(sender, e);
         }
 
         public event GscAct_VCASetArmedEventHandler OnVCASetArmed;
@@ -71,14 +69,14 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         {
             // Raising this event does not itself arm or disarm anything; the effect depends wholly
             // on what the attached handlers do with e.
-            OnVCASetArmed(sender, e);
+            OnVCASetArmed?.Invoke(sender, e);
         }
 
         public event GscAct_VCAStatusAnswerEventHandler OnVCAStatusAnswer;
 
         public void raise_OnVCAStatusAnswer(Object sender, GscAct_VCAStatusAnswerEventArgs e)
         {
-            OnVCAStatusAnswer(sender, e);
+            OnVCAStatusAnswer?.Invoke(sender, e);
         }
 
         public event GscAct_VCAStatusRequestEventHandler OnVCAStatusRequest;
@@ -88,35 +86,35 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             // Request and answer are separate events with separate raise methods. Raising the
             // request here does not raise OnVCAStatusAnswer, so any reply must come from a handler
             // or another caller invoking raise_OnVCAStatusAnswer.
-            OnVCAStatusRequest(sender, e);
+            OnVCAStatusRequest?.Invoke(sender, e);
         }
 
         public event GscAct_VCChangeSceneByNameEventHandler OnVCChangeSceneByName;
 
         public void raise_OnVCChangeSceneByName(Object sender, GscAct_VCChangeSceneByNameEventArgs e)
         {
-            OnVCChangeSceneByName(sender, e);
+            OnVCChangeSceneByName?.Invoke(sender, e);
         }
 
         public event GscAct_VCClearSceneByNameEventHandler OnVCClearSceneByName;
 
         public void raise_OnVCClearSceneByName(Object sender, GscAct_VCClearSceneByNameEventArgs e)
         {
-            OnVCClearSceneByName(sender, e);
+            OnVCClearSceneByName?.Invoke(sender, e);
         }
 
         public event GscAct_VCFullModeEventHandler OnVCFullMode;
 
         public void raise_OnVCFullMode(Object sender, GscAct_VCFullModeEventArgs e)
         {
-            OnVCFullMode(sender, e);
+            OnVCFullMode?.Invoke(sender, e);
         }
 
         public event GscAct_VCSceneChangedEventHandler OnVCSceneChanged;
 
         public void raise_OnVCSceneChanged(Object sender, GscAct_VCSceneChangedEventArgs e)
         {
-            OnVCSceneChanged(sender, e);
+            OnVCSceneChanged?.Invoke(sender, e);
         }
 
         public event GscAct_VCSetAudioLevelEventHandler OnVCSetAudioLevel;
@@ -125,28 +123,28 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         {
             // A handler added twice is called twice per raise, because delegate combination keeps
             // duplicates; each -= removes one copy.
-            OnVCSetAudioLevel(sender, e);
+            OnVCSetAudioLevel?.Invoke(sender, e);
         }
 
         public event GscAct_VCShowViewerTextEventHandler OnVCShowViewerText;
 
         public void raise_OnVCShowViewerText(Object sender, GscAct_VCShowViewerTextEventArgs e)
         {
-            OnVCShowViewerText(sender, e);
+            OnVCShowViewerText?.Invoke(sender, e);
         }
 
         public event GscAct_VCStretchModeEventHandler OnVCStretchMode;
 
         public void raise_OnVCStretchMode(Object sender, GscAct_VCStretchModeEventArgs e)
         {
-            OnVCStretchMode(sender, e);
+            OnVCStretchMode?.Invoke(sender, e);
         }
 
         public event GscAct_VideoContrastDetectedEventHandler OnVideoContrastDetected;
 
         public void raise_OnVideoContrastDetected(Object sender, GscAct_VideoContrastDetectedEventArgs e)
         {
-            OnVideoContrastDetected(sender, e);
+            OnVideoContrastDetected?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -157,56 +155,56 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnVideoContrastFailed(Object sender, GscAct_VideoContrastFailedEventArgs e)
         {
-            OnVideoContrastFailed(sender, e);
+            OnVideoContrastFailed?.Invoke(sender, e);
         }
 
         public event GscAct_VideoResultEventHandler OnVideoResult;
 
         public void raise_OnVideoResult(Object sender, GscAct_VideoResultEventArgs e)
         {
-            OnVideoResult(sender, e);
+            OnVideoResult?.Invoke(sender, e);
         }
 
         public event GscAct_VideoSetImageBrightnessEventHandler OnVideoSetImageBrightness;
 
         public void raise_OnVideoSetImageBrightness(Object sender, GscAct_VideoSetImageBrightnessEventArgs e)
         {
-            OnVideoSetImageBrightness(sender, e);
+            OnVideoSetImageBrightness?.Invoke(sender, e);
         }
 
         public event GscAct_VideoSetImageContrastEventHandler OnVideoSetImageContrast;
 
         public void raise_OnVideoSetImageContrast(Object sender, GscAct_VideoSetImageContrastEventArgs e)
         {
-            OnVideoSetImageContrast(sender, e);
+            OnVideoSetImageContrast?.Invoke(sender, e);
         }
 
         public event GscAct_VideoSetImageSaturationEventHandler OnVideoSetImageSaturation;
 
         public void raise_OnVideoSetImageSaturation(Object sender, GscAct_VideoSetImageSaturationEventArgs e)
         {
-            OnVideoSetImageSaturation(sender, e);
+            OnVideoSetImageSaturation?.Invoke(sender, e);
         }
 
         public event GscAct_VideoSourceChangedEventHandler OnVideoSourceChanged;
 
         public void raise_OnVideoSourceChanged(Object sender, GscAct_VideoSourceChangedEventArgs e)
         {
-            OnVideoSourceChanged(sender, e);
+            OnVideoSourceChanged?.Invoke(sender, e);
         }
 
         public event GscAct_VideoSyncDetectedEventHandler OnVideoSyncDetected;
 
         public void raise_OnVideoSyncDetected(Object sender, GscAct_VideoSyncDetectedEventArgs e)
         {
-            OnVideoSyncDetected(sender, e);
+            OnVideoSyncDetected?.Invoke(sender, e);
         }
 
         public event GscAct_VideoSyncFailedEventHandler OnVideoSyncFailed;
 
         public void raise_OnVideoSyncFailed(Object sender, GscAct_VideoSyncFailedEventArgs e)
         {
-            OnVideoSyncFailed(sender, e);
+            OnVideoSyncFailed?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerChangeSceneEventHandler OnViewerChangeScene;
@@ -215,42 +213,42 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         {
             // Nothing here checks that e is non-null or that its values are in range, so handlers
             // receive whatever the caller passed, including null.
-            OnViewerChangeScene(sender, e);
+            OnViewerChangeScene?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerClearEventHandler OnViewerClear;
 
         public void raise_OnViewerClear(Object sender, GscAct_ViewerClearEventArgs e)
         {
-            OnViewerClear(sender, e);
+            OnViewerClear?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerClearedEventHandler OnViewerCleared;
 
         public void raise_OnViewerCleared(Object sender, GscAct_ViewerClearedEventArgs e)
         {
-            OnViewerCleared(sender, e);
+            OnViewerCleared?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerClearSceneEventHandler OnViewerClearScene;
 
         public void raise_OnViewerClearScene(Object sender, GscAct_ViewerClearSceneEventArgs e)
         {
-            OnViewerClearScene(sender, e);
+            OnViewerClearScene?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerClearTextOutputEventHandler OnViewerClearTextOutput;
 
         public void raise_OnViewerClearTextOutput(Object sender, GscAct_ViewerClearTextOutputEventArgs e)
         {
-            OnViewerClearTextOutput(sender, e);
+            OnViewerClearTextOutput?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerConnectEventHandler OnViewerConnect;
 
         public void raise_OnViewerConnect(Object sender, GscAct_ViewerConnectEventArgs e)
         {
-            OnViewerConnect(sender, e);
+            OnViewerConnect?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -261,35 +259,35 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
         public void raise_OnViewerConnected(Object sender, GscAct_ViewerConnectedEventArgs e)
         {
-            OnViewerConnected(sender, e);
+            OnViewerConnected?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerConnectLiveEventHandler OnViewerConnectLive;
 
         public void raise_OnViewerConnectLive(Object sender, GscAct_ViewerConnectLiveEventArgs e)
         {
-            OnViewerConnectLive(sender, e);
+            OnViewerConnectLive?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerExportPictureEventHandler OnViewerExportPicture;
 
         public void raise_OnViewerExportPicture(Object sender, GscAct_ViewerExportPictureEventArgs e)
         {
-            OnViewerExportPicture(sender, e);
+            OnViewerExportPicture?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerJumpByTimeEventHandler OnViewerJumpByTime;
 
         public void raise_OnViewerJumpByTime(Object sender, GscAct_ViewerJumpByTimeEventArgs e)
         {
-            OnViewerJumpByTime(sender, e);
+            OnViewerJumpByTime?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerMaximizeEventHandler OnViewerMaximize;
 
         public void raise_OnViewerMaximize(Object sender, GscAct_ViewerMaximizeEventArgs e)
         {
-            OnViewerMaximize(sender, e);
+            OnViewerMaximize?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerPlayFromTimeEventHandler OnViewerPlayFromTime;
@@ -298,28 +296,28 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         {
             // Each raise is a single direct delegate call with no queuing or storage, so handlers
             // attached after this call never see this notification.
-            OnViewerPlayFromTime(sender, e);
+            OnViewerPlayFromTime?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerPlayModeChangedEventHandler OnViewerPlayModeChanged;
 
         public void raise_OnViewerPlayModeChanged(Object sender, GscAct_ViewerPlayModeChangedEventArgs e)
         {
-            OnViewerPlayModeChanged(sender, e);
+            OnViewerPlayModeChanged?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerPrintPictureEventHandler OnViewerPrintPicture;
 
         public void raise_OnViewerPrintPicture(Object sender, GscAct_ViewerPrintPictureEventArgs e)
         {
-            OnViewerPrintPicture(sender, e);
+            OnViewerPrintPicture?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerSelectEventHandler OnViewerSelect;
 
         public void raise_OnViewerSelect(Object sender, GscAct_ViewerSelectEventArgs e)
         {
-            OnViewerSelect(sender, e);
+            OnViewerSelect?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerSelectionChangedEventHandler OnViewerSelectionChanged;
@@ -328,14 +326,14 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         {
             // A handler that raises its own event unconditionally calls back into this method on
             // the same thread, and it keeps recursing until the stack overflows.
-            OnViewerSelectionChanged(sender, e);
+            OnViewerSelectionChanged?.Invoke(sender, e);
         }
 
         public event GscAct_ViewerSetPlayModeEventHandler OnViewerSetPlayMode;
 
         public void raise_OnViewerSetPlayMode(Object sender, GscAct_ViewerSetPlayModeEventArgs e)
         {
-            OnViewerSetPlayMode(sender, e);
+            OnViewerSetPlayMode?.Invoke(sender, e);
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 	{
 		public void raise_OnViewerShowAlarmByInstance(object sender, GscAct_ViewerShowAlarmByInstanceEventArgs e)
 		{
-			OnViewerShowAlarmByInstance(sender, e);
+			OnViewerShowAlarmByInstance?.Invoke(sender, e);
 		}
 
 		public event GscAct_ViewerShowAlarmByKeyEventHandler OnViewerShowAlarmByKey
@@ -17,7 +17,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnViewerShowAlarmByKey(object sender, GscAct_ViewerShowAlarmByKeyEventArgs e)
 		{
-			_OnViewerShowAlarmByKey(sender, e);
+			_OnViewerShowAlarmByKey?.Invoke(sender, e);
 		}
 
 		public event GscAct_ViewerShowAlarmByTypeEventHandler OnViewerShowAlarmByType
@@ -28,7 +28,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnViewerShowAlarmByType(object sender, GscAct_ViewerShowAlarmByTypeEventArgs e)
 		{
-			_OnViewerShowAlarmByType(sender, e);
+			_OnViewerShowAlarmByType?.Invoke(sender, e);
 		}
 
 		public event GscAct_ViewerSyncAudioAndVideoEventHandler OnViewerSyncAudioAndVideo
@@ -39,7 +39,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnViewerSyncAudioAndVideo(object sender, GscAct_ViewerSyncAudioAndVideoEventArgs e)
 		{
-			_OnViewerSyncAudioAndVideo(sender, e);
+			_OnViewerSyncAudioAndVideo?.Invoke(sender, e);
 		}
 
 		public event GscAct_ViewerTextOutputEventHandler OnViewerTextOutput
@@ -50,7 +50,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnViewerTextOutput(object sender, GscAct_ViewerTextOutputEventArgs e)
 		{
-			_OnViewerTextOutput(sender, e);
+			_OnViewerTextOutput?.Invoke(sender, e);
 		}
 
 		public event GscAct_WatchdogActivateEventHandler OnWatchdogActivate
@@ -61,7 +61,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnWatchdogActivate(object sender, GscAct_WatchdogActivateEventArgs e)
 		{
-			_OnWatchdogActivate(sender, e);
+			_OnWatchdogActivate?.Invoke(sender, e);
 		}
 
 		public event GscAct_WatchdogDeactivateEventHandler OnWatchdogDeactivate
@@ -72,7 +72,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnWatchdogDeactivate(object sender, GscAct_WatchdogDeactivateEventArgs e)
 		{
-			_OnWatchdogDeactivate(sender, e);
+			_OnWatchdogDeactivate?.Invoke(sender, e);
 		}
 
 		public event GscAct_WatchdogTriggerEventHandler OnWatchdogTrigger
@@ -83,7 +83,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnWatchdogTrigger(object sender, GscAct_WatchdogTriggerEventArgs e)
 		{
-			_OnWatchdogTrigger(sender, e);
+			_OnWatchdogTrigger?.Invoke(sender, e);
 		}
 
 		public event GscAct_ZoomInEventHandler OnZoomIn
@@ -94,7 +94,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnZoomIn(object sender, GscAct_ZoomInEventArgs e)
 		{
-			_OnZoomIn(sender, e);
+			_OnZoomIn?.Invoke(sender, e);
 		}
 
 		public event GscAct_ZoomOutEventHandler OnZoomOut
@@ -105,7 +105,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnZoomOut(object sender, GscAct_ZoomOutEventArgs e)
 		{
-			_OnZoomOut(sender, e);
+			_OnZoomOut?.Invoke(sender, e);
 		}
 
 		public event GscAct_ZoomStopEventHandler OnZoomStop
@@ -116,7 +116,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 
 		public void raise_OnZoomStop(object sender, GscAct_ZoomStopEventArgs e)
 		{
-			_OnZoomStop(sender, e);
+			_OnZoomStop?.Invoke(sender, e);
 		}
 
 		/// <summary>

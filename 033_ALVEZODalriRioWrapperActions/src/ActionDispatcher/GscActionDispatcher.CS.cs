@@ -21,7 +21,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         /// raise.
         /// </summary>
         public void raise_OnSetExportMarker(Object sender, GscAct_SetExportMarkerEventArgs e) {
-            _OnSetExportMarker(sender, e);
+            _OnSetExportMarker?.Invoke(sender, e);
         }
         /// <summary>
         /// With explicit add and remove accessors the compiler generates no field of its own.
@@ -44,9 +44,8 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSetLED(Object sender, GscAct_SetLEDEventArgs e) {
-            // Calls the field directly, so it needs at least one attached handler. After the last
-            // removal the field is null, and the call throws NullReferenceException.
-            _OnSetLED(sender, e);
+            // After the last removal the field is null, and the call does nothing.
+            _OnSetLED?.Invoke(sender, e);
         }
         public event GscAct_SetLEDBlinkEventHandler OnSetLEDBlink {
             add {
@@ -63,7 +62,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSetLEDBlink(Object sender, GscAct_SetLEDBlinkEventArgs e) {
             // Every handler receives the same e instance in turn, so anything one handler changes
             // on it is what the next handler sees.
-            _OnSetLEDBlink(sender, e);
+            _OnSetLEDBlink?.Invoke(sender, e);
         }
         public event GscAct_SetSystemTimeEventHandler OnSetSystemTime {
             add {
@@ -83,7 +82,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSetSystemTime(Object sender, GscAct_SetSystemTimeEventArgs e) {
             // Nothing here switches threads: every handler runs on the thread that called
             // raise_OnSetSystemTime, before this method returns.
-            _OnSetSystemTime(sender, e);
+            _OnSetSystemTime?.Invoke(sender, e);
         }
         public event GscAct_SetTestPictureModeEventHandler OnSetTestPictureMode {
             add {
@@ -101,7 +100,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSetTestPictureMode(Object sender, GscAct_SetTestPictureModeEventArgs e) {
             // Sender is passed through unchanged. The dispatcher does not substitute itself, so
             // handlers see whatever object the caller supplied.
-            _OnSetTestPictureMode(sender, e);
+            _OnSetTestPictureMode?.Invoke(sender, e);
         }
         public event GscAct_SetupChangedEventHandler OnSetupChanged {
             add {
@@ -116,7 +115,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSetupChanged(Object sender, GscAct_SetupChangedEventArgs e) {
             // Nothing is stored for later. A handler attached after this call does not receive the
             // notification it missed.
-            _OnSetupChanged(sender, e);
+            _OnSetupChanged?.Invoke(sender, e);
         }
         public event GscAct_SetupUploadProgressEventHandler OnSetupUploadProgress {
             add {
@@ -131,7 +130,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSetupUploadProgress(Object sender, GscAct_SetupUploadProgressEventArgs e) {
             // e is forwarded as given, including null. Any null check on the arguments has to
             // happen in the handlers.
-            _OnSetupUploadProgress(sender, e);
+            _OnSetupUploadProgress?.Invoke(sender, e);
         }
         public event GscAct_SetWatchdogEventHandler OnSetWatchdog {
             add {
@@ -144,7 +143,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSetWatchdog(Object sender, GscAct_SetWatchdogEventArgs e) {
             // Because raise_OnSetWatchdog is public, any code holding the dispatcher can raise it,
             // not only the code that receives the action.
-            _OnSetWatchdog(sender, e);
+            _OnSetWatchdog?.Invoke(sender, e);
         }
         public event GscAct_SkidataControlEventHandler OnSkidataControl {
             add {
@@ -158,7 +157,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSkidataControl(Object sender, GscAct_SkidataControlEventArgs e) {
-            _OnSkidataControl(sender, e);
+            _OnSkidataControl?.Invoke(sender, e);
         }
         public event GscAct_SkidataDeviceEventEventHandler OnSkidataDeviceEvent {
             add {
@@ -171,7 +170,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataDeviceEvent(Object sender, GscAct_SkidataDeviceEventEventArgs e) {
             // The handlers run in subscription order. For handlers a, b, c attached in that order,
             // a finishes before b starts, and c runs last.
-            _OnSkidataDeviceEvent(sender, e);
+            _OnSkidataDeviceEvent?.Invoke(sender, e);
         }
         public event GscAct_SkidataEntryEventHandler OnSkidataEntry {
             add {
@@ -184,7 +183,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataEntry(Object sender, GscAct_SkidataEntryEventArgs e) {
             // Entry and exit are separate events. A handler that keeps a count of both must be
             // attached to OnSkidataEntry and OnSkidataExit individually.
-            _OnSkidataEntry(sender, e);
+            _OnSkidataEntry?.Invoke(sender, e);
         }
         public event GscAct_SkidataExitEventHandler OnSkidataExit {
             add {
@@ -195,7 +194,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSkidataExit(Object sender, GscAct_SkidataExitEventArgs e) {
-            _OnSkidataExit(sender, e);
+            _OnSkidataExit?.Invoke(sender, e);
         }
         public event GscAct_SkidataTransactionEventHandler OnSkidataTransaction {
             add {
@@ -208,7 +207,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSkidataTransaction(Object sender, GscAct_SkidataTransactionEventArgs e) {
             // The raise returns only after every handler has returned, so a caller may rely on all
             // handlers having seen the transaction once this call completes without an exception.
-            _OnSkidataTransaction(sender, e);
+            _OnSkidataTransaction?.Invoke(sender, e);
         }
         public event GscAct_SMRPViewerClearedEventHandler OnSMRPViewerCleared {
             add {
@@ -219,7 +218,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSMRPViewerCleared(Object sender, GscAct_SMRPViewerClearedEventArgs e) {
-            _OnSMRPViewerCleared(sender, e);
+            _OnSMRPViewerCleared?.Invoke(sender, e);
         }
         public event GscAct_SMRPViewerConnectedEventHandler OnSMRPViewerConnected {
             add {
@@ -232,7 +231,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSMRPViewerConnected(Object sender, GscAct_SMRPViewerConnectedEventArgs e) {
-            _OnSMRPViewerConnected(sender, e);
+            _OnSMRPViewerConnected?.Invoke(sender, e);
         }
         public event GscAct_SMTPMailSendEventHandler OnSMTPMailSend {
             add {
@@ -245,7 +244,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSMTPMailSend(Object sender, GscAct_SMTPMailSendEventArgs e) {
-            _OnSMTPMailSend(sender, e);
+            _OnSMTPMailSend?.Invoke(sender, e);
         }
         public event GscAct_StartAutoBackupEventHandler OnStartAutoBackup {
             add {
@@ -256,7 +255,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnStartAutoBackup(Object sender, GscAct_StartAutoBackupEventArgs e) {
-            _OnStartAutoBackup(sender, e);
+            _OnStartAutoBackup?.Invoke(sender, e);
         }
         public event GscAct_StartEventExEventHandler OnStartEventEx {
             add {
@@ -269,7 +268,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnStartEventEx(Object sender, GscAct_StartEventExEventArgs e) {
             // Handlers get no return channel from this call; the method returns void, so any
             // result must travel through e or through the handlers' own state.
-            _OnStartEventEx(sender, e);
+            _OnStartEventEx?.Invoke(sender, e);
         }
         public event GscAct_StartRemoteExportEventHandler OnStartRemoteExport {
             add {
@@ -280,7 +279,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnStartRemoteExport(Object sender, GscAct_StartRemoteExportEventArgs e) {
-            _OnStartRemoteExport(sender, e);
+            _OnStartRemoteExport?.Invoke(sender, e);
         }
         public event GscAct_StartSceneStoreEventHandler OnStartSceneStore {
             add {
@@ -291,7 +290,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnStartSceneStore(Object sender, GscAct_StartSceneStoreEventArgs e) {
-            _OnStartSceneStore(sender, e);
+            _OnStartSceneStore?.Invoke(sender, e);
         }
         public event GscAct_StopAllEventsEventHandler OnStopAllEvents {
             add {
@@ -304,7 +303,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnStopAllEvents(Object sender, GscAct_StopAllEventsEventArgs e) {
             // Raising OnStopAllEvents reaches only its own handlers. It invokes none of the fields
             // behind OnStopEvent or OnStopEventByID.
-            _OnStopAllEvents(sender, e);
+            _OnStopAllEvents?.Invoke(sender, e);
         }
         public event GscAct_StopEventEventHandler OnStopEvent {
             add {
@@ -315,7 +314,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnStopEvent(Object sender, GscAct_StopEventEventArgs e) {
-            _OnStopEvent(sender, e);
+            _OnStopEvent?.Invoke(sender, e);
         }
         public event GscAct_StopEventByIDEventHandler OnStopEventByID {
             add {
@@ -326,7 +325,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnStopEventByID(Object sender, GscAct_StopEventByIDEventArgs e) {
-            _OnStopEventByID(sender, e);
+            _OnStopEventByID?.Invoke(sender, e);
         }
         public event GscAct_SystemErrorEventHandler OnSystemError {
             add {
@@ -339,7 +338,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnSystemError(Object sender, GscAct_SystemErrorEventArgs e) {
             // If one handler throws, the error propagates to whoever called raise_OnSystemError,
             // and later subscribers do not see that error notification.
-            _OnSystemError(sender, e);
+            _OnSystemError?.Invoke(sender, e);
         }
         public event GscAct_SystemInfoEventHandler OnSystemInfo {
             add {
@@ -350,7 +349,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSystemInfo(Object sender, GscAct_SystemInfoEventArgs e) {
-            _OnSystemInfo(sender, e);
+            _OnSystemInfo?.Invoke(sender, e);
         }
         public event GscAct_SystemSettingsChangedEventHandler OnSystemSettingsChanged {
             add {
@@ -361,7 +360,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSystemSettingsChanged(Object sender, GscAct_SystemSettingsChangedEventArgs e) {
-            _OnSystemSettingsChanged(sender, e);
+            _OnSystemSettingsChanged?.Invoke(sender, e);
         }
         public event GscAct_SystemStartedEventHandler OnSystemStarted {
             add {
@@ -375,7 +374,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             // A handler may unsubscribe itself from inside this raise. It still finishes, and
             // later handlers in the captured list still run, because the list invoked here does
             // not change.
-            _OnSystemStarted(sender, e);
+            _OnSystemStarted?.Invoke(sender, e);
         }
         public event GscAct_SystemTerminatingEventHandler OnSystemTerminating {
             add {
@@ -386,7 +385,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSystemTerminating(Object sender, GscAct_SystemTerminatingEventArgs e) {
-            _OnSystemTerminating(sender, e);
+            _OnSystemTerminating?.Invoke(sender, e);
         }
         public event GscAct_SystemWarningEventHandler OnSystemWarning {
             add {
@@ -397,7 +396,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnSystemWarning(Object sender, GscAct_SystemWarningEventArgs e) {
-            _OnSystemWarning(sender, e);
+            _OnSystemWarning?.Invoke(sender, e);
         }
         public event GscAct_TemperatureEventHandler OnTemperature {
             add {
@@ -408,7 +407,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnTemperature(Object sender, GscAct_TemperatureEventArgs e) {
-            _OnTemperature(sender, e);
+            _OnTemperature?.Invoke(sender, e);
         }
         public event GscAct_TerminalArticleDataEventHandler OnTerminalArticleData {
             add {
@@ -419,7 +418,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnTerminalArticleData(Object sender, GscAct_TerminalArticleDataEventArgs e) {
-            _OnTerminalArticleData(sender, e);
+            _OnTerminalArticleData?.Invoke(sender, e);
         }
         public event GscAct_TerminalPaymentDataEventHandler OnTerminalPaymentData {
             add {
@@ -430,7 +429,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnTerminalPaymentData(Object sender, GscAct_TerminalPaymentDataEventArgs e) {
-            _OnTerminalPaymentData(sender, e);
+            _OnTerminalPaymentData?.Invoke(sender, e);
         }
         public event GscAct_TiltDownEventHandler OnTiltDown {
             // Tilt down, stop and up are three separate events. Code that follows the tilt state
@@ -443,7 +442,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnTiltDown(Object sender, GscAct_TiltDownEventArgs e) {
-            _OnTiltDown(sender, e);
+            _OnTiltDown?.Invoke(sender, e);
         }
         public event GscAct_TiltStopEventHandler OnTiltStop {
             add {
@@ -454,7 +453,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnTiltStop(Object sender, GscAct_TiltStopEventArgs e) {
-            _OnTiltStop(sender, e);
+            _OnTiltStop?.Invoke(sender, e);
         }
         public event GscAct_TiltUpEventHandler OnTiltUp {
             add {
@@ -465,7 +464,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnTiltUp(Object sender, GscAct_TiltUpEventArgs e) {
-            _OnTiltUp(sender, e);
+            _OnTiltUp?.Invoke(sender, e);
         }
         public event GscAct_TransferBinaryBufferEventHandler OnTransferBinaryBuffer {
             add {
@@ -478,7 +477,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnTransferBinaryBuffer(Object sender, GscAct_TransferBinaryBufferEventArgs e) {
             // Plain and channel buffer transfers go through separate fields. A handler for
             // OnTransferBinaryBuffer never receives channel buffer notifications.
-            _OnTransferBinaryBuffer(sender, e);
+            _OnTransferBinaryBuffer?.Invoke(sender, e);
         }
         public event GscAct_TransferBinaryChannelBufferEventHandler OnTransferBinaryChannelBuffer {
             add {
@@ -489,7 +488,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnTransferBinaryChannelBuffer(Object sender, GscAct_TransferBinaryChannelBufferEventArgs e) {
-            _OnTransferBinaryChannelBuffer(sender, e);
+            _OnTransferBinaryChannelBuffer?.Invoke(sender, e);
         }
         public event GscAct_UserLoginEventHandler OnUserLogin {
             add {
@@ -502,7 +501,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnUserLogin(Object sender, GscAct_UserLoginEventArgs e) {
             // Login, failed login and logout are separate events, each with its own subscribers
             // and raise method.
-            _OnUserLogin(sender, e);
+            _OnUserLogin?.Invoke(sender, e);
         }
         public event GscAct_UserLoginFailedEventHandler OnUserLoginFailed {
             add {
@@ -513,7 +512,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnUserLoginFailed(Object sender, GscAct_UserLoginFailedEventArgs e) {
-            _OnUserLoginFailed(sender, e);
+            _OnUserLoginFailed?.Invoke(sender, e);
         }
         public event GscAct_UserLogoutEventHandler OnUserLogout {
             add {
@@ -524,7 +523,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnUserLogout(Object sender, GscAct_UserLogoutEventArgs e) {
-            _OnUserLogout(sender, e);
+            _OnUserLogout?.Invoke(sender, e);
         }
         public event GscAct_VCAlarmQueueConfirmEventHandler OnVCAlarmQueueConfirm {
             add {
@@ -538,7 +537,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnVCAlarmQueueConfirm(Object sender, GscAct_VCAlarmQueueConfirmEventArgs e) {
-            _OnVCAlarmQueueConfirm(sender, e);
+            _OnVCAlarmQueueConfirm?.Invoke(sender, e);
         }
         public event GscAct_VCAlarmQueueConfirmByInstanceEventHandler OnVCAlarmQueueConfirmByInstance {
             add {
@@ -549,7 +548,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnVCAlarmQueueConfirmByInstance(Object sender, GscAct_VCAlarmQueueConfirmByInstanceEventArgs e) {
-            _OnVCAlarmQueueConfirmByInstance(sender, e);
+            _OnVCAlarmQueueConfirmByInstance?.Invoke(sender, e);
         }
         public event GscAct_VCAlarmQueueConfirmByTypeEventHandler OnVCAlarmQueueConfirmByType {
             add {
@@ -560,7 +559,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnVCAlarmQueueConfirmByType(Object sender, GscAct_VCAlarmQueueConfirmByTypeEventArgs e) {
-            _OnVCAlarmQueueConfirmByType(sender, e);
+            _OnVCAlarmQueueConfirmByType?.Invoke(sender, e);
         }
         public event GscAct_VCAlarmQueueNotificationEventHandler OnVCAlarmQueueNotification {
             add {
@@ -573,7 +572,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
         public void raise_OnVCAlarmQueueNotification(Object sender, GscAct_VCAlarmQueueNotificationEventArgs e) {
             // Notification, confirm and remove on the alarm queue are raised independently. A
             // handler mirroring the queue must subscribe to each kind it needs to track.
-            _OnVCAlarmQueueNotification(sender, e);
+            _OnVCAlarmQueueNotification?.Invoke(sender, e);
         }
         public event GscAct_VCAlarmQueueRemoveEventHandler OnVCAlarmQueueRemove {
             add {
@@ -584,9 +583,9 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
             }
         }
         public void raise_OnVCAlarmQueueRemove(Object sender, GscAct_VCAlarmQueueRemoveEventArgs e) {
-            // Like every raise method here, this one requires at least one attached handler and
+            // Like every raise method here, this one does nothing without an attached handler and
             // passes sender and e unchanged to each handler in subscription order.
-            _OnVCAlarmQueueRemove(sender, e);
+            _OnVCAlarmQueueRemove?.Invoke(sender, e);
         }
     }
 }
