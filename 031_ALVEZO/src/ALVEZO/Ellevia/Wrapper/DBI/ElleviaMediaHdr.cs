@@ -42,19 +42,19 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         unsafe public Int64 Checksum
         {
-            get { return (uint)(*(Int32*)m_NativeMediaHdr); }
+            get { return m_NativeMediaHdr == null ? 0 : (uint)(*(Int32*)m_NativeMediaHdr); }
             set { *(Int32*)m_NativeMediaHdr = (Int32)value; }
         }
 
         unsafe public ElleviaMediaHdrFlags Flags
         {
-            get { return (ElleviaMediaHdrFlags)(*(Int32*)((byte*)m_NativeMediaHdr + 4)); }
+            get { return m_NativeMediaHdr == null ? 0 : (ElleviaMediaHdrFlags)(*(Int32*)((byte*)m_NativeMediaHdr + 4)); }
             set { *(Int32*)((byte*)m_NativeMediaHdr + 4) = (Int32)value; }
         }
 
         unsafe public ElleviaMediaClass MediaClass
         {
-            get { return (ElleviaMediaClass)(*((byte*)m_NativeMediaHdr + 8)); }
+            get { return m_NativeMediaHdr == null ? 0 : (ElleviaMediaClass)(*((byte*)m_NativeMediaHdr + 8)); }
             set { *(sbyte*)((byte*)m_NativeMediaHdr + 8) = (sbyte)(Int32)value; }
         }
 
@@ -66,13 +66,13 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         unsafe public Int32 DataOfs
         {
-            get { return *(UInt16*)((byte*)m_NativeMediaHdr + 10); }
+            get { return m_NativeMediaHdr == null ? 0 : *(UInt16*)((byte*)m_NativeMediaHdr + 10); }
             set { *(Int16*)((byte*)m_NativeMediaHdr + 10) = (Int16)(value); }
         }
 
         unsafe public Int64 DataSize
         {
-            get { return (uint)(*(Int32*)((byte*)m_NativeMediaHdr + 12)); }
+            get { return m_NativeMediaHdr == null ? 0 : (uint)(*(Int32*)((byte*)m_NativeMediaHdr + 12)); }
             set { *(Int32*)((byte*)m_NativeMediaHdr + 12) = (Int32)(value); }
         }
 
