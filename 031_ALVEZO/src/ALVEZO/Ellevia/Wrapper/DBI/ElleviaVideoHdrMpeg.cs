@@ -35,22 +35,22 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         unsafe public ElleviaCodecCompressorType compressorType
         {
-            get { return (ElleviaCodecCompressorType)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 40)); }
+            get { return m_NativeVideoHdrMpeg == null ? _compressorType : (ElleviaCodecCompressorType)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 40)); }
         }
 
         unsafe public Int64 reserved2
         {
-            get { return (uint)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 44)); }
+            get { return m_NativeVideoHdrMpeg == null ? _reserved2 : (uint)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 44)); }
         }
 
         unsafe public Int64 timeOfsToPrevRefPic
         {
-            get { return (uint)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 48)); }
+            get { return m_NativeVideoHdrMpeg == null ? _timeOfsToPrevRefPic : (uint)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 48)); }
         }
 
         unsafe public Int64 timeOfsToNextRefPic
         {
-            get { return (uint)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 52)); }
+            get { return m_NativeVideoHdrMpeg == null ? _timeOfsToNextRefPic : (uint)(*(Int32*)((byte*)m_NativeVideoHdrMpeg + 52)); }
         }
 
         unsafe public IntPtr NativePointer
