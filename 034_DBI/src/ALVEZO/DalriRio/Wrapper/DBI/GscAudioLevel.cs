@@ -65,7 +65,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The audio level of the left channel.</returns>
         unsafe public int Left{
-            get { return m_NativeAudioLevel->Left; }
+            get { return m_NativeAudioLevel == null ? 0 : m_NativeAudioLevel->Left; }
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The audio level of the right channel.</returns>
         unsafe public int Right{
-            get { return m_NativeAudioLevel->Right; }
+            get { return m_NativeAudioLevel == null ? 0 : m_NativeAudioLevel->Right; }
         }
         #endregion Access_API
     
