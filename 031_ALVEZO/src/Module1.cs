@@ -1584,6 +1584,6 @@ internal unsafe partial class Module1
     
     internal static unsafe long ToFileTime(GLib.TGLibDateTime* self)
     {
-        return ((*(long*)self & 0xffffffffffffL) - *(short*)((IntPtr)self + 6) * 60000 + 50491123200000L) * 10000L;
+        return ((*(long*)self & 0xffffffffffffL) - *(short*)((IntPtr)self + 6) * 60000) * 10000L;
     }
 }
