@@ -190,7 +190,7 @@ internal partial class Module1
 
 	internal static unsafe long DateTimeToFileTime(GLib.TGLibDateTime* self)
 	{
-		return ((*(long*)self & 281474976710655L) - *(short*)((nint)self + 6) * (long)60000 + 50491123200000L) * 10000L;
+		return ((*(long*)self & 281474976710655L) - *(short*)((nint)self + 6) * (long)60000) * 10000L;
 	}
 
 	internal static unsafe int DateTimeBiasMilliseconds(GLib.TGLibDateTime* self)
