@@ -381,7 +381,7 @@ internal partial class Module1
 
 	internal static unsafe long abi(GLib.TGLibDateTime* e)
 	{
-		return (((*(long*)e & 0xFFFFFFFFFFFFL) - *(short*)((nint)e + 6) * 60000 + 50491123200000L) * 10000);
+		return (((*(long*)e & 0xFFFFFFFFFFFFL) - *(short*)((nint)e + 6) * 60000) * 10000);
 	}
 
 	internal static unsafe int abj(GLib.TGLibDateTime* e)
