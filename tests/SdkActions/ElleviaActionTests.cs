@@ -130,6 +130,7 @@ namespace Melbevik.Tests.SdkActions
                 Assert.Equal(5, action.Channel.GlobalNo);
                 Assert.Equal("virtual", action.Channel.ChannelName);
                 Assert.Equal(Time, action.TimeStamp);
+                Assert.Equal(Time.Offset, action.TimeStamp.Offset);
                 Assert.Equal(" - 1", action.Item);
                 Assert.Equal("3 9", action.Order);
             }

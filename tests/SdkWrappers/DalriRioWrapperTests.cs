@@ -166,5 +166,14 @@ namespace Melbevik.Tests.SdkWrappers
                 Assert.Equal(240, height);
             }
         }
+
+        [Fact]
+        public void ObjectsMadeWithoutNativeMemory_ReadAsEmpty()
+        {
+            Assert.Equal(0, new GscMediaDesc().MediaHdr.DataSize);
+            Assert.Equal(0, new GscAudioLevel().Left);
+            Assert.Equal(0, new GscVideoHdrMpeg().timeOfsToNextRefPic);
+            Assert.True(new GscLiveStreamData().op_Equality(new GscLiveStreamData()));
+        }
     }
 }

@@ -182,5 +182,14 @@ namespace Melbevik.Tests.SdkWrappers
                 stream.Dispose();
             }
         }
+
+        [Fact]
+        public void ObjectsMadeWithoutNativeMemory_ReadAsEmpty()
+        {
+            Assert.Equal(0, new ElleviaMediaDesc().MediaHdr.DataSize);
+            Assert.Equal(0, new ElleviaAudioLevel().Left);
+            Assert.Equal(0, new ElleviaVideoHdrMpeg().timeOfsToNextRefPic);
+            Assert.True(new ElleviaLiveStreamData().op_Equality(new ElleviaLiveStreamData()));
+        }
     }
 }
