@@ -371,11 +371,12 @@ namespace Melbevik.Integration.Brivenex.VideoClient
             try
             {
                 var respondCommandCode = CommandBase.GetCommandCode(data);
-                if (_sentCmd != null && respondCommandCode != _sentCmd.Code)
+                var sentCmd = _sentCmd;
+                if (sentCmd != null && respondCommandCode != sentCmd.Code)
                 {
                     Logger.Instance.AppendLog(new LogRecord(DateTime.Now, new List<string>
                         {
-                            $"{InstanceName}: ParseCommand Error: Got respond {respondCommandCode} while sent {_sentCmd.Code}"
+                            $"{InstanceName}: ParseCommand Error: Got respond {respondCommandCode} while sent {sentCmd.Code}"
                         },
                         LogRecordLevel.ErrorLevel));
                     return;
