@@ -42,7 +42,7 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Server
             var logLevel = SerializableObject.LogLevel;
             SerializableObject.IsNotifyPropertyChangedEnabled = false;
             SerializableObject.LogLevel = Flekosoft.Common.Logging.LogRecordLevel.None;
-            foreach (System.Xml.XmlElement element in XmlRoot.ChildNodes)
+            foreach (System.Xml.XmlNode element in XmlRoot.ChildNodes)
             {
                 if (element.Name == "IsPtz")
                 {
