@@ -36,7 +36,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             SerializableObject.IsNotifyPropertyChangedEnabled = false;
             SerializableObject.LogLevel = LogRecordLevel.Off;
 
-            foreach (XmlElement xmlElement in XmlRoot.ChildNodes)
+            foreach (XmlNode xmlElement in XmlRoot.ChildNodes)
             {
                 if (xmlElement.Name == "IsEnabled")
                 {
