@@ -84,7 +84,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             var oldLogLevel = SerializableObject.LogLevel;
             SerializableObject.IsNotifyPropertyChangedEnabled = false;
             SerializableObject.LogLevel = LogRecordLevel.TRACE_3;
-            foreach (XmlElement element in XmlRoot.ChildNodes)
+            foreach (XmlNode element in XmlRoot.ChildNodes)
             {
                 if (element.Name == "IsEnabled")
                 {
