@@ -129,7 +129,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             var previousLogLevel = SerializableObject.LogLevel;
             SerializableObject.IsNotifyPropertyChangedEnabled = false;
             SerializableObject.LogLevel = LogRecordLevel.Critical;
-            foreach (XmlElement element in XmlRoot.ChildNodes)
+            foreach (XmlNode element in XmlRoot.ChildNodes)
             {
                 if (element.Name == "IsAdmin")
                 {
@@ -153,7 +153,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             SerializableObject.LogLevel = previousLogLevel;
         }
 
-        private void DeserializeButtonSettings(XmlElement root, Buttons buttons)
+        private void DeserializeButtonSettings(XmlNode root, Buttons buttons)
         {
             foreach (XmlElement element in root.ChildNodes)
             {
@@ -223,7 +223,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             }
         }
 
-        private Menu DeserializeMenu(XmlElement root, object parent, BrivenexOperatorSettings operatorSettings)
+        private Menu DeserializeMenu(XmlNode root, object parent, BrivenexOperatorSettings operatorSettings)
         {
             Menu menu = new Menu(parent, operatorSettings);
             foreach (XmlElement element in root.ChildNodes)
