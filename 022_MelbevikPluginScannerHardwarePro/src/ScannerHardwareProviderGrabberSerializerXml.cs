@@ -45,7 +45,7 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Server
             var oldLogFlags = SerializableObject.LogLevel;
             SerializableObject.IsNotifyPropertyChangedEnabled = false;
             SerializableObject.LogLevel = LogRecordLevel.Off;
-            foreach (XmlElement node in XmlRoot.ChildNodes)
+            foreach (XmlNode node in XmlRoot.ChildNodes)
             {
                 if (node.Name == "IsEnabled")
                 {
