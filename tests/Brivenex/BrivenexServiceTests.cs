@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -189,6 +190,27 @@ namespace Melbevik.Tests.Brivenex
             Assert.False(phone.VideoRequested);
             stop.Cancel();
             await video;
+        }
+
+        [Fact]
+        public async Task A_video_client_whose_server_stays_silent_does_not_hold_up_another_clients_commands()
+        {
+            var silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            using var stuck = new BrivenexVideoClient { RemoteTcpAddress = "127.0.0.1", RemoteTcpPort = ((IPEndPoint)silent.LocalEndpoint).Port };
+            using var client = new BrivenexVideoClient { RemoteTcpAddress = "127.0.0.1", RemoteTcpPort = _s.VideoPort };
+            Assert.True(stuck.Start());
+            Assert.True(client.Start());
+            for (var i = 0; i < 100 && !(stuck.IsConnected && client.IsConnected); i++) await Task.Delay(20);
+            var waiting = Task.Run(() => stuck.GetStartedState("none", out _));
+            await Task.Delay(200);
+
+            var watch = Stopwatch.StartNew();
+            Assert.Equal(ResultCode.Ok, client.GetStartedState("none", out var started));
+            Assert.True(watch.ElapsedMilliseconds < 1000, $"answered after {watch.ElapsedMilliseconds} ms");
+            Assert.False(started);
+            Assert.Equal(ResultCode.ResultTimeout, await waiting);
+            silent.Stop();
         }
     }
 }
