@@ -212,6 +212,13 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 
                 _cancellationTokenSource.Dispose();
                 _threadFinishedWaitHandle?.Dispose();
+
+                BrivenexIntegration.Instance.BrivenexIntegrationServer.ScannedDataEvent -= BrivenexIntegrationServer_ScannedDataEvent;
+                BrivenexIntegration.Instance.PropertyChanged -= BrivenexIntegrationServer_PropertyChanged;
+                if (_dataTransferDriver != null)
+                {
+                    _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+                }
             }
 
             base.Dispose(disposing);
