@@ -40,7 +40,7 @@ namespace Melbevik.Core.Server
             }
             set
             {
-                if (_unRegistrationString != null && _unRegistrationString != value)
+                if (_unRegistrationString != value)
                 {
                     AppendDebugLogMessage($"{this}.{nameof(UnRegistrationString)} was changed from {_unRegistrationString} to {value}");
                     _unRegistrationString = value;
@@ -128,7 +128,7 @@ namespace Melbevik.Core.Server
         public bool CheckUnRegistrationString(string value)
         {
             if (!IsEnabled) return false;
-            return UnRegistrationString.Equals(value);
+            return string.Equals(UnRegistrationString, value);
         }
 
         public override string ToString()
