@@ -207,7 +207,7 @@ namespace Melbevik.Core.Server
             get => _unRegistrationString;
             set
             {
-                if (_unRegistrationString != null && _unRegistrationString != value)
+                if (_unRegistrationString != value)
                 {
                     AppendDebugLogMessage($"{this}.{nameof(UnRegistrationString)} was changed from {_unRegistrationString} to {value}");
                     _unRegistrationString = value; OnPropertyChanged(nameof(UnRegistrationString));
@@ -223,7 +223,7 @@ namespace Melbevik.Core.Server
         public bool CheckUnRegistrationString(string value)
         {
             if (!IsEnabled) return false;
-            return UnRegistrationString.Equals(value);
+            return string.Equals(UnRegistrationString, value);
         }
 
         protected override void Dispose(bool disposing)
