@@ -163,7 +163,7 @@ namespace Melbevik.Core.Client
             get => _registrationString;
             set
             {
-                if (_registrationString != null && _registrationString != value)
+                if (_registrationString != value)
                 {
                     _registrationString = value;
                     OnPropertyChangedInternal();
@@ -178,7 +178,7 @@ namespace Melbevik.Core.Client
             get => _unRegistrationString;
             set
             {
-                if (_unRegistrationString != null && _unRegistrationString != value)
+                if (_unRegistrationString != value)
                 {
                     _unRegistrationString = value;
                     OnPropertyChangedInternal();
@@ -191,7 +191,7 @@ namespace Melbevik.Core.Client
             if (!IsEnabled)
                 return false;
 
-            return RegistrationString.Equals(value);
+            return string.Equals(RegistrationString, value);
         }
 
         public bool CheckUnRegistrationString(string value)
@@ -199,7 +199,7 @@ namespace Melbevik.Core.Client
             if (!IsEnabled)
                 return false;
 
-            return UnRegistrationString.Equals(value);
+            return string.Equals(UnRegistrationString, value);
         }
 
         public event EventHandler CameraWasResetToDefaultEvent;
