@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Melbevik.Tests.Service
@@ -95,6 +96,40 @@ namespace Melbevik.Tests.Service
         }
 
         [Fact]
+        public async Task Registration_strings_cleared_to_null_take_new_values_and_scans_still_register()
+        {
+            Guid camera = Guid.NewGuid(), op = Guid.NewGuid(), area = Guid.NewGuid(), scanner = Guid.NewGuid(), provider = Guid.NewGuid();
+            await using var client = await _service.ConnectAsync();
+
+            await client.SendAsync("CameraCollectionChanged", Add(camera));
+            await client.SendAsync("CameraChanged", Change(camera, "\"RegistrationString\":null,\"UnRegistrationString\":null"));
+            await client.SendAsync("OperatorCollectionChanged", Add(op));
+            await client.SendAsync("OperatorChanged", Change(op, "\"RegistrationString\":null,\"UnRegistrationString\":null,\"Camera\":{\"IsStatic\":false}"));
+            await client.SendAsync("OperatorChanged", Change(op, "\"RegistrationString\":\"OP-IN\",\"UnRegistrationString\":\"OP-OUT\""));
+            await client.SendAsync("AreaCollectionChanged", Add(area));
+            await client.SendAsync("AreaChanged", Change(area, "\"RegistrationStrings\":[\"AREA-IN\"]"));
+            await client.SendAsync("ScannerCollectionChanged", Add(scanner));
+            await client.SendAsync("ScannerChanged", Change(scanner,
+                "\"Operator\":{\"IsStatic\":false},\"Area\":{\"IsStatic\":false}," +
+                "\"HardwareProvider\":{\"HardwareProviderPluginGuid\":\"" + EmulatorPlugin + "\",\"HardwareProviderInstanceGuid\":\"" + provider + "\"}"));
+            await client.WaitForAsync("ScannerChanges", "\"HardwareProviderInstanceGuid\": \"" + provider + "\"");
+
+            Task Scan(string data) => client.SendAsync("PluginChanged", "{\"Guid\":\"" + provider + "\",\"SendNewScannedData\":\"" + data + "\"}");
+
+            await Scan("OP-IN");
+            await client.WaitForAsync("ScannerChanges", "\"Operator\"", "\"CurrentEntity\": \"" + op + "\"");
+            // The camera's null strings are checked on every scan of a registered operator.
+            await Scan("AREA-IN");
+            await client.WaitForAsync("ScannerChanges", "\"Area\"", "\"CurrentEntity\": \"" + area + "\"");
+            await client.SendAsync("CameraChanged", Change(camera, "\"RegistrationString\":\"CAM-IN\""));
+            await client.WaitForAsync("CameraChanges", "\"RegistrationString\": \"CAM-IN\"");
+            await Scan("CAM-IN");
+            await client.WaitForAsync("OperatorChanges", "\"Camera\"", "\"CurrentEntity\": \"" + camera + "\"");
+            await Scan("OP-OUT");
+            await client.WaitForAsync("ScannerChanges", "\"Operator\"", "\"CurrentEntity\": \"" + Guid.Empty + "\"");
+        }
+
+        [Fact]
         public async Task Hardware_provider_attached_from_a_client_relays_plugin_messages_and_comes_back_after_restart()
         {
             Guid scanner = Guid.NewGuid(), provider = Guid.NewGuid();
@@ -113,6 +148,32 @@ namespace Melbevik.Tests.Service
             await using var restarted = await _service.ConnectAsync();
             await restarted.WaitForAsync("GetPlugins", EmulatorPlugin);
             await restarted.WaitForAsync("ScannerChanges", scanner.ToString(), "\"HardwareProviderPluginGuid\": \"" + EmulatorPlugin + "\"");
+        }
+
+        [Fact]
+        public async Task Hardware_provider_disabled_from_a_client_is_still_disabled_after_restart()
+        {
+            Guid scanner = Guid.NewGuid(), provider = Guid.NewGuid();
+            await using (var client = await _service.ConnectAsync())
+            {
+                await client.SendAsync("ScannerCollectionChanged", Add(scanner));
+                await client.SendAsync("ScannerChanged", Change(scanner,
+                    "\"HardwareProvider\":{\"HardwareProviderPluginGuid\":\"" + EmulatorPlugin + "\",\"HardwareProviderInstanceGuid\":\"" + provider + "\"}"));
+                await client.WaitForAsync("ScannerChanges", "\"HardwareProviderInstanceGuid\": \"" + provider + "\"");
+                await client.SendAsync("PluginChanged", "{\"Guid\":\"" + provider + "\",\"IsEnabled\":false}");
+                await client.WaitForAsync("PluginChanges", provider.ToString(), "\"IsEnabled\": false");
+            }
+            var file = Directory.GetFiles(Path.Combine(_service.Folder, "Data"), "*", SearchOption.AllDirectories).Single(f => f.Contains(scanner.ToString()));
+            for (var i = 0; i < 100 && !File.ReadAllText(file).Contains("<IsEnabled>False</IsEnabled>"); i++)
+                await Task.Delay(100);
+
+            _service = _service.Restart();
+            await using var restarted = await _service.ConnectAsync();
+            var state = await restarted.WaitForAsync("ScannerChanges", scanner.ToString(), "\"HardwareProviderInstanceGuid\"");
+            var reloaded = (string)JObject.Parse(state)["HardwareProvider"]["HardwareProviderInstanceGuid"];
+            // Only a provider that came back disabled echoes being enabled again.
+            await restarted.SendAsync("PluginChanged", "{\"Guid\":\"" + reloaded + "\",\"IsEnabled\":true}");
+            await restarted.WaitForAsync("PluginChanges", reloaded, "\"IsEnabled\": true");
         }
 
         [Fact]
