@@ -162,6 +162,32 @@ namespace Melbevik.Tests.Client
         }
 
         [Fact]
+        public void Camera_and_operator_strings_cleared_to_null_take_new_values_that_reach_a_second_client_core()
+        {
+            using var first = new ClientCore(_service);
+            using var second = new ClientCore(_service);
+            ClientCore.WaitUntil(() => first.Client.IsConnected && second.Client.IsConnected, "both connect");
+            first.Core.CameraCollection.AddNew();
+            first.Core.OperatorCollection.AddNew();
+            var camera = first.Core.CameraCollection.AsReadOnly().Single();
+            var op = first.Core.OperatorCollection.AsReadOnly().Single();
+
+            camera.RegistrationString = camera.UnRegistrationString = null;
+            op.RegistrationString = op.UnRegistrationString = null;
+            camera.RegistrationString = "CAM-IN";
+            camera.UnRegistrationString = "CAM-OUT";
+            op.RegistrationString = "OP-IN";
+            op.UnRegistrationString = "OP-OUT";
+
+            var other = second.Core;
+            ClientCore.WaitUntil(() => other.CameraCollection.ContainsKey(camera.Guid) && other.OperatorCollection.ContainsKey(op.Guid) &&
+                                       other.CameraCollection[camera.Guid].RegistrationString == "CAM-IN" &&
+                                       other.CameraCollection[camera.Guid].UnRegistrationString == "CAM-OUT" &&
+                                       other.OperatorCollection[op.Guid].RegistrationString == "OP-IN" &&
+                                       other.OperatorCollection[op.Guid].UnRegistrationString == "OP-OUT", "the new strings arrive");
+        }
+
+        [Fact]
         public void Stopped_client_disconnects_and_stops_mirroring()
         {
             using var first = new ClientCore(_service);
