@@ -109,6 +109,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
 
 
             // Create a DBI data descriptor with my connection preferences
+            DBIV34.GscLiveStream gscLiveStream = null;
             try
             {
                 
@@ -117,7 +118,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 ref gscCustomDataSize, ref actionProfileId);
                 var desc = new DBIV34.GscLiveStreamParameter(10, 10, 0, false, 0, 0, 0);
                 DBIV34.GscMediaTaskMode gscMediaTaskMode;
-                DBIV34.GscLiveStream gscLiveStream = _gscServer.Server.CreateLiveStream();
+                gscLiveStream = _gscServer.Server.CreateLiveStream();
                 IntPtr pHandle;
                 gscLiveStream.Open(ref liveStreamDescriptor,
                     DBIV34.GscLiveStreamConnectionType.ctTCPUnicast,
@@ -164,6 +165,11 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             {
                 OnErrorEvent(ex);
                 _decompressThreadFinishedWh.Set();
+            }
+            finally
+            {
+                if (gscLiveStream != null)
+                    gscLiveStream.Dispose();
             }
         }
 
