@@ -66,7 +66,14 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
             BackgroundWorker bw = sender as BackgroundWorker;
             Thread.CurrentThread.CurrentCulture = CultureInfo;
             Thread.CurrentThread.CurrentUICulture = CultureInfo;
-            Thread.CurrentThread.Name = "Gsc " + MediaChannel.Server.Address + " channel " + MediaChannel.Name + "(" + MediaChannel.GlobalNumber + ") decompression thread";
+            try
+            {
+                Thread.CurrentThread.Name = "Gsc " + MediaChannel.Server.Address + " channel " + MediaChannel.Name + "(" + MediaChannel.GlobalNumber + ") decompression thread";
+            }
+            catch (InvalidOperationException)
+            {
+                // .NET Framework names a thread once: a pooled thread keeps the name of an earlier stream.
+            }
 
             // LIVE STREAM DESCRIPTOR
             ElleviaMediaEmulationLevel emulationLevel = ElleviaMediaEmulationLevel.elNone;
