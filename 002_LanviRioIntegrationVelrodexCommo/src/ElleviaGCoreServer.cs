@@ -111,6 +111,9 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 				//пока вычитываем последнее событие
 				if(gdpack.AsInt64(out eve_id, 0, 0))
 				{
+					status.Dispose();
+					gdpack.Dispose();
+					gdset.Close();
 					return eve_id;
 				}
             }
@@ -544,9 +547,22 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                                                             var nt_guid2 = new Guid(nt_guid.Substring(start_pos, end_pos - start_pos));
                                                             //Read the fabric node by retrieved guid
                                                             ElleviaRegNode fabricNode = registry.FindNode(nt_guid2);
-                                                            var fanInfo = new ElleviaRegVariant();
-                                                            fabricNode.GetValueInfoByName("GlobalNumber", ref fanInfo);
-                                                            return fanInfo.Value.Int32Value;
+                                                            if (fabricNode != null)
+                                                            {
+                                                                var fanInfo = new ElleviaRegVariant();
+                                                                fabricNode.GetValueInfoByName("GlobalNumber", ref fanInfo);
+                                                                int globalNumber = fanInfo.Value.Int32Value;
+                                                                fanInfo.Dispose();
+                                                                fabricNode.Dispose();
+                                                                node_task?.Dispose();
+                                                                node_action_list?.Dispose();
+                                                                node_action?.Dispose();
+                                                                val_info.Dispose();
+                                                                action_node.Dispose();
+                                                                ev_settings.Dispose();
+                                                                registry.Dispose();
+                                                                return globalNumber;
+                                                            }
                                                         }
                                                     }
                                                 }
@@ -618,7 +634,12 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 					result = false;
 				//вернем результат
 				if (result == true)
+				{
+					status.Dispose();
+					gdpack.Dispose();
+					gdset.Close();
 					return true;
+				}
 			}
 			
 			status.Dispose();
