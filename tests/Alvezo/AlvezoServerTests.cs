@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using LanviRio.Integration.Velrodex.Common;
 using LanviRio.Integration.Velrodex.Common.Ellevia;
 using LanviRio.Integration.Velrodex.Common.Gsc;
@@ -70,6 +71,52 @@ namespace Melbevik.Tests.Alvezo
             WaitUntil(() => row != null, "event started");
             Assert.Equal("phone-1 42", row.Eventstring_d);
             Assert.Equal("4711", row.Eventstring_a);
+        }
+
+        [Fact]
+        public void A_live_stream_whose_channel_is_gone_ends_and_a_stop_waiting_for_it_returns()
+        {
+            using var ellevia = new ElleviaGCoreServer(IntPtr.Zero, "127.0.0.1", "admin", "secret");
+            using var dalriRio = new GscDalriRioServer(IntPtr.Zero, "127.0.0.2", "sysadmin", "masterkey");
+            WaitUntil(() => ellevia.Connected && dalriRio.Connected, "both servers connect");
+
+            foreach (var (server, stream) in new (GServer, GLiveStream)[] { (ellevia, new ElleviaLiveStream()), (dalriRio, new GscLiveStream()) })
+            {
+                Task stop = null;
+                // raised on the stream's worker while it is still busy: a caller stopping it now waits for its end
+                stream.ErrorEvent += (s, e) =>
+                {
+                    stop = Task.Run(stream.StopStream);
+                    Thread.Sleep(300);
+                };
+                try
+                {
+                    stream.StartStream(new GMediaChannel(server.GType, server, 999, 99, "Gone", "", stream), server);
+                    WaitUntil(() => stop != null, "the stream reports that its channel is gone");
+                    Assert.True(stop.Wait(5000), server.GetType().Name + ": the stop returns");
+                }
+                finally
+                {
+                    stream.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void Offscreen_viewer_averages_the_time_between_frames_from_the_second_frame_on()
+        {
+            using var server = new GscDalriRioServer(IntPtr.Zero, "127.0.0.2", "sysadmin", "masterkey");
+            WaitUntil(() => server.Connected, "server connects");
+            using var viewer = new GscOffScreenViewer();
+            var frames = 0;
+            viewer.DecompressedFrame += (s, e) => Interlocked.Increment(ref frames);
+
+            viewer.Start(server.MediaChannels.First());
+            WaitUntil(() => frames >= 3, "three frames");
+            viewer.Stop();
+
+            // the stand-in sends about ten frames a second
+            Assert.InRange(viewer.AverageTimeBetweenFramesMs, 1, 5000);
         }
     }
 }
