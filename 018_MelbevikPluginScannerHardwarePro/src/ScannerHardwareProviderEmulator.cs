@@ -67,5 +67,12 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Emulator.Server
         {
 
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _dataTransferDriver != null)
+                _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+            base.Dispose(disposing);
+        }
     }
 }
