@@ -75,5 +75,12 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Emulator.Client
         public override void SendState()
         {
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _dataTransferDriver != null)
+                _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+            base.Dispose(disposing);
+        }
     }
 }
