@@ -46,7 +46,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
         {
             _props.Dispose();
-            _wrapper.Dispose();
+            _wrapper?.Dispose();
         }
 
         #endregion Events
