@@ -88,7 +88,7 @@ namespace Melbevik.Apps.Client.Controls.Integration
                 prop.Dispose();
             }
 
-            _wrapper.Dispose();
+            _wrapper?.Dispose();
         }
 
         #endregion
