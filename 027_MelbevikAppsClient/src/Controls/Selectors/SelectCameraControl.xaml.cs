@@ -123,7 +123,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
         {
             _props.Dispose();
-            _wrapper.Dispose();
+            _wrapper?.Dispose();
         }
 
         private void EntityList_SelectedItemChanged(object sender, SelectionChangedEventArgs e)
