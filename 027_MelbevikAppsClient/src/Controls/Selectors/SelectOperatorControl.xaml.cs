@@ -41,8 +41,8 @@ namespace Melbevik.Apps.Client.Controls.Selectors
         {
             InitializeComponent();
 
-            // Disposal runs on dispatcher shutdown and expects InitializeInternal to have created
-            // _wrapper.
+            // Disposal runs on dispatcher shutdown; _wrapper exists only once InitializeInternal
+            // has run.
             Dispatcher.ShutdownStarted += Dispatcher_ShutdownStarted;
             _textColor = (Brush)Resources["TextBrush"];
         }
@@ -135,7 +135,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
         {
             _props.Dispose();
-            _wrapper.Dispose();
+            _wrapper?.Dispose();
         }
 
         private void OperatorList_SelectedItemChanged(object sender, SelectionChangedEventArgs e)
