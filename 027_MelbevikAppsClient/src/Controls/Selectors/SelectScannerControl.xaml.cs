@@ -129,7 +129,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
         private void Dispatcher_ShutdownStarted(object sender, EventArgs e)
         {
             this._props.Dispose();
-            this._wrapper.Dispose();
+            this._wrapper?.Dispose();
         }
 
         private void EntityList_SelectedItemChanged(object sender, SelectionChangedEventArgs e)
