@@ -269,9 +269,9 @@ namespace Melbevik.Apps.Client.Controls.Entity
 
         protected override void OnMouseRightButtonDown(MouseButtonEventArgs e)
         {
-            // Walks up the visual parents of the clicked element to the nearest TreeViewItem. If
+            // Walks up the visual parents of the clicked element to the nearest ListViewItem. If
             // one is found, it gets focus and the event is marked handled. Otherwise, the
-            // container of the current selection is deselected if it is a TreeViewItem. The base
+            // container of the current selection is deselected if it is a ListViewItem. The base
             // handler runs in both cases.
             var treeViewItem = VisualUpwardSearch(e.OriginalSource as DependencyObject);
 
@@ -282,7 +282,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
             }
             else
             {
-                var selectedTreeViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as TreeViewItem;
+                var selectedTreeViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as ListViewItem;
 
                 if (selectedTreeViewItem != null)
                 {
@@ -293,15 +293,15 @@ namespace Melbevik.Apps.Client.Controls.Entity
         }
 
         /// <summary>
-        /// Returns the element itself or its nearest visual ancestor that is a TreeViewItem, or
+        /// Returns the element itself or its nearest visual ancestor that is a ListViewItem, or
         /// null when there is none.
         /// </summary>
-        static TreeViewItem VisualUpwardSearch(DependencyObject source)
+        static ListViewItem VisualUpwardSearch(DependencyObject source)
         {
-            while (source != null && !(source is TreeViewItem))
+            while (source != null && !(source is ListViewItem))
                 source = VisualTreeHelper.GetParent(source);
 
-            return source as TreeViewItem;
+            return source as ListViewItem;
         }
 
         /// <summary>
