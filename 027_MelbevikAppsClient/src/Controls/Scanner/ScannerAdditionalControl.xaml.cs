@@ -109,7 +109,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         /// <summary>
         /// Handlers are removed from the previous scanner first, so a scanner that is no longer
         /// shown cannot refresh the controls. If the new selection is not an IScanner, the handlers
-        /// are dropped and the controls keep their last values.
+        /// are dropped and UpdateControls disables the panel.
         /// </summary>
         private void EntityControl_SelectedItemChanged(object? sender, SelectionChangedEventArgs e)
         {
@@ -138,9 +138,9 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                     scanner.OperatorWasResetToDefaultEvent += Scanner_OperatorWasResetToDefaultEvent;
                 }
                 scanner.PropertyChanged += Scanner_PropertyChanged;
-                _lastSelectedScanner = scanner;
-                UpdateControls();
             }
+            _lastSelectedScanner = scanner;
+            UpdateControls();
         }
 
         /// <summary>
