@@ -1004,7 +1004,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 
             if (menuJo.ContainsKey("Nodes"))
             {
-                var nodes = (JArray)menuJo.GetValue("Nodes");
+                var nodes = menuJo.GetValue("Nodes") as JArray;
                 if (nodes != null)
                 {
                     foreach (JObject nodeJo in nodes)
@@ -1697,6 +1697,9 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
                 BrivenexIntegration.Instance.BrivenexIntegrationServer.EventEvent -= BrivenexIntegrationServer_EventEvent;
                 BrivenexIntegration.Instance.BrivenexIntegrationServer.MediaFrameEvent -= BrivenexIntegrationServer_MediaFrameEvent;
                 BrivenexIntegration.Instance.PropertyChanged -= Instance_PropertyChanged;
+                if (_dataTransferDriver != null)
+                    _dataTransferDriver.PluginChangedEvent -= _dataTransferDriver_PluginChangedEvent;
+                CollectionsHolder.OperatorCollection.CollectionChanged -= OperatorCollection_CollectionChanged;
 
                 _videoServer.Dispose();
                 OperatorSettingsCollection.Dispose();
