@@ -102,7 +102,7 @@ namespace Melbevik.Core.Server
             if (state.ContainsKey(propertyName))
             {
                 var extraItems = new List<T>();
-                var destinationList = (JArray)state.GetValue(propertyName);
+                var destinationList = state.GetValue(propertyName) as JArray;
                 if (destinationList == null) return;
 
                 var targetProperty = GetType().GetProperty(propertyName);
