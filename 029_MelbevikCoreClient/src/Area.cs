@@ -176,7 +176,7 @@ namespace Melbevik.Core.Client
 			if (state.ContainsKey(propertyName))
 			{
 				System.Collections.Generic.List<T> removeList = new System.Collections.Generic.List<T>();
-				JArray collection = (JArray)state.GetValue(propertyName);
+				JArray collection = state.GetValue(propertyName) as JArray;
 				if (collection == null)
 				{
 					return;
