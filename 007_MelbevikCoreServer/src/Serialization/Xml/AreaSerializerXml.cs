@@ -69,7 +69,7 @@ namespace Melbevik.Core.Server.Serialization.Xml
 
             SerializeHelper.DeserializeEntityProperties(SerializableObject, XmlRoot);
 
-            foreach (XmlElement node in XmlRoot.ChildNodes)
+            foreach (XmlNode node in XmlRoot.ChildNodes)
             {
                 if (node.Name == "RegistrationStrings")
                 {

@@ -48,7 +48,7 @@ namespace Melbevik.Core.Server.Serialization.Xml
 
             SerializeHelper.DeserializeEntityProperties(SerializableObject, XmlRoot);
 
-            foreach (System.Xml.XmlElement node in XmlRoot.ChildNodes)
+            foreach (System.Xml.XmlNode node in XmlRoot.ChildNodes)
             {
                 if (node.Name == "RegistrationString")
                 {

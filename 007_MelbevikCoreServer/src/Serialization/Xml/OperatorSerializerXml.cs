@@ -49,7 +49,7 @@ namespace Melbevik.Core.Server.Serialization.Xml
             SerializableObject.LogLevel = LogRecordLevel.Critical;
 
             SerializeHelper.DeserializeEntityProperties(SerializableObject, XmlRoot);
-            foreach (System.Xml.XmlElement node in XmlRoot.ChildNodes)
+            foreach (System.Xml.XmlNode node in XmlRoot.ChildNodes)
             {
                 if (node.Name == "RegistrationString")
                 {

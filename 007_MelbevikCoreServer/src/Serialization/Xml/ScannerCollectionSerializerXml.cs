@@ -33,7 +33,7 @@ namespace Melbevik.Core.Server.Serialization.Xml
             var backupLevel = SerializableObject.LogLevel;
             SerializableObject.LogLevel = LogRecordLevel.Critical;
             SerializableObject.BeginUpdate();
-            foreach (System.Xml.XmlElement node in XmlRoot.ChildNodes)
+            foreach (System.Xml.XmlNode node in XmlRoot.ChildNodes)
             {
                 if (node.Name == "Scanner")
                 {

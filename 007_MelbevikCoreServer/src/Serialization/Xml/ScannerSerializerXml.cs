@@ -58,7 +58,7 @@ namespace Melbevik.Core.Server.Serialization.Xml
             SerializeHelper.DeserializeDynamicEntityReferenceProperties(SerializableObject, SerializableObject.Operator, XmlRoot, "Operator");
             SerializeHelper.DeserializeDynamicEntityReferenceProperties(SerializableObject, SerializableObject.Area, XmlRoot, "Area");
             
-            foreach (System.Xml.XmlElement node in XmlRoot.ChildNodes)
+            foreach (System.Xml.XmlNode node in XmlRoot.ChildNodes)
             {
                 if (node.Name == "HardwareProvider")
                 {

@@ -81,7 +81,7 @@ namespace Melbevik.Core.Server.Serialization.Xml
         /// </summary>
         internal static void DeserializeEntityProperties(Entity entity, XmlElement root)
         {
-            foreach (XmlElement child in root.ChildNodes)
+            foreach (XmlNode child in root.ChildNodes)
             {
                 if (child.Name == "Name")
                 {
@@ -113,7 +113,7 @@ namespace Melbevik.Core.Server.Serialization.Xml
         /// </summary>
         internal static void DeserializeDynamicEntityReferenceProperties(Entity entity, IDynamicEntityReference entityReference, XmlElement root, string nodeName)
         {
-            foreach (XmlElement child in root.ChildNodes)
+            foreach (XmlNode child in root.ChildNodes)
             {
                 if (child.Name != nodeName)
                 {
