@@ -357,7 +357,7 @@ internal partial class Module1
 	internal static unsafe void abg(GLib.TGLibDateTime* e, GLib.TGLibDateTimeMode DateTimeMode, long Milliseconds, short ATZBias)
 	{
 		long Milliseconds2 = ((DateTimeMode != GLib.TGLibDateTimeMode.tdtUTC) ? ((long)ATZBias * 60000L + Milliseconds) : Milliseconds);
-		abf(e, Milliseconds2, ATZBias);
+		SetMilliseconds(e, Milliseconds2, ATZBias);
 	}
 
 	internal static unsafe long abh(GLib.TGLibDateTime* e)
@@ -375,21 +375,21 @@ internal partial class Module1
 	{
 		long num = (*(long*)FileTime + 5000) / 10000;
 		long Milliseconds = ((DateTimeMode != GLib.TGLibDateTimeMode.tdtUTC) ? ((long)ATZBias * 60000L + num) : num);
-		abf(e, Milliseconds, ATZBias);
+		SetMilliseconds(e, Milliseconds, ATZBias);
 		return e;
 	}
 
-	internal static unsafe long abi(GLib.TGLibDateTime* e)
+	internal static unsafe long ToFileTime(GLib.TGLibDateTime* e)
 	{
 		return (((*(long*)e & 0xFFFFFFFFFFFFL) - *(short*)((nint)e + 6) * 60000) * 10000);
 	}
 
-	internal static unsafe int abj(GLib.TGLibDateTime* e)
+	internal static unsafe int GetTimeZoneBiasMilliseconds(GLib.TGLibDateTime* e)
 	{
 		return *(short*)((nint)e + 6) * 60000;
 	}
 
-	internal static unsafe short abk(GLib.TGLibDateTime* e)
+	internal static unsafe short GetTimeZoneBias(GLib.TGLibDateTime* e)
 	{
 		return *(short*)((nint)e + 6);
 	}
@@ -398,7 +398,7 @@ internal partial class Module1
 	{
 		long num = (*(long*)FileTime + 5000) / 10000;
 		long Milliseconds = ((DateTimeMode != GLib.TGLibDateTimeMode.tdtUTC) ? ((long)ATZBias * 60000L + num) : num);
-		abf(e, Milliseconds, ATZBias);
+		SetMilliseconds(e, Milliseconds, ATZBias);
 	}
 
 	internal static unsafe std.bo* zj(std.bo* e)
@@ -882,7 +882,7 @@ internal partial class Module1
 	{
 		short Value = (short)(0 - Convert.ToInt16(v.Offset.TotalMinutes));
 		long Milliseconds = (v.ToFileTime() + 5000) / 10000;
-		abf(e, Milliseconds, Value);
+		SetMilliseconds(e, Milliseconds, Value);
 		return e;
 	}
 
