@@ -156,7 +156,7 @@ internal partial class Module1
 			localMilliseconds = ATZBias * 60000 + Milliseconds;
 		}
 
-		vt(self, localMilliseconds, ATZBias);
+		SetMilliseconds(self, localMilliseconds, ATZBias);
 	}
 
 	internal static unsafe long DateTimeGetMilliseconds(GLib.TGLibDateTime* self)
@@ -184,7 +184,7 @@ internal partial class Module1
 			localMilliseconds = ATZBias * 60000 + milliseconds;
 		}
 
-		vt(self, localMilliseconds, ATZBias);
+		SetMilliseconds(self, localMilliseconds, ATZBias);
 		return self;
 	}
 
@@ -217,7 +217,7 @@ internal partial class Module1
 			localMilliseconds = ATZBias * 60000 + milliseconds;
 		}
 
-		vt(self, localMilliseconds, ATZBias);
+		SetMilliseconds(self, localMilliseconds, ATZBias);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
@@ -278,7 +278,7 @@ internal partial class Module1
 		var offset = value.Offset;
 		bias = (short)(-Convert.ToInt16(offset.TotalMinutes));
 
-		vt(self, (fileTime + 5000L) / 10000L, bias);
+		SetMilliseconds(self, (fileTime + 5000L) / 10000L, bias);
 		return self;
 	}
 
