@@ -36,7 +36,7 @@ internal partial class Module1
         if( DateTimeMode == GLib.TGLibDateTimeMode.gdmTimestamp )
         value = milliseconds; else
         value = ATZBias * 60000 + milliseconds;
-        bhu(dateTime, value, ATZBias);
+        SetMilliseconds(dateTime, value, ATZBias);
         return;
     }
     internal unsafe static std.cb* InitStdString(std.cb* str)
@@ -958,7 +958,7 @@ internal partial class Module1
         Int16 bias;
         bias = (Int16)(-System.Convert.ToInt16(offset.TotalMinutes));
 
-        bhu(dateTime, ((fileTime) + 5000L) / 10000L, bias);
+        SetMilliseconds(dateTime, ((fileTime) + 5000L) / 10000L, bias);
         return dateTime;
     }
 

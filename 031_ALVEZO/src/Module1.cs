@@ -1548,7 +1548,7 @@ internal unsafe partial class Module1
         {
             milliseconds = (long)ATZBias * 60000L + Milliseconds;
         }
-        bhu(self, milliseconds, ATZBias);
+        SetMilliseconds(self, milliseconds, ATZBias);
     }
     
     internal static unsafe long GetDateTimeMilliseconds(GLib.TGLibDateTime* self)
@@ -1578,7 +1578,7 @@ internal unsafe partial class Module1
         {
             milliseconds = (long)ATZBias * 60000L + num;
         }
-        bhu(self, milliseconds, ATZBias);
+        SetMilliseconds(self, milliseconds, ATZBias);
         return self;
     }
     
