@@ -183,14 +183,14 @@ internal partial class Module1
     internal static void CheckDBIResult(bool DBIResult)
     {
         if( ! DBIResult )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ReleaseReference(void* DataPtr)
     {
         if( ! ElleviaDBI_ReleaseReference(DataPtr) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -203,28 +203,28 @@ internal partial class Module1
     internal unsafe static void ServerSetConnectParams(Ellevia.TElleviaServer* server, Ellevia.TElleviaServerConnectParams* ConnectParams)
     {
         if( ! ElleviaServer_SetConnectParams(server, ConnectParams) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerSetFileParams(Ellevia.TElleviaServer* server, Ellevia.TElleviaServerFileParams* FileParams)
     {
         if( ! ElleviaServer_SetFileParams(server, FileParams) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerDisconnect(Ellevia.TElleviaServer* server, UInt32 TimeoutInMs)
     {
         if( ! ElleviaServer_Disconnect(server, TimeoutInMs) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerPing(Ellevia.TElleviaServer* server, UInt32 BytesToSend)
     {
         if( ! ElleviaServer_Ping(server, BytesToSend) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -233,7 +233,7 @@ internal partial class Module1
         *(Int64*)((byte*)dateTimeInfo + 8) = 0L;
         *(Int32*)dateTimeInfo = 208;
         if( ! ElleviaServer_GetDateTimeInfo(server, dateTimeInfo) )
-        dxa();
+        RaiseDBIError();
         return dateTimeInfo;
     }
 
@@ -241,7 +241,7 @@ internal partial class Module1
     {
         *(Int32*)serverInfo = 512;
         if( ! ElleviaServer_GetServerInfo(server, serverInfo) )
-        dxa();
+        RaiseDBIError();
         return serverInfo;
     }
 
@@ -249,28 +249,28 @@ internal partial class Module1
     {
         bip(licenceInfo, Ellevia.InitObjectWithDefaultValuesEnum.iovTimestamp);
         if( ! ElleviaServer_GetLicenceInfo(server, Reserved, licenceInfo) )
-        dxa();
+        RaiseDBIError();
         return licenceInfo;
     }
 
     internal unsafe static void ServerReleaseLicence(Ellevia.TElleviaServer* server, UInt32 LicenceType, _GUID* Resource)
     {
         if( ! ElleviaServer_ReleaseLicence(server, LicenceType, Resource) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerWriteTemplates(Ellevia.TElleviaServer* server, Ellevia.TTemplateCommand* Commands, UInt32 CommandCount)
     {
         if( ! ElleviaServer_WriteTemplates(server, Commands, CommandCount) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerReadMetaData(Ellevia.TElleviaServer* server, UInt32 Reserved, UInt32* MetaDataSize, void** MetaData, _GUID* MetaDataKind, bool* ChecksumValid)
     {
         if( ! ElleviaServer_ReadMetaData(server, Reserved, MetaDataSize, MetaData, MetaDataKind, ChecksumValid) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -278,35 +278,35 @@ internal partial class Module1
     internal unsafe static void ServerStoreVCAData(Ellevia.TElleviaServer* server, Ellevia.TVCADataInW* VCAData)
     {
         if( ! ElleviaServer_StoreVCAData(server, VCAData, 1, false, 1) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerStoreVCAData(Ellevia.TElleviaServer* server, Ellevia.TVCADataInW* VCAData, bool NeedDataID)
     {
         if( ! ElleviaServer_StoreVCAData(server, VCAData, 1, NeedDataID, 1) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerStoreVCAData(Ellevia.TElleviaServer* server, Ellevia.TVCADataInW* VCAData, UInt32 VCADataCount)
     {
         if( ! ElleviaServer_StoreVCAData(server, VCAData, VCADataCount, false, 1) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ServerStoreVCAData(Ellevia.TElleviaServer* server, Ellevia.TVCADataInW* VCAData, UInt32 VCADataCount, bool NeedDataID)
     {
         if( ! ElleviaServer_StoreVCAData(server, VCAData, VCADataCount, NeedDataID, 1) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static Ellevia.TSQLFieldDef* FieldDefsFindField(Ellevia.TElleviaSQLFieldDefs* fieldDefs, Ellevia.TSQLFieldDef* fieldDef, sbyte* TableOrQualifiedFieldName, sbyte* FieldName)
     {
         if( ! ElleviaDataSet_FindField(fieldDefs, fieldDef, TableOrQualifiedFieldName, FieldName, 0) )
-        dxa();
+        RaiseDBIError();
         return fieldDef;
     }
 
@@ -319,28 +319,28 @@ internal partial class Module1
     internal unsafe static void DataSetSetSQLStatement(Ellevia.TElleviaDataSet* dataSet, Char* SQLStatement)
     {
         if( ! ElleviaDataSet_SetSQLStatementW(dataSet, SQLStatement) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void DataSetOpen(Ellevia.TElleviaDataSet* dataSet, Ellevia.TDataSetOptions DataSetOptions)
     {
         if( ! ElleviaDataSet_Open(dataSet, DataSetOptions) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void DataSetOpen(Ellevia.TElleviaDataSet* dataSet, Char* SQLStatement, Ellevia.TDataSetOptions DataSetOptions)
     {
         if( ! ElleviaDataSet_OpenSqlW(dataSet, SQLStatement, DataSetOptions) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void DataSetClose(Ellevia.TElleviaDataSet* dataSet)
     {
         if( ! ElleviaDataSet_Close(dataSet) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -359,49 +359,49 @@ internal partial class Module1
     internal unsafe static void LiveStreamOpen(Ellevia.TElleviaLiveStream* stream, Ellevia.TLiveStreamDescriptor* Descriptor, Ellevia.TLiveStreamConnectionType ConnectionType, void** ReceiveNotification, Ellevia.TMediaTaskMode* TaskMode, Ellevia.TLiveStreamParameter* StreamParameter)
     {
         if( ! ElleviaLiveStream_Open(stream, Descriptor, ConnectionType, ReceiveNotification, TaskMode, StreamParameter) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void LiveStreamStart(Ellevia.TElleviaLiveStream* stream)
     {
         if( ! ElleviaLiveStream_Start(stream) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void LiveStreamStop(Ellevia.TElleviaLiveStream* stream)
     {
         if( ! ElleviaLiveStream_Stop(stream) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void LiveStreamClose(Ellevia.TElleviaLiveStream* stream, bool Wait)
     {
         if( ! ElleviaLiveStream_Close(stream, Wait) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void LiveStreamDoneData(Ellevia.TElleviaLiveStream* stream, Ellevia.TLiveStreamData* StreamData, bool DoReleaseData, Ellevia.LiveStreamStatisticsMode StatisticsMode, UInt32 AverageFrameDistanceInMs)
     {
         if( ! ElleviaLiveStream_DoneData(stream, StreamData, DoReleaseData, StatisticsMode, AverageFrameDistanceInMs) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void LiveStreamPeekPicture(Ellevia.TElleviaLiveStream* stream)
     {
         if( ! ElleviaLiveStream_PeekPicture(stream) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void LiveStreamRestartStream(Ellevia.TElleviaLiveStream* stream)
     {
         if( ! ElleviaLiveStream_RestartStream(stream) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -414,14 +414,14 @@ internal partial class Module1
     internal unsafe static void PlcCloseCallback(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_CloseCallback(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSubscribeActionsAll(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_SubscribeActionsAll(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -442,14 +442,14 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeActionsByCode(plc, count, codes) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSubscribeEventsAll(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_SubscribeEventsAll(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -470,28 +470,28 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 3);
         if( ! ElleviaPLC_SubscribeEventsByID(plc, count, ids) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcUnsubscribeAll(Ellevia.TElleviaPLC* plc, bool UnsubscribeActions, bool UnsubscribeEvents)
     {
         if( ! ElleviaPLC_UnsubscribeAll(plc, UnsubscribeActions, UnsubscribeEvents) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSendAction(Ellevia.TElleviaPLC* plc, UInt32 BufferSize, void* ActionBuffer)
     {
         if( ! ElleviaPLC_SendAction(plc, BufferSize, ActionBuffer) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static bool PlcStartEventByTypeIDEx(Ellevia.TElleviaPLC* plc, Int64* EventTypeID, Ellevia.TElleviaPlcEventDataSet* EventData, Ellevia.TElleviaPlcEventCommandResult* Result, Int64* ForeignKey)
     {
         if( ! ElleviaPLC_StartEventByTypeIDEx(plc, EventTypeID, EventData, Result, ForeignKey) )
-        dxa();
+        RaiseDBIError();
 
         bool hasEvent;
         if( *(Int64*)((byte*)Result + 8) != 0 )
@@ -504,7 +504,7 @@ internal partial class Module1
     internal unsafe static bool PlcStopEventByTypeID(Ellevia.TElleviaPLC* plc, Int64* EventTypeID, Ellevia.TElleviaPlcEventDataSet* EventData, Ellevia.TElleviaPlcEventCommandResult* Result)
     {
         if( ! ElleviaPLC_StopEventByTypeID(plc, EventTypeID, EventData, Result) )
-        dxa();
+        RaiseDBIError();
 
         bool hasEvent;
         if( *(Int64*)((byte*)Result + 8) != 0 )
@@ -517,7 +517,7 @@ internal partial class Module1
     internal unsafe static bool PlcStopEventByName(Ellevia.TElleviaPLC* plc, Char* EventName, Ellevia.TElleviaPlcEventDataSet* EventData, Ellevia.TElleviaPlcEventCommandResult* Result)
     {
         if( ! ElleviaPLC_StopEventByName(plc, EventName, EventData, Result) )
-        dxa();
+        RaiseDBIError();
 
         bool hasEvent;
         if( *(Int64*)((byte*)Result + 8) != 0 )
@@ -530,7 +530,7 @@ internal partial class Module1
     internal unsafe static bool PlcStopEventByID(Ellevia.TElleviaPLC* plc, Int64* EventID, Ellevia.TElleviaPlcEventDataSet* EventData, Ellevia.TElleviaPlcEventCommandResult* Result)
     {
         if( ! ElleviaPLC_StopEventByID(plc, EventID, EventData, Result) )
-        dxa();
+        RaiseDBIError();
 
         bool hasEvent;
         if( *(Int64*)((byte*)Result + 8) != 0 )
@@ -543,7 +543,7 @@ internal partial class Module1
     internal unsafe static bool PlcStoreEventDataByTypeID(Ellevia.TElleviaPLC* plc, Int64* EventTypeID, Ellevia.TElleviaPlcEventDataSet* EventData, Ellevia.TElleviaPlcEventCommandResult* Result)
     {
         if( ! ElleviaPLC_StoreEventDataByTypeID(plc, EventTypeID, EventData, Result) )
-        dxa();
+        RaiseDBIError();
 
         bool hasEvent;
         if( *(Int64*)((byte*)Result + 8) != 0 )
@@ -556,7 +556,7 @@ internal partial class Module1
     internal unsafe static void PlcSubscribeBlockingFiltersAll(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_SubscribeBlockingFiltersAll(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -577,7 +577,7 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 4);
         if( ! ElleviaPLC_SubscribeBlockingFiltersByID(plc, count, ids) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -598,154 +598,154 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeBlockingFiltersByName(plc, count, names) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSetBlockingFilter(Ellevia.TElleviaPLC* plc, UInt32 BFCount, Ellevia.TElleviaPlcBlockingFilterAsGuid* BFGuid)
     {
         if( ! ElleviaPLC_SetBlockingFilterByID(plc, BFCount, BFGuid) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSetBlockingFilter(Ellevia.TElleviaPLC* plc, UInt32 BFCount, Ellevia.TElleviaPlcBlockingFilterAsString* BFName)
     {
         if( ! ElleviaPLC_SetBlockingFilterByName(plc, BFCount, BFName) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStartTour(Ellevia.TElleviaPLC* plc, Int32 GlobalNo, Int32 TourID)
     {
         if( ! ElleviaPLC_StartTourByID(plc, GlobalNo, TourID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStartTour(Ellevia.TElleviaPLC* plc, Int32 GlobalNo, Char* TourName)
     {
         if( ! ElleviaPLC_StartTourByName(plc, GlobalNo, TourName) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcPauseTour(Ellevia.TElleviaPLC* plc, Int32 GlobalNo)
     {
         if( ! ElleviaPLC_PauseTour(plc, GlobalNo) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcResumeTour(Ellevia.TElleviaPLC* plc, Int32 GlobalNo)
     {
         if( ! ElleviaPLC_ResumeTour(plc, GlobalNo) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcPrevTourPosition(Ellevia.TElleviaPLC* plc, Int32 GlobalNo)
     {
         if( ! ElleviaPLC_PrevTourPosition(plc, GlobalNo) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcNextTourPosition(Ellevia.TElleviaPLC* plc, Int32 GlobalNo)
     {
         if( ! ElleviaPLC_NextTourPosition(plc, GlobalNo) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStopTour(Ellevia.TElleviaPLC* plc, Int32 GlobalNo)
     {
         if( ! ElleviaPLC_StopTour(plc, GlobalNo) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStartCycle(Ellevia.TElleviaPLC* plc, Int32 ViewerID, Int32 CycleID)
     {
         if( ! ElleviaPLC_StartCycleByID(plc, ViewerID, CycleID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStartCycle(Ellevia.TElleviaPLC* plc, Int32 ViewerID, Char* CycleName)
     {
         if( ! ElleviaPLC_StartCycleByName(plc, ViewerID, CycleName) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcPauseCycle(Ellevia.TElleviaPLC* plc, Int32 ViewerID)
     {
         if( ! ElleviaPLC_PauseCycle(plc, ViewerID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcResumeCycle(Ellevia.TElleviaPLC* plc, Int32 ViewerID)
     {
         if( ! ElleviaPLC_ResumeCycle(plc, ViewerID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcPrevCycleChannel(Ellevia.TElleviaPLC* plc, Int32 ViewerID)
     {
         if( ! ElleviaPLC_PrevCycleChannel(plc, ViewerID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcNextCycleChannel(Ellevia.TElleviaPLC* plc, Int32 ViewerID)
     {
         if( ! ElleviaPLC_NextCycleChannel(plc, ViewerID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStopCycle(Ellevia.TElleviaPLC* plc, Int32 ViewerID)
     {
         if( ! ElleviaPLC_StopCycle(plc, ViewerID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStartTimer(Ellevia.TElleviaPLC* plc, Int32 TimerID)
     {
         if( ! ElleviaPLC_StartTimerByID(plc, TimerID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStartTimer(Ellevia.TElleviaPLC* plc, Char* TimerName)
     {
         if( ! ElleviaPLC_StartTimerByName(plc, TimerName) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStopTimer(Ellevia.TElleviaPLC* plc, Int32 TimerID)
     {
         if( ! ElleviaPLC_StopTimerByID(plc, TimerID) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcStopTimer(Ellevia.TElleviaPLC* plc, Char* TimerName)
     {
         if( ! ElleviaPLC_StopTimerByName(plc, TimerName) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSubscribeToursAll(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_SubscribeToursAll(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -766,7 +766,7 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeToursByID(plc, count, ids) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -787,14 +787,14 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeToursByName(plc, count, names) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSubscribeCyclesAll(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_SubscribeCyclesAll(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -815,7 +815,7 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeCyclesByID(plc, count, ids) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -836,14 +836,14 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeCyclesByName(plc, count, names) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcSubscribeTimersAll(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_SubscribeTimersAll(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -864,7 +864,7 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeTimersByID(plc, count, ids) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -885,28 +885,28 @@ internal partial class Module1
         UInt32 count;
         count = (UInt32)((Int32)(last - first) >> 2);
         if( ! ElleviaPLC_SubscribeTimersByName(plc, count, names) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcUnsubscribeTours(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_UnsubscribeTours(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcUnsubscribeCycles(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_UnsubscribeCycles(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void PlcUnsubscribeTimers(Ellevia.TElleviaPLC* plc)
     {
         if( ! ElleviaPLC_UnsubscribeTimers(plc) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -924,14 +924,14 @@ internal partial class Module1
     internal unsafe static void ConcurrentSearchClear(Ellevia.TConcurrentSearch* search)
     {
         if( ! ConcurrentSearch_Clear(search) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
     internal unsafe static void ConcurrentSearchAbort(Ellevia.TConcurrentSearch* search)
     {
         if( ! ConcurrentSearch_Abort(search) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 
@@ -943,7 +943,7 @@ internal partial class Module1
     internal unsafe static void IPCFilterRefresh(Ellevia.TIPCFilterList* filterList)
     {
         if( ! IPCFilter_Refresh(filterList) )
-        dxa();
+        RaiseDBIError();
         return;
     }
 

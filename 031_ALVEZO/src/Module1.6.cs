@@ -1,7 +1,7 @@
 /*
  * Wraps native setup-registry calls, and the standard-library strings, vectors and iterators they
  * exchange, treating every pointer and size as a 4-byte int. Each registry and node wrapper passes
- * its arguments to one native ElleviaRegistry_ or ElleviaRegNode_ function and calls dxa when that
+ * its arguments to one native ElleviaRegistry_ or ElleviaRegNode_ function and calls RaiseDBIError when that
  * function returns false, so callers get a void or result-pointer method instead of a status flag.
  * The container helpers read raw memory directly. A vector is three words: begin, end and capacity
  * end. An iterator is one word holding an address. A string keeps its length at offset 16 and its
@@ -331,12 +331,12 @@ internal partial class Module1 {
         ElleviaRegistry_Destroy((Ellevia.TElleviaRegistry*)Ptr);
     }
     /// <summary>
-    /// Like every wrapper below, calls the native function once and calls dxa only when it returns
+    /// Like every wrapper below, calls the native function once and calls RaiseDBIError only when it returns
     /// false.
     /// </summary>
     internal static unsafe void ClearRegistry(Ellevia.TElleviaRegistry* registry, _GUID* RootID) {
         if (!ElleviaRegistry_Clear(registry, RootID)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -345,7 +345,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void ReadRegistryNodes(Ellevia.TElleviaRegistry* registry, Ellevia.TElleviaSetupReadRequest* ReadRequest, uint RequestCount) {
         if (!ElleviaRegistry_ReadNodes(registry, ReadRequest, RequestCount)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -353,7 +353,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void WriteRegistryNodes(Ellevia.TElleviaRegistry* registry, Ellevia.TElleviaSetupWriteRequest* WriteRequest, uint RequestCount, [MarshalAs(UnmanagedType.U1)] bool Reload) {
         if (!ElleviaRegistry_WriteNodes(registry, WriteRequest, RequestCount, Reload)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -361,7 +361,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void WriteRegistryNodes(Ellevia.TElleviaRegistry* registry, Ellevia.TElleviaWriteNodesEx* Cmd) {
         if (!ElleviaRegistry_WriteNodesEx(registry, Cmd)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -370,12 +370,12 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void CloneRegistryByPath(Ellevia.TElleviaRegistry* registry, Ellevia.TElleviaRegistry* Clone, char* path) {
         if (!ElleviaRegistry_CloneByPath(registry, Clone, path)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     internal static unsafe void GetHardwareInfo(Ellevia.TElleviaRegistry* registry, Ellevia.THardwareInfoType HardwareInfoType) {
         if (!ElleviaRegistry_GetHardwareInfo(registry, HardwareInfoType)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -383,7 +383,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void LoadRegistryFile(Ellevia.TElleviaRegistry* registry, char* Filename, uint* RegistryType, [MarshalAs(UnmanagedType.U1)] bool CheckModified) {
         if (!ElleviaRegistry_LoadFileW(registry, Filename, RegistryType, CheckModified)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -391,7 +391,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void LoadCustomRegistryFile(Ellevia.TElleviaRegistry* registry, char* Filename, uint* RegistryKind, uint* RegistryType, [MarshalAs(UnmanagedType.U1)] bool CheckModified) {
         if (!ElleviaRegistry_LoadCustomFile(registry, Filename, RegistryKind, RegistryType, CheckModified)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -399,7 +399,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void SaveRegistryFile(Ellevia.TElleviaRegistry* registry, char* Filename, uint RegistryType) {
         if (!ElleviaRegistry_SaveFileW(registry, Filename, RegistryType)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -407,18 +407,18 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe _GUID* GetNodeId(Ellevia.TElleviaRegNode* node, _GUID* result) {
         if (!ElleviaRegNode_NodeID(node, result)) {
-            dxa();
+            RaiseDBIError();
         }
         return result;
     }
     internal static unsafe void RenameSubNode(Ellevia.TElleviaRegNode* node, sbyte* CurNodeName, sbyte* NewNodeName) {
         if (!ElleviaRegNode_RenameSubNode(node, CurNodeName, NewNodeName)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     internal static unsafe void RenameValue(Ellevia.TElleviaRegNode* node, sbyte* CurValueName, sbyte* NewValueName) {
         if (!ElleviaRegNode_RenameValue(node, CurValueName, NewValueName)) {
-            dxa();
+            RaiseDBIError();
         }
     }
     /// <summary>
@@ -427,14 +427,14 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe _FILETIME* ReadFileTime(Ellevia.TElleviaRegNode* node, _FILETIME* result, sbyte* ValueName, _FILETIME* DefaultValue, bool* DefaultValueUsed) {
         if (!ElleviaRegNode_ReadFileTime(node, ValueName, result, DefaultValue, DefaultValueUsed)) {
-            dxa();
+            RaiseDBIError();
         }
         return result;
     }
     internal static unsafe GLib.TGLibDateTime* ReadDateTime(Ellevia.TElleviaRegNode* node, GLib.TGLibDateTime* result, sbyte* ValueName, GLib.TGLibDateTime* DefaultValue, bool* DefaultValueUsed) {
         *(long*)result = 0L;
         if (!ElleviaRegNode_ReadDateTime(node, ValueName, result, DefaultValue, DefaultValueUsed)) {
-            dxa();
+            RaiseDBIError();
         }
         return result;
     }

@@ -56,7 +56,7 @@ internal partial class Module1
     {
         if (!ElleviaPLC_Notification_GetActionData(@this, Data))
         {
-            dxa();
+            RaiseDBIError();
         }
     }
 
@@ -64,7 +64,7 @@ internal partial class Module1
     {
         if (!ElleviaPLC_Notification_GetEventData(@this, Data))
         {
-            dxa();
+            RaiseDBIError();
         }
     }
 
@@ -72,7 +72,7 @@ internal partial class Module1
     {
         if (!ElleviaPLC_Notification_GetBlockingFilterData(@this, Data))
         {
-            dxa();
+            RaiseDBIError();
         }
     }
 
@@ -80,7 +80,7 @@ internal partial class Module1
     {
         if (!ElleviaPLC_Notification_GetTourData(@this, Data))
         {
-            dxa();
+            RaiseDBIError();
         }
     }
 
@@ -88,7 +88,7 @@ internal partial class Module1
     {
         if (!ElleviaPLC_Notification_GetCycleData(@this, Data))
         {
-            dxa();
+            RaiseDBIError();
         }
     }
 
@@ -96,7 +96,7 @@ internal partial class Module1
     {
         if (!ElleviaPLC_Notification_GetTimerData(@this, Data))
         {
-            dxa();
+            RaiseDBIError();
         }
     }
 
