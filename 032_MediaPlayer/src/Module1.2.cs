@@ -682,25 +682,25 @@ internal partial class Module1 {
         return self;
     }
     /// <summary>
-    /// Turns a false result into a call to bvt, while true returns with no effect. Each wrapper
+    /// Turns a false result into a call to RaiseGMPError, while true returns with no effect. Each wrapper
     /// below follows this pattern with the bool returned by its native call.
     /// </summary>
     internal static void CheckErrorResult([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool ErrorResult) {
         if (!ErrorResult) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
-    /// Applies the mode through a global call that takes no viewer; a failure goes to bvt.
+    /// Applies the mode through a global call that takes no viewer; a failure goes to RaiseGMPError.
     /// </summary>
     internal static void SetFourCCMode(ElleviaGlobalTypes.TFourCCMode AFourCCMode) {
         if (!GMP_SetFourCCMode(AFourCCMode)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static void SetViewerClearColor(uint AColor) {
         if (!GMP_SetViewerClearColor(AColor)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -711,16 +711,16 @@ internal partial class Module1 {
         Decompressor_Destroy((Ellevia.TElleviaDecompressor*)Ptr);
     }
     /// <summary>
-    /// Buffer, MediaDesc and AFormat are forwarded as given, and a false result goes to bvt.
+    /// Buffer, MediaDesc and AFormat are forwarded as given, and a false result goes to RaiseGMPError.
     /// </summary>
     internal static unsafe void TElleviaDecompressor_DecompressImage(Ellevia.TElleviaDecompressor* self, Ellevia.TElleviaDecompBuffer* Buffer, Ellevia.TElleviaMediaDesc* MediaDesc, Ellevia.TDecompBufferFormat AFormat) {
         if (!Decompressor_DecompressImage(self, Buffer, MediaDesc, AFormat)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaDecompressor_RegisterDecompressorCallback(Ellevia.TElleviaDecompressor* self, uint Order, Ellevia.IDecompressorRenderCallback* CallBackToRegister) {
         if (!Decompressor_RegisterDecompressorCallback(self, Order, CallBackToRegister)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -728,7 +728,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void TElleviaDecompressor_DeregisterDecompressorCallback(Ellevia.TElleviaDecompressor* self, _GUID* vcaCallback) {
         if (!Decompressor_DeregisterDecompressorCallback(self, vcaCallback)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_Release(void* Ptr) {
@@ -736,7 +736,7 @@ internal partial class Module1 {
     }
     internal static unsafe void TElleviaViewer_SetClientWindow(Ellevia.TElleviaViewer* self, HWND__* AClientWnd) {
         if (!Viewer_SetClientWindow(self, AClientWnd)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -746,7 +746,7 @@ internal partial class Module1 {
     internal static unsafe void TElleviaViewer_SetPicAdjustParams(Ellevia.TElleviaViewer* self, Ellevia.TPicAdjust* Params) {
         *(int*)Params = 32;
         if (!Viewer_SetPicAdjustParams(self, Params)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -756,7 +756,7 @@ internal partial class Module1 {
     internal static unsafe void TElleviaViewer_GetPicAdjustParams(Ellevia.TElleviaViewer* self, Ellevia.TPicAdjust* Params) {
         *(int*)Params = 32;
         if (!Viewer_GetPicAdjustParams(self, Params)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -765,7 +765,7 @@ internal partial class Module1 {
     internal static unsafe void TElleviaViewer_SetTextParams(Ellevia.TElleviaViewer* self, Ellevia.TViewTextParams* Params) {
         *(int*)Params = 176;
         if (!Viewer_SetTextParams(self, Params)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -775,19 +775,19 @@ internal partial class Module1 {
     internal static unsafe void TElleviaViewer_SetPlayParams(Ellevia.TElleviaViewer* self, Ellevia.TPlayerParams* Params) {
         *(int*)Params = 40;
         if (!Viewer_SetPlayParams(self, Params)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_GetTextParams(Ellevia.TElleviaViewer* self, Ellevia.TViewTextParams* Params) {
         *(int*)Params = 176;
         if (!Viewer_GetTextParams(self, Params)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_GetPlayParams(Ellevia.TElleviaViewer* self, Ellevia.TPlayerParams* Params) {
         *(int*)Params = 40;
         if (!Viewer_GetPlayParams(self, Params)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -796,46 +796,46 @@ internal partial class Module1 {
     internal static unsafe void TElleviaViewer_GetStatus(Ellevia.TElleviaViewer* self, Ellevia.TViewerStatus* Status) {
         *(int*)Status = 64;
         if (!Viewer_GetStatus(self, Status)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_Refresh(Ellevia.TElleviaViewer* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Decompress) {
         if (!Viewer_Refresh(self, Decompress)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_Zoom(Ellevia.TElleviaViewer* self, tagRECT ZoomRect, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Enabled) {
         if (!Viewer_Zoom(self, ZoomRect, Enabled)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_MOS(Ellevia.TElleviaViewer* self, tagRECT MOSRect, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Enabled) {
         if (!Viewer_MOS(self, MOSRect, Enabled)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_Clear(Ellevia.TElleviaViewer* self, int Color, char* Text) {
         if (!Viewer_Clear(self, Color, Text)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
-    /// AImageRect is an output filled by the native call; bvt is called when that call returns
+    /// AImageRect is an output filled by the native call; RaiseGMPError is called when that call returns
     /// false.
     /// </summary>
     internal static unsafe void TElleviaViewer_GetLetterBoxedPillarBoxedRect(Ellevia.TElleviaViewer* self, tagRECT* AImageRect) {
         if (!Viewer_GetLetterBoxedPillarBoxedRect(self, AImageRect)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_ShowProperties(Ellevia.TElleviaViewer* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Show) {
         if (!Viewer_ShowProperties(self, Show)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_PlayGscMedia(Ellevia.TElleviaViewer* self, Ellevia.TElleviaMediaDesc* MediaDesc, char* Text) {
         if (!Viewer_PlayGscMedia(self, MediaDesc, Text)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -844,12 +844,12 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void TElleviaViewer_RenderYUVImage(Ellevia.TElleviaViewer* self, void* pData, int DataSize, int Width, int Height, int Pitch, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Yonly, char* Text) {
         if (!Viewer_RenderYUVImage(self, pData, DataSize, Width, Height, Pitch, Yonly, Text)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_RenderDecompressedImage(Ellevia.TElleviaViewer* self, Ellevia.TElleviaDecompBuffer* Buffer, char* Text) {
         if (!Viewer_RenderDecompressedImage(self, Buffer, Text)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -862,17 +862,17 @@ internal partial class Module1 {
             *(int*)AParams = 40;
         }
         if (!Viewer_ConnectStream(self, AConnectData, AParams)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_Disconnect(Ellevia.TElleviaViewer* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool AWait) {
         if (!Viewer_Disconnect(self, AWait)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_SetPlayMode(Ellevia.TElleviaViewer* self, ElleviaGlobalTypes.TPlayMode APlayMode) {
         if (!Viewer_SetPlayMode(self, APlayMode)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -881,22 +881,22 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void TElleviaViewer_PlayFromTime(Ellevia.TElleviaViewer* self, GLib.TGLibDateTime* ATime, GLib.TGLibDateTimeMode ADateTimeMode, ElleviaGlobalTypes.TPlayMode APlayMode, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool AWait) {
         if (!Viewer_PlayFromTime(self, ATime, ADateTimeMode, APlayMode, AWait)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_PlayEventImages(Ellevia.TElleviaViewer* self, Ellevia.TElleviaAlarmPlayMode AAlarmPlayMode, long AEventID, long AStopHintID, int ARingBuffer) {
         if (!Viewer_PlayEventImages(self, AAlarmPlayMode, AEventID, AStopHintID, ARingBuffer)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_SelectMaster(Ellevia.TElleviaViewer* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Select) {
         if (!Viewer_SelectMaster(self, Select)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_Synchronize(Ellevia.TElleviaViewer* self, Ellevia.TElleviaViewer* HSyncViewer, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Sync) {
         if (!Viewer_Synchronize(self, HSyncViewer, Sync)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -906,17 +906,17 @@ internal partial class Module1 {
     internal static unsafe void TElleviaViewer_SynchronizeList(Ellevia.TElleviaViewer* self, Ellevia.TViewerList* SyncViewerList, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Sync) {
         *(int*)SyncViewerList = 16;
         if (!Viewer_SynchronizeList(self, SyncViewerList, Sync)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_SetOffscreenViewerSize(Ellevia.TElleviaViewer* self, uint AWidth, uint AHeight, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool AScaleToSize) {
         if (!Viewer_SetOffscreenViewerSize(self, AWidth, AHeight, AScaleToSize)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_OverrideLiveStreamFrameDistance(Ellevia.TElleviaViewer* self, uint AvrgFrameDistanceInMs) {
         if (!Viewer_OverrideLiveStreamFrameDistance(self, AvrgFrameDistanceInMs)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -925,12 +925,12 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void TElleviaViewer_RegisterDecompressorCallback(Ellevia.TElleviaViewer* self, uint Order, Ellevia.IDecompressorRenderCallback* CallBackToRegister) {
         if (!Viewer_RegisterDecompressorCallback(self, Order, CallBackToRegister)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaViewer_DeregisterDecompressorCallback(Ellevia.TElleviaViewer* self, _GUID* vcaCallback) {
         if (!Viewer_DeregisterDecompressorCallback(self, vcaCallback)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -943,7 +943,7 @@ internal partial class Module1 {
         Export_Destroy((Ellevia.TElleviaMPExport*)Ptr);
     }
     /// <summary>
-    /// The result of Export_Abort is not checked, so this wrapper never reaches bvt.
+    /// The result of Export_Abort is not checked, so this wrapper never reaches RaiseGMPError.
     /// </summary>
     internal static unsafe void TElleviaMPExport_Abort(Ellevia.TElleviaMPExport* self) {
         Export_Abort(self);
@@ -954,18 +954,18 @@ internal partial class Module1 {
     internal static unsafe void TElleviaMPExport_SetOptions(Ellevia.TElleviaMPExport* self, Ellevia.TBackupOptions* ABackupOptions) {
         *(int*)ABackupOptions = 16;
         if (!Export_SetOptions(self, ABackupOptions)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaMPExport_SetDVDWriterOptions(Ellevia.TElleviaMPExport* self, Ellevia.TDVDWriterParams* AOptions) {
         *(int*)AOptions = 24;
         if (!Export_SetDVDWriterOptions(self, AOptions)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaMPExport_NewMediaInserted(Ellevia.TElleviaMPExport* self) {
         if (!Export_NewMediaInserted(self)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -987,7 +987,7 @@ internal partial class Module1 {
         uint count;
         count = (uint)((int)((nint)last - (nint)first) / 20);
         if (!Export_SetDatabaseInfo(self, AConnectData, count, records, AServerName)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -996,7 +996,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void TElleviaMPExport_ExportDatabaseSilent(Ellevia.TElleviaMPExport* self, Ellevia.TBackupParams* ABackupParams) {
         if (!Export_ExportDatabaseSilent(self, ABackupParams)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaDecompBuffer_Release(void* Ptr) {
@@ -1004,21 +1004,21 @@ internal partial class Module1 {
     }
     internal static unsafe void TElleviaDecompBuffer_SetColorFormat(Ellevia.TElleviaDecompBuffer* self, Ellevia.TDecompBufferFormat AFormat) {
         if (!DecompBuffer_SetColorFormat(self, AFormat)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
-    /// All four outputs come from the native call; bvt is reached if that call returns false.
+    /// All four outputs come from the native call; RaiseGMPError is reached if that call returns false.
     /// GetYBufPointer below follows the same pattern.
     /// </summary>
     internal static unsafe void TElleviaDecompBuffer_GetBufPointer(Ellevia.TElleviaDecompBuffer* self, void** ABuf, uint* AWidth, uint* AHeight, uint* APitch) {
         if (!DecompBuffer_GetBufPointer(self, ABuf, AWidth, AHeight, APitch)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaDecompBuffer_GetYBufPointer(Ellevia.TElleviaDecompBuffer* self, void** AYBuf, uint* AYWidth, uint* AYHeight, uint* APitch) {
         if (!DecompBuffer_GetYBufPointer(self, AYBuf, AYWidth, AYHeight, APitch)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
@@ -1026,17 +1026,17 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void TElleviaDecompBuffer_SetBufferSize(Ellevia.TElleviaDecompBuffer* self, uint AWidth, uint AHeight, Ellevia.TDecompBufferFormat AFormat) {
         if (!DecompBuffer_SetBufferSize(self, AWidth, AHeight, AFormat)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaDecompBuffer_CopyAndScaleYUV(Ellevia.TElleviaDecompBuffer* self, Ellevia.TElleviaDecompBuffer* ASource) {
         if (!DecompBuffer_CopyAndScaleYUV(self, ASource)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     internal static unsafe void TElleviaDecompBuffer_CopyAndScaleRGB(Ellevia.TElleviaDecompBuffer* self, Ellevia.TElleviaDecompBuffer* ASource) {
         if (!DecompBuffer_CopyAndScaleRGB(self, ASource)) {
-            bvt();
+            RaiseGMPError();
         }
     }
     /// <summary>
