@@ -18,7 +18,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions
       /// 
       public partial class GscActionDispatcher : IDisposable
       {
-         #region xet
+         #region Events
 
             /// <summary>
             /// Each event here is field-like, so code outside the class can only add or remove
