@@ -32,8 +32,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions
             /// the handlers after it are skipped. Every raise_ method below behaves the same way.
             /// </summary>
             public void raise_OnImexExportEventImage(Object sender, GscAct_ImexExportEventImageEventArgs e) {
-            GscAct_ImexExportEventImageEventHandler handler = OnImexExportEventImage;
-            if (handler != null) handler(sender, e); }
+            OnImexExportEventImage?.Invoke(sender, e); }
             public event GscAct_ImexExportImageFromDBEventHandler OnImexExportImageFromDB;
             public void raise_OnImexExportImageFromDB(Object sender, GscAct_ImexExportImageFromDBEventArgs e) {
             OnImexExportImageFromDB?.Invoke(sender, e); }

@@ -38,9 +38,7 @@ namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
 			// A multicast call runs every handler in attach order; if one throws, the handlers
 			// after it are skipped for this action and the exception reaches whoever called this
 			// raise method.
-			GscAct_ABCConnectEventHandler handler = _OnABCConnect;
-			if (handler != null)
-				handler(sender, e);
+			_OnABCConnect?.Invoke(sender, e);
 		}
 
 		public event GscAct_ABCDisconnectEventHandler OnABCDisconnect
