@@ -127,20 +127,17 @@ namespace ALVEZO
 						// pointer is returned to the caller.
 						if (_isAudioHdr)
 						{
-							ElleviaAudioHdr tmp = _AudioHdr;
-							(*mediaSubHdr).AudioHdr = tmp.GetNativeAudioHdrHandle();
+							(*mediaSubHdr).AudioHdr = _AudioHdr.GetNativeAudioHdrHandle();
 						}
 						else
 							if (_isVideoHdr)
 							{
-								ElleviaVideoHdr tmp = _VideoHdr;
-								(*mediaSubHdr).VideoHdr = tmp.GetNativeVideoHdrHandle();
+								(*mediaSubHdr).VideoHdr = _VideoHdr.GetNativeVideoHdrHandle();
 							}
 							else
 								if (_isExtendedVideoHdr && _VideoHdrMpeg != null)
 								{
-									ElleviaVideoHdrMpeg tmp = _VideoHdrMpeg;
-									(*mediaSubHdr).VideoHdrMpeg = tmp.GetNativeVideoHdrMpegHandle();
+									(*mediaSubHdr).VideoHdrMpeg = _VideoHdrMpeg.GetNativeVideoHdrMpegHandle();
 								}
 
 						return mediaSubHdr;
