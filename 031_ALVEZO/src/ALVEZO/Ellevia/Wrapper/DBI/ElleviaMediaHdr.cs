@@ -25,8 +25,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
         {
             m_NativeMediaHdr = initNativeMediaHdr;
             _SubClass = *((byte*)initNativeMediaHdr + 9);
-            IntPtr _tempNativeMediaHdrHandle = new IntPtr(initNativeMediaHdr);
-            _NativeMediaHdrHandle = _tempNativeMediaHdrHandle;
+            _NativeMediaHdrHandle = new IntPtr(initNativeMediaHdr);
         }
 
         unsafe internal global::Ellevia.TMediaHdr* GetNativeMediaHdrHandle()
