@@ -85,12 +85,12 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         public bool op_Equality(ElleviaMediaDesc orig)
         {
-            return (bool)((_DataSize == orig._DataSize) ? true : false);
+            return _DataSize == orig._DataSize;
         }
 
         public bool op_Inequality(ElleviaMediaDesc orig)
         {
-            return (bool)((_DataSize == orig._DataSize) ? false : true);
+            return _DataSize != orig._DataSize;
         }
 
         #region interface IDisposable
