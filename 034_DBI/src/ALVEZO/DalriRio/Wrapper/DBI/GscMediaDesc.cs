@@ -134,10 +134,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         [return: MarshalAs(UnmanagedType.U1)] 
         public Boolean op_Equality(GscMediaDesc orig){
                 
-            if(_DataSize == orig._DataSize)
-                return true;
-            else
-                return false;
+            return _DataSize == orig._DataSize;
                         
         }
         
@@ -148,10 +145,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         [return: MarshalAs(UnmanagedType.U1)] 
         public Boolean op_Inequality(GscMediaDesc orig){
 
-            if(_DataSize == orig._DataSize)
-                return false;
-            else
-                return true;
+            return _DataSize != orig._DataSize;
                        
         }
 
