@@ -30,7 +30,7 @@ namespace ALVEZO.Ellevia.Wrapper.MediaPlayer
 
         internal unsafe TPicAdjust* ToNative(TPicAdjust* pPicAdjust)
         {
-            pPicAdjust->cmpApiSize = ((int)(_StructSize));
+            pPicAdjust->cmpApiSize = (int)_StructSize;
             pPicAdjust->cmpBrightness = _Brightness;
             pPicAdjust->cmpContrast = _Contrast;
             pPicAdjust->cmpSaturation = _Saturation;
@@ -44,7 +44,7 @@ namespace ALVEZO.Ellevia.Wrapper.MediaPlayer
             pPicAdjust->cmpDLSQuality = _DLSQuality;
 
             pPicAdjust->cmpInterlacedDisplay = _InterlacedDisplay;
-            pPicAdjust->cmpPerformanceLevel = ((int)(_PerformanceLevel));
+            pPicAdjust->cmpPerformanceLevel = (int)_PerformanceLevel;
 
 
 
