@@ -54,11 +54,9 @@ namespace ALVEZO.Ellevia.Wrapper.MediaPlayer
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if ((disposing))
+            if (disposing)
             {
-                {
-                    disposed = true;
-                }
+                disposed = true;
             }
         }
         public void Dispose()
