@@ -107,7 +107,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The compressor type of the image.</returns>
         unsafe public GscCodecCompressorType compressorType{
-            get { return m_NativeVideoHdrMpeg == null ? _compressorType : (GscCodecCompressorType)m_NativeVideoHdrMpeg->compressorType;; }
+            get { return m_NativeVideoHdrMpeg == null ? _compressorType : (GscCodecCompressorType)m_NativeVideoHdrMpeg->compressorType; }
         }
 
         /// <summary>
