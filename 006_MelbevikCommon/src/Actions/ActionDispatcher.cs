@@ -89,21 +89,21 @@ namespace Melbevik.Common.Actions
 
         private void ProcessMessage(IAction action)
         {
-            Dictionary<IActionHandler, List<ActionType>> _tmp;
+            Dictionary<IActionHandler, List<ActionType>> handlers;
 
             lock (_handlersSyncObject)
             {
-                _tmp = new Dictionary<IActionHandler, List<ActionType>>(_handlers);
+                handlers = new Dictionary<IActionHandler, List<ActionType>>(_handlers);
             }
 
-            foreach (var handler in _tmp)
+            foreach (var handler in handlers)
             {
                 bool actionTypeFound = false;
                 var actionType = action.GetType();
 
-                foreach (var actionType1 in handler.Value)
+                foreach (var subscribedType in handler.Value)
                 {
-                    if (actionType1.Type == actionType)
+                    if (subscribedType.Type == actionType)
                     {
                         actionTypeFound = true;
                         break;
