@@ -212,7 +212,7 @@ namespace Melbevik.Core.Server
                 if (_resetTimeoutMs != 0)
                 {
                     _resetTimer = new Timer(_resetTimeoutMs);
-                    _resetTimer.Elapsed += _unRegTimer_Elapsed;
+                    _resetTimer.Elapsed += _resetTimer_Elapsed;
 
                     _resetTimer.Start();
                     AppendDebugLogMessage($"{_parentEntity}: Reset to default {_referenceName} timer was restarted");
@@ -224,7 +224,7 @@ namespace Melbevik.Core.Server
             }
         }
 
-        private void _unRegTimer_Elapsed(object sender, ElapsedEventArgs e)
+        private void _resetTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             lock (_resetTimerSyncObject)
             {
