@@ -243,31 +243,31 @@ namespace Melbevik.Core.Server
 
         public override string ToString()
         {
-            var oldValueString = CurrentEntity.ToString();
+            var currentEntityString = CurrentEntity.ToString();
             var entity = EntityManager.Instance.FindEntity(CurrentEntity);
             if (entity != null)
             {
-                oldValueString = entity.Name;
+                currentEntityString = entity.Name;
             }
-            if (oldValueString == Guid.Empty.ToString())
+            if (currentEntityString == Guid.Empty.ToString())
             {
-                oldValueString = "Empty";
+                currentEntityString = "Empty";
             }
 
-            var newValueString = DefaultEntity.ToString();
+            var defaultEntityString = DefaultEntity.ToString();
             entity = EntityManager.Instance.FindEntity(DefaultEntity);
             if (entity != null)
             {
-                newValueString = entity.Name;
+                defaultEntityString = entity.Name;
             }
-            if (newValueString == Guid.Empty.ToString())
+            if (defaultEntityString == Guid.Empty.ToString())
             {
-                newValueString = "Empty";
+                defaultEntityString = "Empty";
             }
-            var result = $"{_referenceName}: Is static: {IsStatic}, Current entity: {oldValueString}";
+            var result = $"{_referenceName}: Is static: {IsStatic}, Current entity: {currentEntityString}";
             if (!IsStatic)
             {
-               result = $"{result} Default entity {newValueString}";
+               result = $"{result} Default entity {defaultEntityString}";
             }
 
             return result;
