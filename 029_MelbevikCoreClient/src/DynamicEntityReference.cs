@@ -176,20 +176,20 @@ namespace Melbevik.Core.Client
 		public override string ToString()
 		{
 			string currentEntityString = CurrentEntity.ToString();
-			IEntity currentEntity = EntityManager.Instance.FindEntity(CurrentEntity);
-			if (currentEntity != null)
+			IEntity entity = EntityManager.Instance.FindEntity(CurrentEntity);
+			if (entity != null)
 			{
-				currentEntityString = currentEntity.Name;
+				currentEntityString = entity.Name;
 			}
 			if (currentEntityString == Guid.Empty.ToString())
 			{
 				currentEntityString = "Empty";
 			}
 			string defaultEntityString = DefaultEntity.ToString();
-			currentEntity = EntityManager.Instance.FindEntity(DefaultEntity);
-			if (currentEntity != null)
+			entity = EntityManager.Instance.FindEntity(DefaultEntity);
+			if (entity != null)
 			{
-				defaultEntityString = currentEntity.Name;
+				defaultEntityString = entity.Name;
 			}
 			if (defaultEntityString == Guid.Empty.ToString())
 			{
