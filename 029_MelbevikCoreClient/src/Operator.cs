@@ -23,10 +23,10 @@ namespace Melbevik.Core.Client
 
             Camera = new DynamicEntityReference(this, nameof(Camera));
             Camera.PropertyChanged += Camera_PropertyChanged;
-            ((DynamicEntityReference)Camera).PropertyChangedInternal += Operator_PropertyChangedInternal1;
+            ((DynamicEntityReference)Camera).PropertyChangedInternal += Camera_PropertyChangedInternal;
         }
 
-        private void Operator_PropertyChangedInternal1(object sender, PropertyChangedEventArgs e)
+        private void Camera_PropertyChangedInternal(object sender, PropertyChangedEventArgs e)
         {
             OnPropertyChangedInternal("Camera." + e.PropertyName);
         }
