@@ -108,10 +108,10 @@ namespace Melbevik.Core.Client
         {
             _dataTransferDriver = dataTransferDriver;
             _dataTransferDriver.ScannerChangedEvent += _dataTransferDriver_ChangedEvent;
-            PropertyChangedInternal += PropertyChangedInternalEvent;
+            PropertyChangedInternal += Scanner_PropertyChangedInternal;
         }
 
-        private void PropertyChangedInternalEvent(object sender, PropertyChangedEventArgs e)
+        private void Scanner_PropertyChangedInternal(object sender, PropertyChangedEventArgs e)
         {
             var changeJsonObject = new JObject {{ "Guid", new JValue(Guid) }};
 
@@ -373,7 +373,7 @@ namespace Melbevik.Core.Client
             {
                 if (_dataTransferDriver != null)
                     _dataTransferDriver.ScannerChangedEvent -= _dataTransferDriver_ChangedEvent;
-                PropertyChangedInternal -= PropertyChangedInternalEvent;
+                PropertyChangedInternal -= Scanner_PropertyChangedInternal;
 
                 if (_hardwareProvider != null)
                 {
