@@ -48,9 +48,8 @@ namespace Melbevik.Core.Server
 
         private void SendProperty(string propertyName)
         {
-            var result = new JObject();
-            result.Add("Guid", new JValue(Guid));
-            JObject jsonObject = result;
+            var jsonObject = new JObject();
+            jsonObject.Add("Guid", new JValue(Guid));
             JToken value = null;
             string[] names = propertyName.Split('.');
             switch (names[0])
