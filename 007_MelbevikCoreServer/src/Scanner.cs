@@ -105,7 +105,7 @@ namespace Melbevik.Core.Server
                     if (HardwareProvider != null)
                     {
                         hardwareProviderObject.Add("HardwareProviderPluginGuid",
-                            new JValue(((ScannerHardwareProvider) HardwareProvider).ParentPlugin.Guid));
+                            new JValue(HardwareProvider.ParentPlugin.Guid));
                         hardwareProviderObject.Add("HardwareProviderInstanceGuid", new JValue(HardwareProvider.Guid));
                     }
                     else
