@@ -230,7 +230,7 @@ namespace Melbevik.Core.Server
         {
             if (disposing)
             {
-                ((IDisposable)Camera).Dispose();
+                Camera.Dispose();
                 CameraWasResetToDefaultEvent = null;
                 if (_dataTransferDriver != null)
                     _dataTransferDriver.OperatorChangedEvent -= _dataTransferDriver_ChangedEvent;
