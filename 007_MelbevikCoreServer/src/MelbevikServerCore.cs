@@ -154,7 +154,7 @@ namespace Melbevik.Core.Server
                 AreaCollection.Dispose();
                 CameraCollection.Dispose();
                 OperatorCollection.Dispose();
-                ((System.IDisposable)PluginManager).Dispose();
+                PluginManager.Dispose();
                 ((System.IDisposable)LicenseManager).Dispose();
                 SerializationManager.Dispose();
 
