@@ -137,11 +137,11 @@ namespace Melbevik.Common
         
         private FieldInfo GetFieldInfo(Type t, string fieldName)
         {
-            var type = t.GetField(fieldName, BindingFlags.NonPublic | BindingFlags.Instance);
+            var fieldInfo = t.GetField(fieldName, BindingFlags.NonPublic | BindingFlags.Instance);
 
-            if (type != null)
+            if (fieldInfo != null)
             {
-                return type;
+                return fieldInfo;
             }
 
             if (t.BaseType != null)
@@ -154,11 +154,11 @@ namespace Melbevik.Common
 
         private PropertyInfo GetPropertyInfo(Type t, string propertyName)
         {
-            var type = t.GetProperty(propertyName);
+            var propertyInfo = t.GetProperty(propertyName);
 
-            if (type != null)
+            if (propertyInfo != null)
             {
-                return type;
+                return propertyInfo;
             }
 
             if (t.BaseType != null)
