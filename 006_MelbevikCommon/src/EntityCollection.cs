@@ -100,14 +100,14 @@ namespace Melbevik.Common
 
                         if (InternalContainsKey(guid))
                         {
-                            TV tmp = this[guid];
+                            TV item = this[guid];
 
                             if (InternalRemove(guid))
                             {
-                                TryToDispose(tmp);
+                                TryToDispose(item);
                             }
 
-                            _updateList.Add(tmp);
+                            _updateList.Add(item);
                         }
                     }
                 }
