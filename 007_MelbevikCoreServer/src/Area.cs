@@ -60,39 +60,39 @@ namespace Melbevik.Core.Server
         }
         private void SendProperty(string propertyName)
         {
-            var stackMessage = new JObject
+            var changes = new JObject
             {
                 {"Guid", new JValue(Guid)}
             };
 
-            JToken stackMessageValue = null;
+            JToken changedValue = null;
 
             switch (propertyName)
             {
                 case "Name":
                 case "Comment":
                 case "IsEnabled":
-                    stackMessageValue = new JValue(GetType().GetProperty(propertyName)?.GetValue(this));
+                    changedValue = new JValue(GetType().GetProperty(propertyName)?.GetValue(this));
                     break;
 
                 case "CameraList":
-                    stackMessageValue = new JArray(new List<Guid>(CameraList.AsReadOnly()));
+                    changedValue = new JArray(new List<Guid>(CameraList.AsReadOnly()));
                     break;
 
                 case "RegistrationStrings":
-                    stackMessageValue = new JArray(new List<string>(RegistrationStrings.AsReadOnly()));
+                    changedValue = new JArray(new List<string>(RegistrationStrings.AsReadOnly()));
                     break;
 
                 case "UnRegistrationStrings":
-                    stackMessageValue = new JArray(new List<string>(UnRegistrationStrings.AsReadOnly()));
+                    changedValue = new JArray(new List<string>(UnRegistrationStrings.AsReadOnly()));
                     break;
             }
 
-            if (stackMessageValue != null)
+            if (changedValue != null)
             {
-                stackMessage.Add(propertyName, stackMessageValue);
+                changes.Add(propertyName, changedValue);
             }
-            var changesString = stackMessage.ToString(Formatting.Indented);
+            var changesString = changes.ToString(Formatting.Indented);
             _dataTransferDriver.SendAreaChanges(changesString);
 
         }

@@ -73,12 +73,12 @@ namespace Melbevik.Core.Server
 
         private void SendProperty(string propertyName)
         {
-            var stackMessage = new JObject
+            var changes = new JObject
             {
                 {"Guid", new JValue(Guid)}
             };
 
-            JToken stackMessageValue = null;
+            JToken changedValue = null;
 
             if (propertyName == nameof(Name) || 
                 propertyName == nameof(Comment) || 
@@ -86,14 +86,14 @@ namespace Melbevik.Core.Server
                 propertyName == nameof(RegistrationString) ||
                 propertyName == nameof(UnRegistrationString))
             {
-                stackMessageValue = new JValue(GetType().GetProperty(propertyName)?.GetValue(this));
+                changedValue = new JValue(GetType().GetProperty(propertyName)?.GetValue(this));
             }
 
-            if (stackMessageValue != null)
+            if (changedValue != null)
             {
-                stackMessage.Add(propertyName, stackMessageValue);
+                changes.Add(propertyName, changedValue);
             }
-            var changesString = stackMessage.ToString(Formatting.Indented);
+            var changesString = changes.ToString(Formatting.Indented);
             _dataTransferDriver.SendCameraChanges(changesString);
         }
 
