@@ -81,11 +81,11 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
         {
             _dataTransferDriver = dataTransferDriver;
             _dataTransferDriver.PluginChangedEvent += _dataTransferDriver_PluginChangedEvent;
-            PropertyChanged += ScannerHardwareProviderEmulator_PropertyChanged;
+            PropertyChanged += ScannerHardwareProviderBrivenex_PropertyChanged;
             _sendTelemetryThread.Start(_cancellationTokenSource.Token);
         }
 
-        private void ScannerHardwareProviderEmulator_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void ScannerHardwareProviderBrivenex_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             SendProperty(e.PropertyName);
         }
