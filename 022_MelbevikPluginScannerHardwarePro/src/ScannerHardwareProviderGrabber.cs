@@ -60,13 +60,13 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Server
         {
             _dataTransferDriver = dataTransferDriver;
             _dataTransferDriver.PluginChangedEvent += _dataTransferDriver_PluginChangedEvent;
-            PropertyChanged += ScannerHardwareProviderEmulator_PropertyChanged;
+            PropertyChanged += ScannerHardwareProviderGrabber_PropertyChanged;
             Start();
         }
 
         #region EntityOverrideSync
        
-        private void ScannerHardwareProviderEmulator_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void ScannerHardwareProviderGrabber_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             SendProperty(e.PropertyName);
         }

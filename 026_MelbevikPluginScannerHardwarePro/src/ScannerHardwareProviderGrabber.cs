@@ -47,7 +47,7 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
         {
             _dataTransferDriver = dataTransferDriver;
             _dataTransferDriver.PluginChangedEvent += _dataTransferDriver_PluginChangedEvent;
-            PropertyChangedInternal += ScannerHardwareProviderEmulator_PropertyChangedInternal;
+            PropertyChangedInternal += ScannerHardwareProviderGrabber_PropertyChangedInternal;
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Melbevik.Plugin.ScannerHardwareProvider.Grabber.Client
         /// example, setting Port to "5567" sends {"Guid": &lt;this Guid&gt;, "Port": "5567"}. The
         /// value is read back by reflection using the changed property's name.
         /// </summary>
-        private void ScannerHardwareProviderEmulator_PropertyChangedInternal(object sender, PropertyChangedEventArgs e)
+        private void ScannerHardwareProviderGrabber_PropertyChangedInternal(object sender, PropertyChangedEventArgs e)
         {
             var resultJson = new JObject {{nameof(Guid), new JValue(Guid)}};
             JToken changedJtoken = null;
