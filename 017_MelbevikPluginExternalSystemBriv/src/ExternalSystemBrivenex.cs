@@ -453,11 +453,11 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
         {
             _dataTransferDriver = dataTransferDriver;
             _dataTransferDriver.PluginChangedEvent += _dataTransferDriver_PluginChangedEvent;
-            PropertyChanged += ExternalSystemBrivenex_PropertyChanged1;
+            PropertyChanged += SendChangedProperty;
             _sendTelemetryThread.Start(_cancellationTokenSource.Token);
         }
 
-        void ExternalSystemBrivenex_PropertyChanged1(object sender, PropertyChangedEventArgs e)
+        void SendChangedProperty(object sender, PropertyChangedEventArgs e)
         {
             SendProperty(e.PropertyName);
         }
