@@ -189,7 +189,7 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
         private bool _isStarted;
         private string _state;
         private readonly ListView _listView;
-        private readonly Timer _demoModeTimer;
+        private readonly Timer _updateRowTimer;
 
         public GServerItem(GServer server, ListView listView)
         {
@@ -200,7 +200,7 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
             Server.ReconnectingEvent += Server_ReconnectingEvent;
             Server.DisconnectedEvent += Server_DisconnectedEvent;
             Server.PropertyChanged += Server_PropertyChanged;
-            _demoModeTimer = new Timer(UpdateRow, null, 0, 1 * 1000);
+            _updateRowTimer = new Timer(UpdateRow, null, 0, 1 * 1000);
         }
 
         private void Server_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -341,7 +341,7 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
         {
             if (disposing)
             {
-                _demoModeTimer.Dispose();
+                _updateRowTimer.Dispose();
                 Server.ConnectedEvent -= Server_ConnectedEvent;
                 Server.ReconnectingEvent -= Server_ReconnectingEvent;
                 Server.DisconnectedEvent -= Server_DisconnectedEvent;
