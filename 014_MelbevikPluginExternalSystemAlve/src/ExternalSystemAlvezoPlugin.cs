@@ -48,9 +48,9 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client
             // ArgumentException.
             if (collectionHolder == null || clientSideDataTransferDriver == null)
             {
-                Exception ex = new ArgumentException($"{this}: InternalGetInstance param must contain instance of {typeof(IClientSideDataTransferDriver)} and instance of {typeof(Common.CollectionsHolder)}");
+                ArgumentException ex = new ArgumentException($"{this}: InternalGetInstance param must contain instance of {typeof(IClientSideDataTransferDriver)} and instance of {typeof(Common.CollectionsHolder)}");
                 AppendExceptionLogMessage(ex);
-                throw (ArgumentException)ex;
+                throw ex;
             }
             _externalSystem.SetCollections(collectionHolder);
             _externalSystem.SetTransferDriver(clientSideDataTransferDriver);
