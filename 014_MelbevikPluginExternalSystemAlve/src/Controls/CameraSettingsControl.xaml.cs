@@ -46,9 +46,9 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Client.Controls
 
             _items.Clear();
 
-            foreach (var isensor in _externalSystemAlvezo.CameraSettingsCollection.AsReadOnly())
+            foreach (var cameraSettings in _externalSystemAlvezo.CameraSettingsCollection.AsReadOnly())
             {
-                var cameraItem = new CameraItem(isensor, ItemsList, _externalSystemAlvezo);
+                var cameraItem = new CameraItem(cameraSettings, ItemsList, _externalSystemAlvezo);
                 _items.Add(cameraItem);
             }
         }
