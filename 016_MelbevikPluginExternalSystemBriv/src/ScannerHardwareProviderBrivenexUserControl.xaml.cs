@@ -91,11 +91,11 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
             // Removals are collected first because changing Items while enumerating it throws. For
             // example, items {A,B} with connected {B,C} become {A,B,C}, then {B,C}.
             var removeDevices = new List<string>();
-            foreach (string cameraItem in TbIpAddress.Items)
+            foreach (string deviceId in TbIpAddress.Items)
             {
-                if (!connectedDevices.Contains(cameraItem))
+                if (!connectedDevices.Contains(deviceId))
                 {
-                    removeDevices.Add(cameraItem);
+                    removeDevices.Add(deviceId);
                 }               
                 
             }
