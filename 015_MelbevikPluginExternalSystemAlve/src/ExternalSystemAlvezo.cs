@@ -503,24 +503,21 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Server
 
         public void HandleAction(IAction action)
         {
-            var action1 = action as ActionBrivenexScannerData;
-            if (action1 != null)
+            var actionBrivenexScannerData = action as ActionBrivenexScannerData;
+            if (actionBrivenexScannerData != null)
             {
-                var actionBrivenexScannerData = action1;
                 ParseBrivenexScannedData(actionBrivenexScannerData);
             }
 
-            var action2 = action as ActionScannedData;
-            if (action2 != null)
+            var actionScannedData = action as ActionScannedData;
+            if (actionScannedData != null)
             {
-                var actionScannedData = action2;
                 ParseScannedData(actionScannedData);
             }
 
-            var action3 = action as ActionBrivenexEvent;
-            if (action3 == null)
+            var actionBrivenexEvent = action as ActionBrivenexEvent;
+            if (actionBrivenexEvent == null)
                 return;
-            var actionBrivenexEvent = action3;
             ParseActionBrivenexEvent(actionBrivenexEvent);
         }
 
