@@ -37,9 +37,9 @@ namespace Melbevik.Integration.Brivenex
                 throw new ArgumentException("Photo event frame is shorter than its header.", nameof(buffer));
             }
 
-            var b1 = arr.GetRange(0, 4).ToArray();
-            Array.Reverse(b1);
-            var eventLength = BitConverter.ToUInt32(b1, 0);
+            var eventLengthBytes = arr.GetRange(0, 4).ToArray();
+            Array.Reverse(eventLengthBytes);
+            var eventLength = BitConverter.ToUInt32(eventLengthBytes, 0);
             startIndex += 4;
 
             if (eventLength > (uint)(arr.Count - startIndex) || arr.Count - startIndex - (int)eventLength < 4)
@@ -50,9 +50,9 @@ namespace Melbevik.Integration.Brivenex
             this._eventBody.AddRange(arr.GetRange(startIndex, (int)eventLength));
             startIndex += (int)eventLength;
 
-            var b2 = arr.GetRange(startIndex, 4).ToArray();
-            Array.Reverse(b2);
-            var photoLength = BitConverter.ToUInt32(b2, 0);
+            var photoLengthBytes = arr.GetRange(startIndex, 4).ToArray();
+            Array.Reverse(photoLengthBytes);
+            var photoLength = BitConverter.ToUInt32(photoLengthBytes, 0);
             startIndex += 4;
 
             if (photoLength > (uint)(arr.Count - startIndex))
