@@ -103,7 +103,7 @@ namespace Melbevik.Integration.Brivenex
 				// If connection don't exists, try to find the account with Account ID and add this connection.
 				if (account != null)
 				{
-					var device2 = new EndpointData
+					var newDevice = new EndpointData
 					{
 						Username = userName,
 						DeviceId = deviceId
@@ -111,21 +111,21 @@ namespace Melbevik.Integration.Brivenex
 
 					if (controlProtocolLocalEndPoint != null && controlProtocolRemoteEndPoint != null)
 					{
-						device2.ControlProtocolEndpointData.LocalIpEndPoint = controlProtocolLocalEndPoint;
-						device2.ControlProtocolEndpointData.RemoteIpEndPoint = controlProtocolRemoteEndPoint;
+						newDevice.ControlProtocolEndpointData.LocalIpEndPoint = controlProtocolLocalEndPoint;
+						newDevice.ControlProtocolEndpointData.RemoteIpEndPoint = controlProtocolRemoteEndPoint;
 					}
 
 					if (mediaProtocolLocalEndPoint != null && mediaProtocolRemoteEndPoint != null)
 					{
-						device2.MediaProtocolEndpointData.LocalIpEndPoint = mediaProtocolLocalEndPoint;
-						device2.MediaProtocolEndpointData.RemoteIpEndPoint = mediaProtocolRemoteEndPoint;
+						newDevice.MediaProtocolEndpointData.LocalIpEndPoint = mediaProtocolLocalEndPoint;
+						newDevice.MediaProtocolEndpointData.RemoteIpEndPoint = mediaProtocolRemoteEndPoint;
 					}
 
-					ConnectedDevices.Add(device2);
-					account.EndpointData = device2;
+					ConnectedDevices.Add(newDevice);
+					account.EndpointData = newDevice;
 					OnPropertyChanged(nameof(ConnectedDevices));
 
-					return device2;
+					return newDevice;
 				}
 			}
 
