@@ -546,14 +546,14 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
                     {"Action", new JValue(NotifyCollectionChangedAction.Add)},
                     {"CollectionName", new JValue("ConnectedDevices")}
                 };
-                var jaGenome = new JArray();
-                jaGenome.Add(new JObject
+                var jaChangedItems = new JArray();
+                jaChangedItems.Add(new JObject
                 {
                     {"Key", new JValue(ccItem.DeviceId)},
                     {"DeviceId", new JValue(ccItem.DeviceId)}
                 });
 
-                joAdd.Add("ChangedItems", jaGenome);
+                joAdd.Add("ChangedItems", jaChangedItems);
 
                 var adata = joAdd.ToString(Formatting.Indented);
                 _dataTransferDriver.SendPluginChanges(adata);
@@ -567,14 +567,14 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
                     {"Action", new JValue(NotifyCollectionChangedAction.Add)},
                     {"CollectionName", new JValue("ConnectedClients")}
                 };
-                var jaGenome = new JArray();
-                jaGenome.Add(new JObject
+                var jaChangedItems = new JArray();
+                jaChangedItems.Add(new JObject
                 {
                     {"Key", new JValue(ccItem.RemoteEndPoint.ToString())},
                     {"RemoteEndPoint", new JValue(ccItem.RemoteEndPoint.ToString())}
                 });
 
-                joAdd.Add("ChangedItems", jaGenome);
+                joAdd.Add("ChangedItems", jaChangedItems);
 
                 var adata = joAdd.ToString(Formatting.Indented);
                 _dataTransferDriver.SendPluginChanges(adata);
@@ -589,14 +589,14 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
                     {"Action", new JValue(NotifyCollectionChangedAction.Add)},
                     {"CollectionName", new JValue("BrivenexOperatorSettings")}
                 };
-                var jaGenome = new JArray();
-                jaGenome.Add(new JObject
+                var jaChangedItems = new JArray();
+                jaChangedItems.Add(new JObject
                 {
                     {"Key", new JValue(ccItem.Operator.ToString())},
                     {"Operator", new JValue(ccItem.Operator.ToString())}
                 });
 
-                joAdd.Add("ChangedItems", jaGenome);
+                joAdd.Add("ChangedItems", jaChangedItems);
 
                 var adata = joAdd.ToString(Formatting.Indented);
                 _dataTransferDriver.SendPluginChanges(adata);
