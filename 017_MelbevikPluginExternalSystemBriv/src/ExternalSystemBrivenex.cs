@@ -722,24 +722,24 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             if ((Guid)jo.GetValue("Guid") != Guid) return;
 
             if ( jo.ContainsKey("SendEvent") ) {
-                var jpose = (JObject)jo.GetValue("SendEvent");
+                var jSendEvent = (JObject)jo.GetValue("SendEvent");
                     
-                if (jpose == null) return;
-                if (!jpose.ContainsKey("Id")) return;
-                if (!jpose.ContainsKey("DeviceId")) return;
-                if (!jpose.ContainsKey("Login")) return;
-                if (!jpose.ContainsKey("OperatorGuid")) return;
-                if (!jpose.ContainsKey("Type")) return;
-                if (!jpose.ContainsKey("Name")) return;
-                if (!jpose.ContainsKey("Value")) return;
+                if (jSendEvent == null) return;
+                if (!jSendEvent.ContainsKey("Id")) return;
+                if (!jSendEvent.ContainsKey("DeviceId")) return;
+                if (!jSendEvent.ContainsKey("Login")) return;
+                if (!jSendEvent.ContainsKey("OperatorGuid")) return;
+                if (!jSendEvent.ContainsKey("Type")) return;
+                if (!jSendEvent.ContainsKey("Name")) return;
+                if (!jSendEvent.ContainsKey("Value")) return;
 
-                var id = (uint)jpose.GetValue("Id"); 
-                var deviceId = (string)jpose.GetValue("DeviceId");
-                var login = (string)jpose.GetValue("Login");
-                var operatorGuid = (Guid)jpose.GetValue("OperatorGuid");
-                var type = (string)jpose.GetValue("Type");
-                var name = (string)jpose.GetValue("Name");
-                var value = (string)jpose.GetValue("Value");
+                var id = (uint)jSendEvent.GetValue("Id"); 
+                var deviceId = (string)jSendEvent.GetValue("DeviceId");
+                var login = (string)jSendEvent.GetValue("Login");
+                var operatorGuid = (Guid)jSendEvent.GetValue("OperatorGuid");
+                var type = (string)jSendEvent.GetValue("Type");
+                var name = (string)jSendEvent.GetValue("Name");
+                var value = (string)jSendEvent.GetValue("Value");
                     
                 SendEvent(id, deviceId, login, operatorGuid, type, name, value);
             }
