@@ -684,11 +684,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             return jsonso;
         }
 
-        private JToken AddEventSimpleToSend(Event menu)
+        private JToken AddEventSimpleToSend(Event ev)
         {
-            if (menu != null)
+            if (ev != null)
             {
-                var ev = menu;
                 var jsonev = new JObject();
                 jsonev.Add("MenuType", "Event"); // event
                 jsonev.Add("Name", new JValue(ev.Name));
@@ -699,11 +698,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             return null;
         }
 
-        private JToken AddEventChoiсeToSend(Event menu)
+        private JToken AddEventChoiсeToSend(Event ev)
         {
-            if (menu != null)
+            if (ev != null)
             {
-                var ev = menu;
                 var jsonev = new JObject();
                 jsonev.Add("MenuType", "Event"); // event
                 jsonev.Add("Name", new JValue(ev.Name));
