@@ -645,10 +645,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
         {
             if (menu == null) return null;
 
-            var jsonso = new JObject();
-            jsonso.Add("MenuType", "Menu"); // menu
-            jsonso.Add("Name", new JValue(menu.Name)); 
-            jsonso.Add("Id", new JValue((long) menu.Id));
+            var jsonMenu = new JObject();
+            jsonMenu.Add("MenuType", "Menu"); // menu
+            jsonMenu.Add("Name", new JValue(menu.Name)); 
+            jsonMenu.Add("Id", new JValue((long) menu.Id));
             var jarr = new JArray();
             foreach (var m in menu.Nodes)
             {
@@ -678,10 +678,10 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 
             if (jarr.Count > 0)
             {
-                jsonso.Add("Nodes", jarr);
+                jsonMenu.Add("Nodes", jarr);
             }
 
-            return jsonso;
+            return jsonMenu;
         }
 
         private JToken AddEventSimpleToSend(Event ev)
