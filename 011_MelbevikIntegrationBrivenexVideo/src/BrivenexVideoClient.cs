@@ -21,15 +21,15 @@ namespace Melbevik.Integration.Brivenex.VideoClient
             PollInterval = 1000;
             _packetSendThread = new Thread(FrameDrawThreadFunc);
             _packetSendThread.Start(_packetSendThreadCancellationTokenSource.Token);
-            ConnectedEvent += ExternalNetworkReceiverClient_ConnectedEvent;
-            DisconnectedEvent += ExternalNetworkReceiverClient_DisconnectedEvent;
+            ConnectedEvent += BrivenexVideoClient_ConnectedEvent;
+            DisconnectedEvent += BrivenexVideoClient_DisconnectedEvent;
             ReadBufferSize = 512000;
             ClientName = "Client name";
             _statisticThread = new Thread(StatisticThreadFunc);
             _statisticThread.Start(_statisticThreadCancellationTokenSource.Token);
         }
 
-        private void ExternalNetworkReceiverClient_DisconnectedEvent(object sender, EventArgs e)
+        private void BrivenexVideoClient_DisconnectedEvent(object sender, EventArgs e)
         {
             _frameTimeInternal = default(DateTime);
             _frameGmt0TimeInternal = default(DateTime);
@@ -48,7 +48,7 @@ namespace Melbevik.Integration.Brivenex.VideoClient
             IsDeviceConnected = false;
         }
 
-        private void ExternalNetworkReceiverClient_ConnectedEvent(object sender, ConnectionEventArgs e)
+        private void BrivenexVideoClient_ConnectedEvent(object sender, ConnectionEventArgs e)
         {
             _readBufferList.Clear();
             _bytesToRead = PacketFabric.HeaderLength;
