@@ -45,15 +45,15 @@ namespace Melbevik.ScannerGrabber.Client
 
         public GrabberClient()
         {
-            DisconnectedEvent += _tcpClient_DisconnectedEvent;
-            DataReceivedEvent += _tcpClient_DataReceivedEvent;
+            DisconnectedEvent += GrabberClient_DisconnectedEvent;
+            DataReceivedEvent += GrabberClient_DataReceivedEvent;
         }
 
         #endregion
 
         #region Private methods
 
-        private void _tcpClient_DisconnectedEvent(object sender, EventArgs e)
+        private void GrabberClient_DisconnectedEvent(object sender, EventArgs e)
         {
             ClientVersion = string.Empty;
             OperationSystemVersion = string.Empty;
@@ -81,7 +81,7 @@ namespace Melbevik.ScannerGrabber.Client
             return false;
         }
 
-        private void _tcpClient_DataReceivedEvent(object sender, NetworkDataEventArgs e)
+        private void GrabberClient_DataReceivedEvent(object sender, NetworkDataEventArgs e)
         {
             // check brackets.
 
