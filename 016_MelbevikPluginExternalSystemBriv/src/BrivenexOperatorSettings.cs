@@ -110,7 +110,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
 
                             break;
                         case (EventType.Choice):
-                            var jTokenChoice = AddEventChoiсeToSend(ev);
+                            var jTokenChoice = AddEventChoiceToSend(ev);
                             if (jTokenChoice != null)
                             {
                                 nodes.Add(jTokenChoice);
@@ -149,7 +149,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Client
             return null;
         }
 
-        private JToken AddEventChoiсeToSend(Event menu)
+        private JToken AddEventChoiceToSend(Event menu)
         {
             if (menu is Event choice)
             {

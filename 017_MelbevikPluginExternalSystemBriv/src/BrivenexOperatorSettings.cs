@@ -165,7 +165,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
 
                         case EventType.Choice:
                             Melbevik.Integration.Brivenex.Json.EventChoice eventChoice = new Melbevik.Integration.Brivenex.Json.EventChoice();
-                            UpdateEventChoiсe(eventChoice, ev);
+                            UpdateEventChoice(eventChoice, ev);
                             me.list.Add(eventChoice);
                             break;
                     }
@@ -208,7 +208,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             }
         }
 
-        private void UpdateEventChoiсe(Melbevik.Integration.Brivenex.Json.EventChoice ev, Event menu)
+        private void UpdateEventChoice(Melbevik.Integration.Brivenex.Json.EventChoice ev, Event menu)
         {
             ev.name = menu.Name;
             ev.type = string.Empty;

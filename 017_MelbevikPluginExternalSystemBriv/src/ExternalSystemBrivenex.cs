@@ -664,7 +664,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
                             break;
 
                         case EventType.Choice:
-                            var svch = AddEventChoiсeToSend(ev);
+                            var svch = AddEventChoiceToSend(ev);
                             if (svch == null) continue;
                             jarr.Add(svch);
                             break;
@@ -698,7 +698,7 @@ namespace Melbevik.Plugin.ExternalSystem.Brivenex.Server
             return null;
         }
 
-        private JToken AddEventChoiсeToSend(Event ev)
+        private JToken AddEventChoiceToSend(Event ev)
         {
             if (ev != null)
             {
