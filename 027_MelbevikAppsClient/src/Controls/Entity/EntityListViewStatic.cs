@@ -273,20 +273,20 @@ namespace Melbevik.Apps.Client.Controls.Entity
             // one is found, it gets focus and the event is marked handled. Otherwise, the
             // container of the current selection is deselected if it is a ListViewItem. The base
             // handler runs in both cases.
-            var treeViewItem = VisualUpwardSearch(e.OriginalSource as DependencyObject);
+            var listViewItem = VisualUpwardSearch(e.OriginalSource as DependencyObject);
 
-            if (treeViewItem != null)
+            if (listViewItem != null)
             {
-                treeViewItem.Focus();
+                listViewItem.Focus();
                 e.Handled = true;
             }
             else
             {
-                var selectedTreeViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as ListViewItem;
+                var selectedListViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as ListViewItem;
 
-                if (selectedTreeViewItem != null)
+                if (selectedListViewItem != null)
                 {
-                    selectedTreeViewItem.IsSelected = false;
+                    selectedListViewItem.IsSelected = false;
                 }
             }
             base.OnMouseRightButtonDown(e);
