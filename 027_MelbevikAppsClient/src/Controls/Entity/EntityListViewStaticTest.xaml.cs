@@ -207,11 +207,11 @@ namespace Melbevik.Apps.Client.Controls.Entity
             var selectedItem = SelectedItem;
             Items.Refresh();
 
-            var treeViewItem = ItemContainerGenerator.ContainerFromItem(selectedItem) as ListViewItem;
-            if (treeViewItem != null)
+            var listViewItem = ItemContainerGenerator.ContainerFromItem(selectedItem) as ListViewItem;
+            if (listViewItem != null)
             {
-                treeViewItem.IsSelected = true;
-                treeViewItem.Focus();
+                listViewItem.IsSelected = true;
+                listViewItem.Focus();
             }
         }
 
@@ -220,20 +220,20 @@ namespace Melbevik.Apps.Client.Controls.Entity
             // Focuses the ListViewItem under the pointer and marks the event handled. Without one,
             // it deselects the selected item's container if that is a ListViewItem. The base
             // handler always runs.
-            var treeViewItem = VisualUpwardSearch(e.OriginalSource as DependencyObject);
+            var listViewItem = VisualUpwardSearch(e.OriginalSource as DependencyObject);
 
-            if (treeViewItem != null)
+            if (listViewItem != null)
             {
-                treeViewItem.Focus();
+                listViewItem.Focus();
                 e.Handled = true;
             }
             else
             {
-                var selectedTreeViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as ListViewItem;
+                var selectedListViewItem = ItemContainerGenerator.ContainerFromItem(SelectedItem) as ListViewItem;
 
-                if (selectedTreeViewItem != null)
+                if (selectedListViewItem != null)
                 {
-                    selectedTreeViewItem.IsSelected = false;
+                    selectedListViewItem.IsSelected = false;
                 }
             }
             base.OnMouseRightButtonDown(e);
