@@ -58,10 +58,10 @@ namespace Melbevik.Apps.Client.Controls.Selectors
 
             EntityList.SetCollection(this._wrapper, this._props.AsReadOnly(),"Scanner");
             EntityList.SelectedItemChanged += this.EntityList_SelectedItemChanged;
-            LayoutUpdated += SelectAreaControl_LayoutUpdated;
+            LayoutUpdated += SelectScannerControl_LayoutUpdated;
         }
 
-        private void SelectAreaControl_LayoutUpdated(object sender, EventArgs e)
+        private void SelectScannerControl_LayoutUpdated(object sender, EventArgs e)
         {
             // LayoutUpdated fires many times, including before the control is in a window, so
             // hooking waits until there is a size and a parent window, then unsubscribes so the
@@ -81,7 +81,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
                     // high window.
                     this.MainPopup.MaxHeight = window.ActualHeight / 2;
 
-                    LayoutUpdated -= SelectAreaControl_LayoutUpdated; 
+                    LayoutUpdated -= SelectScannerControl_LayoutUpdated; 
                 }
 
             }
