@@ -65,10 +65,10 @@ namespace Melbevik.Apps.Client.Controls.Selectors
 
             // The window cannot be found in InitializeInternal, so the window hookup waits for
             // layout.
-            LayoutUpdated += SelectAreaControl_LayoutUpdated;
+            LayoutUpdated += SelectCameraControl_LayoutUpdated;
         }
 
-        private void SelectAreaControl_LayoutUpdated(object sender, EventArgs e)
+        private void SelectCameraControl_LayoutUpdated(object sender, EventArgs e)
 		{
             // Each layout pass is checked until the control has a size and Window.GetWindow
             // returns a window; the handler then removes itself, so window events are hooked only
@@ -86,7 +86,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
                     // Caps the popup at half the window height, e.g. a 600-pixel window gives 300.
                     MainPopup.MaxHeight = window.ActualHeight / 2.0;
 
-                    LayoutUpdated -= SelectAreaControl_LayoutUpdated;
+                    LayoutUpdated -= SelectCameraControl_LayoutUpdated;
                 }
             }
 		}
