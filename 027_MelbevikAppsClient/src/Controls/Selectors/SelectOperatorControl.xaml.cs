@@ -23,7 +23,7 @@ namespace Melbevik.Apps.Client.Controls.Selectors
         /// <summary>
         /// One log level is shared by the property list and the wrapper.
         /// </summary>
-        private const LogRecordLevel CollectionLogLevel = (LogRecordLevel)6;
+        private const LogRecordLevel CollectionLogLevel = LogRecordLevel.Notice;
 
         private IOperator _selectedEntity;
         private OperatorTreeCollectionWrapper _wrapper;
