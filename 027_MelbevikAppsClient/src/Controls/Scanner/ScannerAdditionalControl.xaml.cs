@@ -36,12 +36,6 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         /// </summary>
         private EntityControl? _entityControl;
         /// <summary>
-        /// Set from the plugin's IsSingleInstance when a provider is created. When a provider is
-        /// later replaced or removed, its own plugin decides, so only instances from
-        /// non-single-instance plugins are disposed here.
-        /// </summary>
-        private bool _isHardwareProviderMustBeDisposed = false;
-        /// <summary>
         /// Set while UpdateControls clears the combo selection itself, so that change does not
         /// reach UpdateHardwareProvider.
         /// </summary>
@@ -661,9 +655,6 @@ namespace Melbevik.Apps.Client.Controls.Scanner
                         ProviderContentGrid.Children.Clear();
                         return;
                     }
-                    // Records whether this instance is owned here and must be disposed when it is
-                    // replaced or removed later.
-                    _isHardwareProviderMustBeDisposed = !wpfControlPlugin.IsSingleInstance;
                     scanner.HardwareProvider = (IScannerHardwareProvider)hardwareProvider;
                     scanner.HardwareProvider.PropertyChanged += HardwareProvider_PropertyChanged;
                 }
