@@ -97,7 +97,7 @@ namespace Melbevik.Apps.Client.Controls.Scanner
         public void SetEntityControl(EntityControl entityControl)
         {
             _entityControl = entityControl;
-            entityControl.SelectedItemChanged += new EventHandler<SelectionChangedEventArgs>(EntityControl_SelectedItemChanged);
+            entityControl.SelectedItemChanged += EntityControl_SelectedItemChanged;
         }
 
         /// <summary>
