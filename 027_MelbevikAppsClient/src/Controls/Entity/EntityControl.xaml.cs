@@ -217,7 +217,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
             var item = EntityList?.SelectedItem;
             if (item != null)
             {
-                ((INamedEntity)((IEntity)item.Entity)).Name = TbName.Text;
+                ((IEntity)item.Entity).Name = TbName.Text;
             }
         }
 
@@ -229,7 +229,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
             var item = EntityList?.SelectedItem;
             if (item != null)
             {
-                ((INamedEntity)((IEntity)item.Entity)).Name = TbName.Text;
+                ((IEntity)item.Entity).Name = TbName.Text;
             }
         }
 
