@@ -18,11 +18,9 @@ namespace Melbevik.Apps.Client.Controls.Entity
 
         public TreeContextMenu(string entityName)
         {
-            var location = new MenuItem {Header = $"Add {entityName}"};
-            AddEntity = location;
+            AddEntity = new MenuItem {Header = $"Add {entityName}"};
 
-            var location2 = new MenuItem {Header = $"Remove {entityName}"};
-            RemoveEntity = location2;
+            RemoveEntity = new MenuItem {Header = $"Remove {entityName}"};
 
             Items.Add(AddEntity);
             Items.Add(RemoveEntity);
