@@ -23,7 +23,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
         public EntityListHeaderControl()
         {
             InitializeComponent();
-            LayoutUpdated += EntityListControl_LayoutUpdated;
+            LayoutUpdated += EntityListHeaderControl_LayoutUpdated;
             // Listeners are dropped when the dispatcher shuts down, so the event list no longer
             // holds them.
             Loaded += (s, e) =>
@@ -39,7 +39,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
             PropertyChanged = null;
         }
 
-        private void EntityListControl_LayoutUpdated(object sender, EventArgs e)
+        private void EntityListHeaderControl_LayoutUpdated(object sender, EventArgs e)
         {
             // A zero-sized control may not be in a window yet, so hooking is retried on later
             // layout passes until a window is found.
@@ -54,7 +54,7 @@ namespace Melbevik.Apps.Client.Controls.Entity
                     window.StateChanged += ParentWindow_StateChanged;
                     // Unsubscribing after a successful hook keeps the window handlers from being
                     // added on every layout pass.
-                    LayoutUpdated -= EntityListControl_LayoutUpdated;
+                    LayoutUpdated -= EntityListHeaderControl_LayoutUpdated;
                 }
             }
         }
