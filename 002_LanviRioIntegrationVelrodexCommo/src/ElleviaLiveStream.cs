@@ -132,13 +132,9 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
             }
             finally
             {
-                IDisposable disposableStream = ls as IDisposable;
-                if (disposableStream != null)
-                    disposableStream.Dispose();
+                ls?.Dispose();
 
-                EventWaitHandle finishedWh = _decompressThreadFinishedWh;
-                if (finishedWh != null)
-                    finishedWh.Set();
+                _decompressThreadFinishedWh?.Set();
             }
         }
 
