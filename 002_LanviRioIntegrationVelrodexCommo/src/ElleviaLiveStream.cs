@@ -22,8 +22,8 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
         private readonly BackgroundWorker _decompressWorker = new BackgroundWorker();
         private EventWaitHandle _decompressThreadFinishedWh = new EventWaitHandle(false, EventResetMode.ManualReset);
 
-        private readonly ElleviaDecompressor _gscDecompressor = new ElleviaDecompressor();
-        private readonly ElleviaDecompBuffer _gscDecompBuffer = new ElleviaDecompBuffer();
+        private readonly ElleviaDecompressor _elleviaDecompressor = new ElleviaDecompressor();
+        private readonly ElleviaDecompBuffer _elleviaDecompBuffer = new ElleviaDecompBuffer();
         
         public ElleviaLiveStream() : base(GType.Gsc)
         {
@@ -151,11 +151,11 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
 
 
                
-                    _gscDecompressor.DecompressImage(_gscDecompBuffer, desc, ElleviaDecompBufferFormat.RGB24);
+                    _elleviaDecompressor.DecompressImage(_elleviaDecompBuffer, desc, ElleviaDecompBufferFormat.RGB24);
 
                     IntPtr bufferPtr;
                     long width, height, pitch;
-                    _gscDecompBuffer.GetBufPointer(out bufferPtr, out width, out height, out pitch);
+                    _elleviaDecompBuffer.GetBufPointer(out bufferPtr, out width, out height, out pitch);
 
                     Bitmap bitmap = new Bitmap((int)width, (int)height, (int)pitch, PixelFormat.Format24bppRgb, bufferPtr);
                     bitmap.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -191,8 +191,8 @@ namespace LanviRio.Integration.Velrodex.Common.Ellevia
                     _decompressThreadFinishedWh = null;
                 }
 
-                _gscDecompressor.Dispose();
-                _gscDecompBuffer.Dispose();
+                _elleviaDecompressor.Dispose();
+                _elleviaDecompBuffer.Dispose();
             }
 
             base.Dispose(disposing);
