@@ -104,7 +104,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             DBIV34.GscMediaEmulationLevel gscMediaEmulationLevel = default(DBIV34.GscMediaEmulationLevel);
             DBIV34.GscMediaMask gscMediaMask = (DBIV34.GscMediaMask)0x00000001;
             long gscCustomDataSize = 0;
-            long actionProfileId = MediaChannel.ChannelId;
+            long mediaChannelId = MediaChannel.ChannelId;
             
 
 
@@ -115,15 +115,15 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 
                 var liveStreamDescriptor = new DBIV34.GscLiveStreamDescriptor(
                 ref gscMediaEmulationLevel, ref gscMediaMask,
-                ref gscCustomDataSize, ref actionProfileId);
-                var desc = new DBIV34.GscLiveStreamParameter(10, 10, 0, false, 0, 0, 0);
+                ref gscCustomDataSize, ref mediaChannelId);
+                var liveStreamParameter = new DBIV34.GscLiveStreamParameter(10, 10, 0, false, 0, 0, 0);
                 DBIV34.GscMediaTaskMode gscMediaTaskMode;
                 gscLiveStream = _gscServer.Server.CreateLiveStream();
                 IntPtr pHandle;
                 gscLiveStream.Open(ref liveStreamDescriptor,
                     DBIV34.GscLiveStreamConnectionType.ctTCPUnicast,
                     out pHandle,
-                    out gscMediaTaskMode, desc);
+                    out gscMediaTaskMode, liveStreamParameter);
                 gscLiveStream.Start();
                
                 while (true)
