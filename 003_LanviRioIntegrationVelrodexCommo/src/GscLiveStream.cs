@@ -134,7 +134,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                         _decompressThreadFinishedWh.Set();
                         return;
                     }
-                    switch (WaitForSingleObject(pHandle, (uint)100))
+                    switch (WaitForSingleObject(pHandle, 100))
                     {
                         case WAIT_OBJECT_0:
                             {
