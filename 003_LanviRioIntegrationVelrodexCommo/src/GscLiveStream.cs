@@ -102,7 +102,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
             }
 
             DBIV34.GscMediaEmulationLevel gscMediaEmulationLevel = default(DBIV34.GscMediaEmulationLevel);
-            DBIV34.GscMediaMask gscMediaMask = (DBIV34.GscMediaMask)0x00000001;
+            DBIV34.GscMediaMask gscMediaMask = DBIV34.GscMediaMask.mmVideo;
             long gscCustomDataSize = 0;
             long mediaChannelId = MediaChannel.ChannelId;
             
