@@ -353,15 +353,15 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                                                 if (!string.IsNullOrEmpty(mediaChannelGuidStr))
                                                 {
                                                     Guid mediaChannelGuid = new Guid(mediaChannelGuidStr);
-                                                    GscRegNode actionNode = registry.FindNode(mediaChannelGuid);
-                                                    if (actionNode != null)
+                                                    GscRegNode mediaChannelNode = registry.FindNode(mediaChannelGuid);
+                                                    if (mediaChannelNode != null)
                                                     {
                                                         GscRegVariant globalNo = new GscRegVariant();
 
-                                                        actionNode.GetValueInfoByName("GlobalNumber", ref globalNo);
+                                                        mediaChannelNode.GetValueInfoByName("GlobalNumber", ref globalNo);
                                                         int globalNumber = globalNo.Value.Int32Value;
                                                         globalNo.Dispose();
-                                                        actionNode.Dispose();
+                                                        mediaChannelNode.Dispose();
                                                         taskNode?.Dispose();
                                                         subNode?.Dispose();
                                                         subSubNode?.Dispose();
