@@ -12,7 +12,6 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using System.Reflection;
 using LanviRio.Integration.Localization.Properties;
 
 namespace LanviRio.Integration.Localization
@@ -298,7 +297,7 @@ namespace LanviRio.Integration.Localization
             // before any lookup.
             if (stringValue == null)
             {
-                throw new ArgumentException(string.Empty, MethodBase.GetCurrentMethod().GetParameters()[2].Name);
+                throw new ArgumentException(string.Empty, nameof(value));
             }
 
             // GetFields with no flags also returns the enum's instance value field, which has no
