@@ -59,16 +59,16 @@ namespace LanviRio.Integration.Velrodex.Common.Helpers
         byte* image = (byte*)bitmapData.Scan0.ToPointer();
 
         // Byte offset of the last destination row, where source row 0 is written.
-        int pitch = (bufHeight - 1) * bitmapData.Stride;
+        int lastRowOffset = (bufHeight - 1) * bitmapData.Stride;
 
         for (int row = 0; row < bufHeight; ++row)
         {
           int n = row * bitmapData.Stride;
 
           byte* imgpixel = buffPtr + row * bufPitch;
-          // Source row n goes to destination row height-1-n: with height 3 and Stride 12, pitch is
-          // 24, so row 0 lands at offset 24 and row 2 at offset 0.
-          byte* dstpixel = image + pitch - n;
+          // Source row n goes to destination row height-1-n: with height 3 and Stride 12, lastRowOffset
+          // is 24, so row 0 lands at offset 24 and row 2 at offset 0.
+          byte* dstpixel = image + lastRowOffset - n;
 
           // Copies the shorter of the source pitch and the Stride, so neither row is overrun; the
           // source is read with its own row spacing.
