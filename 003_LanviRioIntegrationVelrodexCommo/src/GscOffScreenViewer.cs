@@ -229,16 +229,16 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 IntPtr bufP;
                 long width, height, stride;
 
-                ushort l = 0;
+                ushort bufferNumber = 0;
                 try
                 {
 #if DEBUG
                     var stringBuilder = new StringBuilder();
 #endif
                     if (e.OffscreenBufferHandle.IsNativeBufferIdentical(_decompBuffer2))
-                        l = 2;
+                        bufferNumber = 2;
                     else if (e.OffscreenBufferHandle.IsNativeBufferIdentical(_decompBuffer1))
-                        l = 1;
+                        bufferNumber = 1;
                     else
                         throw new Exception("Gsc " + MediaChannel.Server.Address + " Channel: " +
                                             MediaChannel.ChannelId +
@@ -246,13 +246,13 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                                             " e.OffscreenBufferHandle.IsNativeBufferIdentical " +
                                             " error");
 #if DEBUG
-                    stringBuilder.AppendLine("Buffer number=" + l);
+                    stringBuilder.AppendLine("Buffer number=" + bufferNumber);
 #endif
                     //Устанавливаем указатель функции,сообщая,какой буфер был обработан.
                     //пытаемся получить доступ к нужному буферу,смотря который из них уже был распакован
                     DateTime startTime;
                     GscDecompBuffer decompressBuffer;
-                    if (l == 2) //если биректором завершена работа функции decompresser2 
+                    if (bufferNumber == 2) //если биректором завершена работа функции decompresser2 
                     {
 #if DEBUG
                         Logger.AppendDebug("Gsc Exit from monitor Buffer 2");
