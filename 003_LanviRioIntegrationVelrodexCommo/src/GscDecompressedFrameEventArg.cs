@@ -28,9 +28,7 @@ namespace LanviRio.Integration.Velrodex.Common.Gsc
                 long width, height, stride;
                 _buffer.GetBufPointer(out bufP, out width, out height, out stride);
 
-                Bitmap bitmap = ImageHelper.CreateAndFlip(bufP, (int)width, (int)height, (int)stride, PixelFormat.Format24bppRgb);
-
-                _bitmap = bitmap;
+                _bitmap = ImageHelper.CreateAndFlip(bufP, (int)width, (int)height, (int)stride, PixelFormat.Format24bppRgb);
             }
 
             return _bitmap;
