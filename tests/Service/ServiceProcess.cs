@@ -55,7 +55,7 @@ namespace Melbevik.Tests.Service
         private static string CopyService()
         {
             var configuration = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar)).Parent?.Name ?? "Debug";
-            var source = Path.Combine(RepositoryRoot, "036_MelbevikAppsService", "bin", configuration, "net10.0");
+            var source = Path.Combine(RepositoryRoot, "Melbevik.Apps.Service", "bin", configuration, "net10.0");
             var target = Path.Combine(Path.GetTempPath(), "melbevik-service-" + Guid.NewGuid().ToString("N"));
             foreach (var file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
             {
