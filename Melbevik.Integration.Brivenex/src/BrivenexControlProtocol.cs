@@ -190,6 +190,15 @@ namespace Melbevik.Integration.Brivenex
                             SendData(sendMessage, e.LocalEndPoint, e.RemoteEndPoint);
                             return;
                         }
+
+                        if (!string.Equals(GetStraightHashString(randomString, account.Password), jsonAuth.sign))
+                        {
+                            var text = JsonConvert.SerializeObject(new CommandLoginError("Incorrect password"));
+                            var sendMessage = Encoding.UTF8.GetBytes(text);
+                            SendData(sendMessage, e.LocalEndPoint, e.RemoteEndPoint);
+                            return;
+                        }
+
                         if (account.IsLoggedOn)
                         {
                             if (account.EndpointData.DeviceId == jsonAuth.device_id)
@@ -204,14 +213,6 @@ namespace Melbevik.Integration.Brivenex
                                 SendData(sendMessage, e.LocalEndPoint, e.RemoteEndPoint);
                                 return;
                             }
-                        }
-
-                        if (!string.Equals(GetStraightHashString(randomString, account.Password), jsonAuth.sign))
-                        {
-                            var text = JsonConvert.SerializeObject(new CommandLoginError("Incorrect password"));
-                            var sendMessage = Encoding.UTF8.GetBytes(text);
-                            SendData(sendMessage, e.LocalEndPoint, e.RemoteEndPoint);
-                            return;
                         }
 
                         var reverseHash = GetReverseHashString(randomString, account.Password);

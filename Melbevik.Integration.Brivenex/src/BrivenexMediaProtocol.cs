@@ -283,6 +283,12 @@ namespace Melbevik.Integration.Brivenex
 					var serverPasswordHash = GetStraightHashString(connectEndpoint.RandomString, currentAccount.Password);
 					var deviceIdHash = ByteArrayToString(connectEndpoint.Buffer.ToArray(), 1 + connectEndpoint.Buffer[0], 32);
 					var clientPasswordHash = ByteArrayToString(connectEndpoint.Buffer.ToArray(), 1 + connectEndpoint.Buffer[0] + 32, 32);
+					if (!string.Equals(serverPasswordHash, clientPasswordHash))
+					{
+						AppendDebugLogMessage($"{InstanceName}: {e.RemoteEndPoint} Incorrect password");
+						DisconnectClient(e.LocalEndPoint, e.RemoteEndPoint);
+						return;
+					}
 					if (currentAccount.IsLoggedOn && currentAccount.EndpointData?.MediaProtocolEndpointData?.IsConnected == true)
 					{
 						if (currentAccount.EndpointData.DeviceId == deviceIdHash)
@@ -295,12 +301,6 @@ namespace Melbevik.Integration.Brivenex
 							DisconnectClient(e.LocalEndPoint, e.RemoteEndPoint);
 							return;
 						}
-					}
-					if (!string.Equals(serverPasswordHash, clientPasswordHash))
-					{
-						AppendDebugLogMessage($"{InstanceName}: {e.RemoteEndPoint} Incorrect password");
-						DisconnectClient(e.LocalEndPoint, e.RemoteEndPoint);
-						return;
 					}
 
 					var serverReverseHash = StringToByteArray(GetReverseHashString(connectEndpoint.RandomString, currentAccount.Password));

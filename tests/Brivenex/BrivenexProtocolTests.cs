@@ -81,5 +81,30 @@ namespace Melbevik.Tests.Brivenex
             Assert.Equal(("Damage", "choice", "pallet", phone.DeviceId), (ev.Name, ev.Type, ev.Value, ev.DeviceId));
             Assert.Equal(new[] { 0, 0xFF }, got.OfType<ScanFrame>().Select(f => f.PayloadData.FirstOrDefault()).Select(b => (int)b));
         }
+
+        [Fact]
+        public async Task A_login_with_a_wrong_password_from_the_same_device_leaves_the_logged_on_phone_connected()
+        {
+            using var phone = Phone();
+            Assert.Null((await phone.LoginAsync())["error"]);
+            Assert.True(phone.MediaLogin());
+            using var other = Phone("wrong");
+            var deviceId = (byte[])typeof(PhoneClient).GetField("_deviceId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(other);
+            Convert.FromHexString(phone.DeviceId).CopyTo(deviceId, 0);
+
+            Assert.NotNull((await other.LoginAsync())["error"]);
+            Assert.False(other.MediaLogin());
+
+            await phone.SendStateAsync();
+            phone.SendScan("A-3", false);
+            Assert.Equal("A-3", NextScan());
+        }
+
+        private string NextScan()
+        {
+            while (_events.TryTake(out var e, 5000))
+                if (e is ScannedDataEventArgs scan) return scan.Data;
+            return null;
+        }
     }
 }
