@@ -340,7 +340,11 @@ namespace Melbevik.Integration.Brivenex
 					if (endpointData.MediaProtocolEndpointData.GotPacketLength && (endpointData.MediaProtocolEndpointData.DataCountToRead <= endpointData.MediaProtocolEndpointData.Buffer.Count))
 					{
 						endpointData.MediaProtocolEndpointData.DataReceived = true;
-						var packet = new MediaPacket(endpointData.MediaProtocolEndpointData.Buffer.GetRange(0, (int)endpointData.MediaProtocolEndpointData.DataCountToRead).ToArray(), endpointData.GmtOffsetMs);
+						var packetBuffer = endpointData.MediaProtocolEndpointData.Buffer.GetRange(0, (int)endpointData.MediaProtocolEndpointData.DataCountToRead).ToArray();
+						endpointData.MediaProtocolEndpointData.Buffer.RemoveRange(0, (int)endpointData.MediaProtocolEndpointData.DataCountToRead);
+						endpointData.MediaProtocolEndpointData.GotPacketLength = false;
+						endpointData.MediaProtocolEndpointData.DataCountToRead = 4;
+						var packet = new MediaPacket(packetBuffer, endpointData.GmtOffsetMs);
 						Frame frame = null;
 						endpointData.MediaProtocolEndpointData.FrameGmt0TimeInternal = packet.Gmt0Time;
 						if (endpointData.MediaProtocolEndpointData.SaveRawFrames && !string.IsNullOrEmpty(_rawFramesDataPath))
@@ -366,7 +370,7 @@ namespace Melbevik.Integration.Brivenex
 							endpointData.MediaProtocolEndpointData.VideoCodec = packet.PacketType;
 							if (packet.IsH264СonfigFrame)
 							{
-								endpointData.MediaProtocolEndpointData.H264ConfigFrame = new MediaPacket(endpointData.MediaProtocolEndpointData.Buffer.ToArray(), endpointData.GmtOffsetMs);
+								endpointData.MediaProtocolEndpointData.H264ConfigFrame = new MediaPacket(packetBuffer, endpointData.GmtOffsetMs);
 								frame = new H264ConfigFrame(packet.Gmt0Time, packet.GmtOffset, packet.Number, endpointData.DeviceId, packet.H264ConfigFrame.Pps.ToList().AsReadOnly(), packet.H264ConfigFrame.Sps.ToList().AsReadOnly());
 							}
 							else
@@ -490,9 +494,6 @@ namespace Melbevik.Integration.Brivenex
 								OnErrorEvent(new ArgumentException("frame"));
 							}
 						}
-						endpointData.MediaProtocolEndpointData.Buffer.RemoveRange(0, (int)endpointData.MediaProtocolEndpointData.DataCountToRead);
-						endpointData.MediaProtocolEndpointData.GotPacketLength = false;
-						endpointData.MediaProtocolEndpointData.DataCountToRead = 4;
 						goto nextPacket;
 					}
 				}

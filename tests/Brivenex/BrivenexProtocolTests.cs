@@ -100,6 +100,20 @@ namespace Melbevik.Tests.Brivenex
             Assert.Equal("A-3", NextScan());
         }
 
+        [Fact]
+        public async Task A_media_packet_of_an_unknown_type_is_reported_and_the_packets_after_it_are_taken()
+        {
+            using var phone = Phone();
+            Assert.Null((await phone.LoginAsync())["error"]);
+            Assert.True(phone.MediaLogin());
+
+            typeof(PhoneClient).GetMethod("SendPacket", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(phone, new object[] { (byte)0x07, new byte[] { 1 } });
+            Assert.True(_events.TryTake(out var error, 5000));
+            Assert.IsType<ArgumentOutOfRangeException>(error);
+            phone.SendScan("A-4", false);
+            Assert.Equal("A-4", NextScan());
+        }
+
         private string NextScan()
         {
             while (_events.TryTake(out var e, 5000))
