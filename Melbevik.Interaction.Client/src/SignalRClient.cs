@@ -293,7 +293,6 @@ namespace Melbevik.Interaction.Client
 
                 _connection.StartAsync().Wait();
 
-                IsStarted = true;
                 IsConnected = true;
                 OnConnectedEvent();
 
@@ -398,7 +397,7 @@ namespace Melbevik.Interaction.Client
                 }
 
                 _cancellationTokenSource.Dispose();
-                _threadFinishedWaitHandle?.Dispose();
+                if (!_connectThread.IsAlive) _threadFinishedWaitHandle?.Dispose();
 
                 DisconnectFromServer();
 
