@@ -168,10 +168,31 @@ namespace Melbevik.Tests.SdkWrappers
         }
 
         [Fact]
+        public void MediaHeaderInNativeMemory_ReadsItsSubClass()
+        {
+            // A media description (data, size, header, sub-header) followed by the 20-byte media header.
+            IntPtr block = Marshal.AllocHGlobal(64);
+            try
+            {
+                Marshal.Copy(new byte[64], 0, block, 64);
+                Marshal.WriteIntPtr(block, 16, block + 32);
+                Marshal.WriteByte(block, 32 + 8, (byte)GscMediaClass.mcVideo);
+                Marshal.WriteByte(block, 32 + 9, (byte)GscVideoSubClass.vscH264_Standard);
+                var desc = new GscMediaDesc(block);
+                Assert.Equal((short)GscVideoSubClass.vscH264_Standard, desc.MediaHdr.SubClass);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(block);
+            }
+        }
+
+        [Fact]
         public void ObjectsMadeWithoutNativeMemory_ReadAsEmpty()
         {
             Assert.Equal(0, new GscMediaDesc().MediaHdr.DataSize);
             Assert.Equal(0, new GscAudioLevel().Left);
+            Assert.Equal(0, new GscCombinedAudioLevel().LevelCombined);
             Assert.Equal(0, new GscVideoHdrMpeg().timeOfsToNextRefPic);
             Assert.True(new GscLiveStreamData().op_Equality(new GscLiveStreamData()));
         }

@@ -188,6 +188,7 @@ namespace Melbevik.Tests.SdkWrappers
         {
             Assert.Equal(0, new ElleviaMediaDesc().MediaHdr.DataSize);
             Assert.Equal(0, new ElleviaAudioLevel().Left);
+            Assert.Equal(0, new ElleviaCombinedAudioLevel().LevelCombined);
             Assert.Equal(0, new ElleviaVideoHdrMpeg().timeOfsToNextRefPic);
             Assert.True(new ElleviaLiveStreamData().op_Equality(new ElleviaLiveStreamData()));
         }

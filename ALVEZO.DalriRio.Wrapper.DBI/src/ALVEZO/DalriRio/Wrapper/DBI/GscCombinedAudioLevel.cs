@@ -70,7 +70,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         /// <returns>The combined audio level.</returns>
         unsafe public Int64 LevelCombined{
-            get { return (Int64)m_NativeCombinedAudioLevel->LevelCombined; }
+            get { return m_NativeCombinedAudioLevel == null ? 0 : (Int64)m_NativeCombinedAudioLevel->LevelCombined; }
         }
 
         /// <summary>

@@ -48,6 +48,7 @@ namespace ALVEZO.DalriRio.Wrapper.DBI
         /// </summary>
         unsafe internal GscMediaHdr(GscMediaImports.TMediaHdr* initNativeMediaHdr) {
             m_NativeMediaHdr = initNativeMediaHdr;
+            _SubClass = initNativeMediaHdr->MediaType;
 
             IntPtr nativePointer = new System.IntPtr(initNativeMediaHdr);
             _NativeMediaHdrHandle = nativePointer;

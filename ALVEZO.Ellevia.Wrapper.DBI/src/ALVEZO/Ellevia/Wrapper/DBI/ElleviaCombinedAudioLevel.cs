@@ -21,7 +21,7 @@ namespace ALVEZO.Ellevia.Wrapper.DBI
 
         unsafe public Int64 LevelCombined
         {
-            get { return (uint)(*((int*)m_NativeCombinedAudioLevel)); }
+            get { return m_NativeCombinedAudioLevel == null ? 0 : (uint)(*((int*)m_NativeCombinedAudioLevel)); }
         }
 
         public ElleviaAudioLevel Level
