@@ -1119,6 +1119,7 @@ namespace Melbevik.Plugin.ExternalSystem.Alvezo.Server
             if (disposing)
             {
                 ActionFiredEvent = null;
+                ActionDispatcher.Instance.Unsubscribe(this);
                 if (CollectionsHolder != null)
                     CollectionsHolder.CameraCollection.CollectionChanged -= CameraCollection_CollectionChanged;
                 if (_dataTransferDriver != null)
