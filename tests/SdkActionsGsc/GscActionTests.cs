@@ -141,6 +141,7 @@ namespace Melbevik.Tests.SdkActionsGsc
             Assert.True(dispatcher.Dispatch(new GscAct_EventStartedEx(42, new GscEventTypeID(1, "E"), null)));
             Assert.True(dispatcher.Dispatch(new GscAct_ZoomIn(new GscMediaChannelID(1), 5)));
             Assert.False(dispatcher.Dispatch(new GscAct_PanLeft(new GscMediaChannelID(1), 3)));
+            dispatcher.raise_OnPanLeft(dispatcher, null);
 
             Assert.Equal("custom x;event 42;zoom 5;", raised);
         }
